@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices.ComTypes;
+using Common.TranslateRef;
+
+namespace Common
+{
+    public partial class Translate2English
+    {
+        /// <summary>
+        /// Text awaiting translation into English; visible to every part of this partial class.
+        /// </summary>
+        private string itemText;
+    }
+}

@@ -1,0 +1,1944 @@
+using evoLve;
+using HelixToolkit.Wpf;
+using HtmlAgilityPack;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
+namespace SubWindows
+{
+    public partial class CalculationReport : Form
+    {
+		/// <summary>
+		/// Builds the report page for the selected index entry. The page is either shown in the
+		/// browser or, while isPrintPDF is set, appended to totalHTML with a single space before
+		/// it. The fixed sections are matched by their display text, first in Chinese or English
+		/// according to uc1.isChineseReport. After that, the loop over the 3D model's children
+		/// matches component pages by identifier, so a component identifier that equals a section
+		/// title would produce both pages.
+		/// </summary>
+		private void treeIndex_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			DateTime now = DateTime.Now;
+			string text = now.ToString("yyyy-MM-dd");
+			string userName = Environment.UserName;
+			string text2 = "";
+			TreeNode selectedNode = treeIndex.SelectedNode;
+			// Only the first index entry, the cover page, disables drag and drop on the tree.
+			// Every other entry enables it.
+			if (selectedNode.Index == 0)
+			{
+				treeIndex.AllowDrop = false;
+			}
+			else
+			{
+				treeIndex.AllowDrop = true;
+			}
+			string text3 = selectedNode.Text;
+			// When printing, the page to build comes from nodeChecked rather than the selection,
+			// so the tree can be walked entry by entry without changing what is shown.
+			if (isPrintPDF)
+			{
+				text3 = nodeChecked.Text;
+			}
+			string text4 = "";
+			HtmlDocument htmlDocument;
+			// The Chinese branch keys on Chinese section titles. A title that is renamed in the
+			// tree without a matching change here will silently produce no page.
+			if (uc1.isChineseReport)
+			{
+				switch (text3)
+				{
+				case "封面":
+				{
+					// The image height is scaled to the model view's aspect ratio against half its
+					// width, with the width fixed at 400. For a view of 800 by 600, the ratio is
+					// 600 / 400 = 1.5, so the height is 600. Convert.ToInt16 throws if the result
+					// goes past 32767, and a zero-width view divides by zero, giving infinity,
+					// which then fails the same conversion.
+					int width = (int)uc1.RenderSize.Width;
+					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
+					int width2 = 400;
+					int num2 = Convert.ToInt16(width2 * ratio);
+					text4 = SubWindows.Properties.Resources.CoverPageNew_CN;
+					// The template refers to a bare Main.gif. It is rewritten to the temp folder
+					// path, so the snapshot saved there is the one the browser loads.
+					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
+					text4 = text4.Replace("Main.gif", arg);
+					// These replacements depend on the template carrying exactly height="193" and
+					// width="401". If either literal changes, the image keeps its template size.
+					text4 = text4.Replace("height=\"193\"", "height=\"" + num2 + "\"");
+					text4 = text4.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					if (isPrintPDF)
+					{
+						// When printing while the cover itself is selected, the live browser DOM
+						// is captured, so values the user typed into the cover inputs go into the
+						// PDF. For any other selection, the cover HTML cached earlier is used.
+						if (treeIndex.SelectedNode.Index == 0)
+						{
+							HtmlElementCollection elementsByTagName = webBrowserContent.Document.GetElementsByTagName("HTML");
+							htmlCover = elementsByTagName[0].OuterHtml;
+						}
+						// The cover starts a new PDFCombination. It is expected to be the first
+						// page visited while printing, ahead of any totalHTML appends.
+						objPDFCombination = new Common.PDFCombination(htmlCover);
+					}
+					else if (htmlCover == "" && uc1.ud.lstCoverCNInputs != null)
+					{
+						htmlDocument = new HtmlDocument();
+						htmlDocument.LoadHtml(text4);
+						int index = 0;
+						if (uc1.ud.lstCoverCNInputs.Count != 0)
+						{
+							foreach (HtmlNode item in (IEnumerable<HtmlNode>)htmlDocument.DocumentNode.SelectNodes("//input"))
+							{
+								HtmlAttribute htmlAttribute = item.Attributes["value"];
+								if (htmlAttribute != null)
+								{
+									htmlAttribute.Value = uc1.ud.lstCoverCNInputs[index];
+								}
+								// The index advances even for inputs that have no value attribute,
+								// so list positions stay aligned with every input element, not
+								// only those that get filled.
+								index++;
+							}
+						}
+						// The filled page is cached in htmlCover, so later visits show it
+						// unchanged without refilling it from the list.
+						htmlCover = htmlDocument.DocumentNode.OuterHtml;
+						webBrowserContent.DocumentText = htmlCover;
+					}
+					else if (htmlCover != "")
+					{
+						webBrowserContent.DocumentText = htmlCover;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "液位":
+				{
+					text4 = SubWindows.Properties.Resources.LL_CN;
+					string dataLocationDatum = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
+					string dataLiquidSpecificGravity = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
+					string currentCode2 = uc1.ud.currentCode;
+					// Units runs before the placeholders are filled, so the values substituted
+					// afterwards are not touched by the unit rewrite.
+					text4 = Units(text4);
+					text4 = text4.Replace("%LocationDatum%", dataLocationDatum);
+					text4 = text4.Replace("%OperLiqSG%", dataLiquidSpecificGravity);
+					text4 = text4.Replace("%ASMEEdition%", currentCode2);
+					// Translation runs only when the report language differs from the UI language,
+					// on the assumption that the template text follows the UI language.
+					if (uc1.isChineseReport != uc1.isChineseUI)
+					{
+						objTranslateReport = new Common.TranslateReport(text4, uc1.isChineseReport, uc1.ud.currentCode);
+						text4 = objTranslateReport.htmlTranslated;
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "不足总结":
+					text4 = SubWindows.Properties.Resources.DeficSum_CN;
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "接管总结":
+				{
+					text4 = SubWindows.Properties.Resources.Nozzle_Summary_CN;
+					htmlDocument = new HtmlDocument();
+					// Each pass reparses the growing HTML and inserts a fresh placeholder row
+					// right after the table's sixth child node. TransferDataHtml then fills that
+					// row's placeholders before the next row is added. Since every new row goes in
+					// at the same position, rows appear in reverse list order. Whitespace text
+					// nodes count as children, so index 5 depends on the template's exact
+					// formatting.
+					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
+					{
+						htmlDocument.LoadHtml(text4);
+						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
+						HtmlNode htmlNode = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Summary']");
+						HtmlNode referenceNode = htmlNode.ChildNodes[5];
+						htmlNode.InsertAfter(newChild, referenceNode);
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+						text4 = TransferDataHtml(lstNozzleSummaryData[num2], text4, null);
+					}
+					// This is plain substring replacement over the whole page, so every "No" and
+					// "Yes" inside other words, attributes or markup is rewritten too. For
+					// example, "Nozzle" becomes "无zzle". It has to run after the data is filled so
+					// that the filled values are covered.
+					text4 = text4.Replace("No", "无");
+					text4 = text4.Replace("Yes", "有");
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "压力总结":
+					// This rewrites the shared htmlPressureSummary field in place. Once the
+					// Chinese page has been shown, the English page, and any later use of that
+					// field, sees the replaced text. "Note" is replaced before "No", otherwise it
+					// would become "无te".
+					htmlPressureSummary = htmlPressureSummary.Replace("Note", "注意");
+					htmlPressureSummary = htmlPressureSummary.Replace("No", "无");
+					htmlPressureSummary = htmlPressureSummary.Replace("Yes", "有");
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlPressureSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlPressureSummary;
+					}
+					break;
+				case "修订记录":
+					text4 = SubWindows.Properties.Resources.Revision_Hist_CN;
+					text4 = text4.Replace("%Operator%", userName);
+					text4 = text4.Replace("%Date%", text);
+					// text2 is always empty, so the notes placeholder is cleared.
+					text4 = text4.Replace("%Notes%", text2);
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "设置摘要":
+				{
+					text4 = SubWindows.Properties.Resources.SettingsSum_CN;
+					SettingsSummary settingsSummary = new SettingsSummary(uc1);
+					text4 = TransferDataHtml(settingsSummary, text4, null);
+					// This checks uc1.ud.isChineseReport, while the surrounding switch uses
+					// uc1.isChineseReport. The test-method labels from the settings data are
+					// mapped to match whichever flag this reads, in both directions.
+					if (uc1.ud.isChineseReport)
+					{
+						text4 = text4.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
+						text4 = text4.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
+						text4 = text4.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
+						text4 = text4.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
+						text4 = text4.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
+					}
+					else
+					{
+						text4 = text4.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
+						text4 = text4.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
+						text4 = text4.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
+						text4 = text4.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
+						text4 = text4.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "厚度总结":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlThicknessSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlThicknessSummary;
+					}
+					break;
+				case "重量汇总":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlWeightSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlWeightSummary;
+					}
+					break;
+				case "压力测试":
+				case "气动测试":
+				case "水压试验":
+				{
+					text4 = SubWindows.Properties.Resources.Hydrotest_CN;
+					htmlDocument = new HtmlDocument();
+					// The shop and field test selections are compared as their ToString text, "0"
+					// to "3". Any other value leaves the gauge pressure fields empty.
+					string arg = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
+					string arg6 = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
+					string testTemperature_T = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
+					string arg7 = "垂直";
+					if (uc1.ud.frmSetDesignModeWinData.rdHorizonal)
+					{
+						arg7 = "水平";
+					}
+					text4 = text4.Replace("%UGHydrotest%", arg);
+					text4 = text4.Replace("%UGHydrotestFieldNew%", arg6);
+					text4 = text4.Replace("%TestTemperature%", testTemperature_T);
+					text4 = text4.Replace("%MAWP%", MAWP.ToString("F2"));
+					text4 = text4.Replace("%MAP%", MAP.ToString("F2"));
+					text4 = text4.Replace("%MDMT%", MDMT.ToString("F2"));
+					text4 = text4.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
+					text4 = text4.Replace("%MAPlimitedPart%", MAPlimitedPart);
+					text4 = text4.Replace("%ShopTestPosition%", arg7);
+					double num3 = 0.0;
+					double num4 = 0.0;
+					// num3 tracks the largest LSR and num4 the largest static head seen so far.
+					// The "== 0" checks seed each value from the first nonzero entry. Each row's
+					// local test pressure uses the running maximum head up to that row, not the
+					// overall maximum. For heads of 2, 5 and 3, the rows get testPressure + 2, + 5
+					// and + 5.
+					for (int num2 = 0; num2 < lstHydrostaticTest.Count; num2++)
+					{
+						if (num3 == 0.0)
+						{
+							num3 = lstHydrostaticTest[num2].LSR;
+						}
+						if (num4 == 0.0)
+						{
+							num4 = Convert.ToDouble(lstHydrostaticTest[num2].StaticHead);
+						}
+						if (lstHydrostaticTest[num2].LSR > num3)
+						{
+							num3 = lstHydrostaticTest[num2].LSR;
+						}
+						if (Convert.ToDouble(lstHydrostaticTest[num2].StaticHead) > num4)
+						{
+							num4 = Convert.ToDouble(lstHydrostaticTest[num2].StaticHead);
+						}
+						lstHydrostaticTest[num2].localTestPressure = uc1.ud.testPressure + num4;
+						text4 = AddHydroTableRows(text4, htmlDocument, lstHydrostaticTest[num2]);
+					}
+					string s = "";
+					string s2 = "";
+					string text5 = "";
+					string text7 = "";
+					string text10 = "";
+					string s3 = "";
+					string text12 = "";
+					string s4 = "";
+					string text18 = "";
+					double num8;
+					// Shop test pressures by selection. Selection 0 is 1.3 × MAWP × LSR
+					// (UG-99(b)). Selection 1 is 1.3 × MAP minus the largest static head
+					// (UG-99(c)). Selection 2 is 1.1 × MAWP × LSR, and selection 3 is 1.1 × MAP
+					// (both UG-100(b)). For example, MAWP 100 and LSR 1.2 give 156.00. With no
+					// test rows, LSR and head stay at 0, so selection 0 gives 0.00.
+					if (arg == "0")
+					{
+						num8 = 1.3 * MAWP * num3;
+						s = num8.ToString("F2");
+						s2 = "1.3 &times; MAWP &times; LSR";
+						text5 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text7 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						s3 = "MAWP";
+						s4 = "UG-99(b)";
+					}
+					else if (arg == "1")
+					{
+						num8 = 1.3 * MAP - num4;
+						s = num8.ToString("F2");
+						s2 = "1.3 &times; MAP - Ps";
+						text5 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
+						text7 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						s3 = "MAP";
+						s4 = "UG-99(c)";
+					}
+					else if (arg == "2")
+					{
+						num8 = 1.1 * MAWP * num3;
+						s = num8.ToString("F2");
+						s2 = "1.1 &times; MAWP &times; LSR";
+						text5 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text7 = uc1.isChineseReport ? "气压" : "Pneumatic";
+						s3 = "MAWP";
+						s4 = "UG-100(b)";
+					}
+					else if (arg == "3")
+					{
+						num8 = 1.1 * MAP;
+						s = num8.ToString("F2");
+						s2 = "1.1 &times; MAP";
+						text5 = "1.1 &times; " + MAP.ToString("F2");
+						text7 = uc1.isChineseReport ? "气压" : "Pneumatic";
+						s3 = "MAP";
+						s4 = "UG-100(b)";
+					}
+					string text11 = "";
+					string text15 = "";
+					string text16 = "";
+					// The field test uses the same four formulas as the shop test, keyed on the
+					// field selection.
+					if (arg6 == "0")
+					{
+						num8 = 1.3 * MAWP * num3;
+						text11 = num8.ToString("F2");
+						text15 = "1.3 &times; MAWP &times; LSR";
+						text16 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text10 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						text12 = "MAWP";
+						text18 = "UG-99(b)";
+					}
+					else if (arg6 == "1")
+					{
+						num8 = 1.3 * MAP - num4;
+						text11 = num8.ToString("F2");
+						text15 = "1.3 &times; MAP - Ps";
+						text16 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
+						text10 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						text12 = "MAP";
+						text18 = "UG-99(c)";
+					}
+					else if (arg6 == "2")
+					{
+						num8 = 1.1 * MAWP * num3;
+						text11 = num8.ToString("F2");
+						text15 = "1.1 &times; MAWP &times; LSR";
+						text16 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text10 = uc1.isChineseReport ? "气压" : "Pneumatic";
+						text12 = "MAWP";
+						text18 = "UG-100(b)";
+					}
+					else if (arg6 == "3")
+					{
+						num8 = 1.1 * MAP;
+						text11 = num8.ToString("F2");
+						text15 = "1.1 &times; MAP";
+						text16 = "1.1 &times; " + MAP.ToString("F2");
+						text10 = uc1.isChineseReport ? "气压" : "Pneumatic";
+						text12 = "MAP";
+						text18 = "UG-100(b)";
+					}
+					// The plain placeholders are replaced before their _0 and _1 variants, so the
+					// templates must keep them distinguishable. Here %GaugePressureShop% does not
+					// occur inside %GaugePressureShop_0% because of the closing percent sign.
+					text4 = text4.Replace("%GaugePressureShop%", s);
+					text4 = text4.Replace("%GaugePressureShop_0%", s2);
+					text4 = text4.Replace("%GaugePressureShop_1%", text5);
+					text4 = text4.Replace("%GaugePressureField%", text11);
+					text4 = text4.Replace("%GaugePressureField_0%", text15);
+					text4 = text4.Replace("%GaugePressureField_1%", text16);
+					text4 = text4.Replace("%testType%", text7);
+					text4 = text4.Replace("%testTypeField%", text10);
+					text4 = text4.Replace("%pBase%", s3);
+					text4 = text4.Replace("%pBaseField%", text12);
+					text4 = text4.Replace("%UGType%", s4);
+					text4 = text4.Replace("%UGTypeField%", text18);
+					// Horizontal vessels, or designs with the field test unchecked, drop the
+					// vertical field test tables and paragraph. The page is reparsed after every
+					// placeholder has been filled.
+					if (uc1.ud.isHorVessel || !uc1.ud.frmSetDesignModeWinData.chFieldTestNew)
+					{
+						htmlDocument.LoadHtml(text4);
+						RemoveTable(htmlDocument, "v_table");
+						RemoveTable(htmlDocument, "Vertical field hydrostatic test");
+						RemoveParagraph(htmlDocument, "p_v");
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+					}
+					// This swaps every "No" and "Yes" in the whole page, the same blanket
+					// substring replacement as in the nozzle summary.
+					text4 = text4.Replace("No", "无");
+					text4 = text4.Replace("Yes", "有");
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "真空总结":
+					text4 = SubWindows.Properties.Resources.Vacuum_Summary_CN;
+					htmlDocument = new HtmlDocument();
+					// AddVacuumTableRows takes the working HTML and returns it with one row added,
+					// so the rows build up through text4.
+					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
+					{
+						text4 = AddVacuumTableRows(text4, htmlDocument, lstVacuumSummaryData[width2]);
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "风载规范":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + windHTML;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = windHTML;
+					}
+					break;
+				case "震载规范":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + seismicHTML;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = seismicHTML;
+					}
+					break;
+				case "接管表":
+					text4 = SubWindows.Properties.Resources.Nozzle_Schedule_CN;
+					htmlDocument = new HtmlDocument();
+					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
+					{
+						htmlDocument.LoadHtml(text4);
+						// The %Mark% cell in this row template has a stray closing A tag, and
+						// HtmlAgilityPack repairs it while parsing.
+						HtmlNode newChild2 = HtmlNode.CreateNode("<tr>\r\n                                        <TD ALIGN=CENTER BGCOLOR=#F5F6CE><SMALL>%Mark%</A></SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Identifier%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Size%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialPart%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialSpec%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%ImpactTested%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Normalized%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%FineGrain%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Flange%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Blind%</SMALL></TD>\r\n                                        </tr>");
+						HtmlNode htmlNode2 = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Schedule']");
+						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
+						htmlNode2.InsertAfter(newChild2, referenceNode2);
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+						text4 = TransferDataHtml(lstNozzleScheduleData[width2], text4, null);
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "射线测试总结":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlRTSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlRTSummary;
+					}
+					break;
+				}
+			}
+			else
+			{
+				switch (text3)
+				{
+				// The English branch mirrors the Chinese one without the Yes/No replacements,
+				// except that Pressure Summary here shows the cached field unchanged.
+				case "Nozzle Summary":
+				{
+					text4 = SubWindows.Properties.Resources.Nozzle_Summary;
+					htmlDocument = new HtmlDocument();
+					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
+					{
+						htmlDocument.LoadHtml(text4);
+						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
+						HtmlNode htmlNode = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Summary']");
+						HtmlNode referenceNode = htmlNode.ChildNodes[5];
+						htmlNode.InsertAfter(newChild, referenceNode);
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+						text4 = TransferDataHtml(lstNozzleSummaryData[num2], text4, null);
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "Weight Summary":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlWeightSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlWeightSummary;
+					}
+					break;
+				case "Vacuum Summary":
+					text4 = SubWindows.Properties.Resources.Vacuum_Summary;
+					htmlDocument = new HtmlDocument();
+					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
+					{
+						text4 = AddVacuumTableRows(text4, htmlDocument, lstVacuumSummaryData[width2]);
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "Pressure Summary":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlPressureSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlPressureSummary;
+					}
+					break;
+				case "Revision History":
+					text4 = SubWindows.Properties.Resources.Revision_Hist;
+					text4 = text4.Replace("%Operator%", userName);
+					text4 = text4.Replace("%Date%", text);
+					text4 = text4.Replace("%Notes%", text2);
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "Settings Summary":
+				{
+					text4 = SubWindows.Properties.Resources.SettingsSum;
+					SettingsSummary settingsSummary = new SettingsSummary(uc1);
+					text4 = TransferDataHtml(settingsSummary, text4, null);
+					if (uc1.ud.isChineseReport)
+					{
+						text4 = text4.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
+						text4 = text4.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
+						text4 = text4.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
+						text4 = text4.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
+						text4 = text4.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
+					}
+					else
+					{
+						text4 = text4.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
+						text4 = text4.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
+						text4 = text4.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
+						text4 = text4.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
+						text4 = text4.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "Hydrostatic Test":
+				case "Pneumatic Test":
+				case "Pressure Test":
+				{
+					text4 = SubWindows.Properties.Resources.Hydrotest;
+					htmlDocument = new HtmlDocument();
+					string arg = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
+					string arg8 = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
+					string testTemperature_T2 = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
+					string arg9 = "Vertical";
+					if (uc1.ud.frmSetDesignModeWinData.rdHorizonal)
+					{
+						arg9 = "Horizontal";
+					}
+					text4 = text4.Replace("%UGHydrotest%", arg);
+					text4 = text4.Replace("%UGHydrotestFieldNew%", arg8);
+					text4 = text4.Replace("%TestTemperature%", testTemperature_T2);
+					text4 = text4.Replace("%MAWP%", MAWP.ToString("F2"));
+					text4 = text4.Replace("%MAP%", MAP.ToString("F2"));
+					text4 = text4.Replace("%MDMT%", MDMT.ToString("F2"));
+					text4 = text4.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
+					text4 = text4.Replace("%MAPlimitedPart%", MAPlimitedPart);
+					text4 = text4.Replace("%ShopTestPosition%", arg9);
+					double num3 = 0.0;
+					double num4 = 0.0;
+					for (int width2 = 0; width2 < lstHydrostaticTest.Count; width2++)
+					{
+						if (num3 == 0.0)
+						{
+							num3 = lstHydrostaticTest[width2].LSR;
+						}
+						if (num4 == 0.0)
+						{
+							num4 = Convert.ToDouble(lstHydrostaticTest[width2].StaticHead);
+						}
+						if (lstHydrostaticTest[width2].LSR > num3)
+						{
+							num3 = lstHydrostaticTest[width2].LSR;
+						}
+						if (Convert.ToDouble(lstHydrostaticTest[width2].StaticHead) > num4)
+						{
+							num4 = Convert.ToDouble(lstHydrostaticTest[width2].StaticHead);
+						}
+						lstHydrostaticTest[width2].localTestPressure = uc1.ud.testPressure + num4;
+						text4 = AddHydroTableRows(text4, htmlDocument, lstHydrostaticTest[width2]);
+					}
+					string s = "";
+					string s2 = "";
+					string text5 = "";
+					string text7 = "";
+					string text10 = "";
+					string s3 = "";
+					string text12 = "";
+					string s4 = "";
+					string text18 = "";
+					double num8;
+					if (arg == "0")
+					{
+						num8 = 1.3 * MAWP * num3;
+						s = num8.ToString("F2");
+						s2 = "1.3 &times; MAWP &times; LSR";
+						text5 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						// The English report hard-codes the English test type names, while the
+						// Chinese branch picks them by uc1.isChineseReport.
+						text7 = "Hydrostatic";
+						s3 = "MAWP";
+						s4 = "UG-99(b)";
+					}
+					else if (arg == "1")
+					{
+						num8 = 1.3 * MAP - num4;
+						s = num8.ToString("F2");
+						s2 = "1.3 &times; MAP - Ps";
+						text5 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
+						text7 = "Hydrostatic";
+						s3 = "MAP";
+						s4 = "UG-99(c)";
+					}
+					else if (arg == "2")
+					{
+						num8 = 1.1 * MAWP * num3;
+						s = num8.ToString("F2");
+						s2 = "1.1 &times; MAWP &times; LSR";
+						text5 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text7 = "Pneumatic";
+						s3 = "MAWP";
+						s4 = "UG-100(b)";
+					}
+					else if (arg == "3")
+					{
+						num8 = 1.1 * MAP;
+						s = num8.ToString("F2");
+						s2 = "1.1 &times; MAP";
+						text5 = "1.1 &times; " + MAP.ToString("F2");
+						text7 = "Pneumatic";
+						s3 = "MAP";
+						s4 = "UG-100(b)";
+					}
+					string text11 = "";
+					string text15 = "";
+					string text16 = "";
+					if (arg8 == "0")
+					{
+						num8 = 1.3 * MAWP * num3;
+						text11 = num8.ToString("F2");
+						text15 = "1.3 &times; MAWP &times; LSR";
+						text16 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text10 = "Hydrostatic";
+						text12 = "MAWP";
+						text18 = "UG-99(b)";
+					}
+					else if (arg8 == "1")
+					{
+						num8 = 1.3 * MAP - num4;
+						text11 = num8.ToString("F2");
+						text15 = "1.3 &times; MAP - Ps";
+						text16 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
+						text10 = "Hydrostatic";
+						text12 = "MAP";
+						text18 = "UG-99(c)";
+					}
+					else if (arg8 == "2")
+					{
+						num8 = 1.1 * MAWP * num3;
+						text11 = num8.ToString("F2");
+						text15 = "1.1 &times; MAWP &times; LSR";
+						text16 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						text10 = "Pneumatic";
+						text12 = "MAWP";
+						text18 = "UG-100(b)";
+					}
+					else if (arg8 == "3")
+					{
+						num8 = 1.1 * MAP;
+						text11 = num8.ToString("F2");
+						text15 = "1.1 &times; MAP";
+						text16 = "1.1 &times; " + MAP.ToString("F2");
+						text10 = "Pneumatic";
+						text12 = "MAP";
+						text18 = "UG-100(b)";
+					}
+					text4 = text4.Replace("%GaugePressureShop%", s);
+					text4 = text4.Replace("%GaugePressureShop_0%", s2);
+					text4 = text4.Replace("%GaugePressureShop_1%", text5);
+					text4 = text4.Replace("%GaugePressureField%", text11);
+					text4 = text4.Replace("%GaugePressureField_0%", text15);
+					text4 = text4.Replace("%GaugePressureField_1%", text16);
+					text4 = text4.Replace("%testType%", text7);
+					text4 = text4.Replace("%testTypeField%", text10);
+					text4 = text4.Replace("%pBase%", s3);
+					text4 = text4.Replace("%pBaseField%", text12);
+					text4 = text4.Replace("%UGType%", s4);
+					text4 = text4.Replace("%UGTypeField%", text18);
+					if (uc1.ud.isHorVessel || !uc1.ud.frmSetDesignModeWinData.chFieldTestNew)
+					{
+						htmlDocument.LoadHtml(text4);
+						RemoveTable(htmlDocument, "v_table");
+						RemoveTable(htmlDocument, "Vertical field hydrostatic test");
+						RemoveParagraph(htmlDocument, "p_v");
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "Seismic Code":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + seismicHTML;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = seismicHTML;
+					}
+					break;
+				case "Liquid Level":
+				{
+					text4 = SubWindows.Properties.Resources.LL;
+					string text18 = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
+					string text22 = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
+					string currentCode = uc1.ud.currentCode;
+					text4 = Units(text4);
+					text4 = text4.Replace("%LocationDatum%", text18);
+					text4 = text4.Replace("%OperLiqSG%", text22);
+					text4 = text4.Replace("%ASMEEdition%", currentCode);
+					if (uc1.isChineseReport != uc1.isChineseUI)
+					{
+						objTranslateReport = new Common.TranslateReport(text4, uc1.isChineseReport, uc1.ud.currentCode);
+						text4 = objTranslateReport.htmlTranslated;
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "Cover Page":
+				{
+					int width = (int)uc1.RenderSize.Width;
+					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
+					int width2 = 400;
+					int num2 = Convert.ToInt16(width2 * ratio);
+					text4 = SubWindows.Properties.Resources.CoverPageNew;
+					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
+					text4 = text4.Replace("Main.gif", arg);
+					text4 = text4.Replace("height=\"193\"", "height=\"" + num2 + "\"");
+					text4 = text4.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					if (isPrintPDF)
+					{
+						if (treeIndex.SelectedNode.Index == 0)
+						{
+							HtmlElementCollection elementsByTagName2 = webBrowserContent.Document.GetElementsByTagName("HTML");
+							htmlCover = elementsByTagName2[0].OuterHtml;
+						}
+						objPDFCombination = new Common.PDFCombination(htmlCover);
+					}
+					else if (htmlCover == "" && uc1.ud.lstCoverInputs != null)
+					{
+						htmlDocument = new HtmlDocument();
+						htmlDocument.LoadHtml(text4);
+						int index = 0;
+						if (uc1.ud.lstCoverInputs.Count != 0)
+						{
+							foreach (HtmlNode item2 in (IEnumerable<HtmlNode>)htmlDocument.DocumentNode.SelectNodes("//input"))
+							{
+								HtmlAttribute htmlAttribute = item2.Attributes["value"];
+								if (htmlAttribute != null)
+								{
+									htmlAttribute.Value = uc1.ud.lstCoverInputs[index];
+								}
+								index++;
+							}
+						}
+						htmlCover = htmlDocument.DocumentNode.OuterHtml;
+						webBrowserContent.DocumentText = htmlCover;
+					}
+					else if (htmlCover != "")
+					{
+						webBrowserContent.DocumentText = htmlCover;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				}
+				case "Deficiencies Summary":
+					text4 = SubWindows.Properties.Resources.DeficSum;
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "Nozzle Schedule":
+					text4 = SubWindows.Properties.Resources.Nozzle_Schedule;
+					htmlDocument = new HtmlDocument();
+					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
+					{
+						htmlDocument.LoadHtml(text4);
+						HtmlNode newChild2 = HtmlNode.CreateNode("<tr>\r\n                                        <TD ALIGN=CENTER BGCOLOR=#F5F6CE><SMALL>%Mark%</A></SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Identifier%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Size%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialPart%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialSpec%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%ImpactTested%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Normalized%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%FineGrain%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Flange%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Blind%</SMALL></TD>\r\n                                        </tr>");
+						HtmlNode htmlNode2 = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Schedule']");
+						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
+						htmlNode2.InsertAfter(newChild2, referenceNode2);
+						text4 = htmlDocument.DocumentNode.OuterHtml;
+						text4 = TransferDataHtml(lstNozzleScheduleData[width2], text4, null);
+					}
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + text4;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = text4;
+					}
+					break;
+				case "Radiography Summary":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlRTSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlRTSummary;
+					}
+					break;
+				case "Thickness Summary":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + htmlThicknessSummary;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = htmlThicknessSummary;
+					}
+					break;
+				case "Wind Code":
+					if (isPrintPDF)
+					{
+						totalHTML = totalHTML + " " + windHTML;
+					}
+					else
+					{
+						webBrowserContent.DocumentText = windHTML;
+					}
+					break;
+				}
+			}
+			// Component pages are found by walking the model's children and comparing each child's
+			// identifier text with the selected title. A break ends the search at the first match.
+			// A continue moves to the next child when the type matches but the identifier does
+			// not.
+			foreach (object child in uc1.SolidModels.Children)
+			{
+				// The comparison is by exact type, so subclasses of these component types never
+				// match.
+				if (child.GetType() == typeof(ASMECylinder))
+				{
+					if (((ASMECylinder)child).frmCylinder.txtIdentifier.Text == text3)
+					{
+						// The calculation list and its HTML list are indexed in parallel. Entry i
+						// of the HTML list must belong to entry i of the calculation list.
+						for (int l = 0; l < lstCylinderCalcsReport.Count; l++)
+						{
+							if (lstCylinderCalcsReport[l].PartIdentifier == text3)
+							{
+								text4 = lstCylinderHTML[l];
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + text4;
+								}
+								else
+								{
+									webBrowserContent.DocumentText = text4;
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(NozzleASME))
+				{
+					// Nozzle entries in the tree are titled as mark followed by the identifier in
+					// parentheses, with no space. The calculation PartIdentifier must use the same
+					// format.
+					if (((NozzleASME)child).frmNozzleTypesWin.txtNozzleMark.Text + "(" + ((NozzleASME)child).frmNozzleTypesWin.txtNozzleIdentifer.Text + ")" == text3)
+					{
+						for (int m = 0; m < lstNozzleCalcsReport.Count; m++)
+						{
+							if (lstNozzleCalcsReport[m].PartIdentifier == text3)
+							{
+								text4 = lstNozzleHTML[m];
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + text4;
+								}
+								else
+								{
+									webBrowserContent.DocumentText = text4;
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(Ellipsoid))
+				{
+					if (((Ellipsoid)child).frmEllipsoidal.txtIdentifier.Text == text3)
+					{
+						for (int j = 0; j < lstEllipsoidCalcsReport.Count; j++)
+						{
+							if (lstEllipsoidCalcsReport[j].PartIdentifier == text3)
+							{
+								// A head that is neither ellipsoidal nor hemispherical leaves
+								// text4 as it was set before this point, which may be empty or
+								// another section's page.
+								if (lstEllipsoidCalcsReport[j].IsEllipsoidalHead)
+								{
+									if (uc1.isChineseReport)
+									{
+										text4 = SubWindows.Properties.Resources.EllipHead_CN;
+									}
+									else
+									{
+										text4 = SubWindows.Properties.Resources.EllipHead;
+									}
+								}
+								else if (lstEllipsoidCalcsReport[j].IsHemiHead)
+								{
+									if (uc1.isChineseReport)
+									{
+										text4 = SubWindows.Properties.Resources.HemiHead_CN;
+									}
+									else
+									{
+										text4 = SubWindows.Properties.Resources.HemiHead;
+									}
+								}
+								ProcessHeadReport processHeadReport = new ProcessHeadReport();
+								// The comparison is with the yes field declared elsewhere in the
+								// class.
+								if (lstEllipsoidCalcsReport[j].ImpactTested == yes)
+								{
+									processHeadReport.isImpacted = true;
+								}
+								else
+								{
+									processHeadReport.isImpacted = false;
+								}
+								processHeadReport.stressRatio = lstEllipsoidCalcsReport[j].stressRatioHead;
+								processHeadReport.isUG20fControl = lstEllipsoidCalcsReport[j].isUG20fControl;
+								processHeadReport.ReductionPWHT = lstEllipsoidCalcsReport[j].ReductionPWHT;
+								processHeadReport.isAluminumAlloy = lstEllipsoidCalcsReport[j].isAluminumAlloy;
+								processHeadReport.isHighAlloy = lstEllipsoidCalcsReport[j].isHighAlloy;
+								processHeadReport.chCalculateMAWP = uc1.ud.frmSetDesignModeWinData.chCalculateMAWP;
+								processHeadReport.chCalculateMAP = uc1.ud.frmSetDesignModeWinData.chCalculateMAP;
+								processHeadReport.chCalculateMAEP = uc1.ud.frmSetDesignModeWinData.chCalculateMAEP;
+								processHeadReport.isHeadGoverning = lstEllipsoidCalcsReport[j].isHeadGoverning;
+								processHeadReport.isHeimHead = lstEllipsoidCalcsReport[j].IsHemiHead;
+								// An external pressure of exactly zero is taken to mean that no
+								// external pressure case applies, so the head report drops those
+								// sections.
+								if (lstEllipsoidCalcsReport[j].Pe == 0.0)
+								{
+									processHeadReport.noExPressue = true;
+								}
+								else
+								{
+									processHeadReport.noExPressue = false;
+								}
+								processHeadReport.isHorVessel = uc1.ud.isHorVessel;
+								// The head template is reduced to the applicable sections before
+								// TransferDataHtml fills the values.
+								text4 = processHeadReport.HeadReportProcessed(text4);
+								text4 = TransferDataHtml(lstEllipsoidCalcsReport[j], text4, null);
+								// In head pages, Yes/No are replaced only for the Chinese report,
+								// after the data is filled, so the filled values are included. The
+								// replacement has the same substring side effects as elsewhere.
+								if (uc1.isChineseReport)
+								{
+									text4 = text4.Replace("No", "无");
+									text4 = text4.Replace("Yes", "有");
+								}
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + text4;
+								}
+								else
+								{
+									webBrowserContent.DocumentText = text4;
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(FlangeDishedHeadASME))
+				{
+					if (((FlangeDishedHeadASME)child).frmEllipsoidal.txtIdentifier.Text == text3)
+					{
+						for (int k = 0; k < lstFDHeadCalcsReport.Count; k++)
+						{
+							if (lstFDHeadCalcsReport[k].PartIdentifier == text3)
+							{
+								if (uc1.isChineseReport)
+								{
+									text4 = SubWindows.Properties.Resources.FDHead_CN;
+								}
+								else
+								{
+									text4 = SubWindows.Properties.Resources.FDHead;
+								}
+								ProcessHeadReport processHeadReport2 = new ProcessHeadReport();
+								if (lstFDHeadCalcsReport[k].ImpactTested == yes)
+								{
+									processHeadReport2.isImpacted = true;
+								}
+								else
+								{
+									processHeadReport2.isImpacted = false;
+								}
+								processHeadReport2.stressRatio = lstFDHeadCalcsReport[k].stressRatioHead;
+								processHeadReport2.isUG20fControl = lstFDHeadCalcsReport[k].isUG20fControl;
+								processHeadReport2.ReductionPWHT = lstFDHeadCalcsReport[k].ReductionPWHT;
+								processHeadReport2.isAluminumAlloy = lstFDHeadCalcsReport[k].isAluminumAlloy;
+								processHeadReport2.isHighAlloy = lstFDHeadCalcsReport[k].isHighAlloy;
+								processHeadReport2.chCalculateMAWP = uc1.ud.frmSetDesignModeWinData.chCalculateMAWP;
+								processHeadReport2.chCalculateMAP = uc1.ud.frmSetDesignModeWinData.chCalculateMAP;
+								processHeadReport2.chCalculateMAEP = uc1.ud.frmSetDesignModeWinData.chCalculateMAEP;
+								processHeadReport2.isHeadGoverning = lstFDHeadCalcsReport[k].isHeadGoverning;
+								processHeadReport2.isHeimHead = lstFDHeadCalcsReport[k].IsHemiHead;
+								if (lstFDHeadCalcsReport[k].Pe == 0.0)
+								{
+									processHeadReport2.noExPressue = true;
+								}
+								else
+								{
+									processHeadReport2.noExPressue = false;
+								}
+								processHeadReport2.isHorVessel = uc1.ud.isHorVessel;
+								text4 = processHeadReport2.HeadReportProcessed(text4);
+								text4 = TransferDataHtml(lstFDHeadCalcsReport[k], text4, null);
+								if (uc1.isChineseReport)
+								{
+									text4 = text4.Replace("No", "无");
+									text4 = text4.Replace("Yes", "有");
+								}
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + text4;
+								}
+								else
+								{
+									webBrowserContent.DocumentText = text4;
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(TransitionASME))
+				{
+					if (((TransitionASME)child).frmTransitionWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							// This rewrites the shared htmlTransition field in place, so the
+							// Chinese replacements persist across later visits.
+							htmlTransition = htmlTransition.Replace("No", "无");
+							htmlTransition = htmlTransition.Replace("Yes", "有");
+						}
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + htmlTransition;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = htmlTransition;
+						}
+						break;
+					}
+					continue;
+				}
+				// Appendix 2 flanges without a B16 window use the calculated flange templates.
+				// Those that have one fall through to the B16.5 page below.
+				if (child.GetType() == typeof(Appendix2FlangeASME) && ((Appendix2FlangeASME)child).frmASMEB16XFlangeWin == null)
+				{
+					if (((Appendix2FlangeASME)child).frmAppendix2FlangeWin.txtIdentifier.Text == text3)
+					{
+						// The combo index selects both the template and the 2D view whose snapshot
+						// is saved as Appendix2Flg.gif. Index 9 and 10 also depend on the hub
+						// checkbox. Any other index leaves text4 unchanged and takes no snapshot.
+						if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 0)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeIntegral_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeIntegral;
+							}
+							// The SnapshotView is constructed only for its side effect of writing
+							// the image file. Every flange type reuses the same temp file name, so
+							// the file is overwritten for each page.
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2RingTypeIntegralWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 1)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2RingTypeFullGasketWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 2)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeLoose_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2RingTypeLoose;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2RingTypeLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 3)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2WeldNeckIntegralWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 4)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnFullGasketWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 5)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnLoose_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnLoose;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 6)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnIntegral_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2SlipOnIntegral;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnIntegralWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 7)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2ReverseIntegral_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2ReverseIntegral;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2ReverseIntegralWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 8)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2ReverseLoose_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2ReverseLoose;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2ReverseLooseWin.userControl2D1, "Appendix2Flg.gif");
+							// The UW-13.2 table applies only when the UW figure option is checked.
+							if (!((Appendix2FlangeASME)child).frmAppendix2ReverseLooseWin.rdFigUWd.Checked)
+							{
+								htmlDocument = new HtmlDocument();
+								htmlDocument.LoadHtml(text4);
+								RemoveTable(htmlDocument, "UW-13.2");
+								text4 = htmlDocument.DocumentNode.OuterHtml;
+							}
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 9 && ((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.chHasHub.Checked)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointLoose_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointLoose;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 9 && !((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.chHasHub.Checked)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 10 && ((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.chHasHub.Checked)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 10 && !((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.chHasHub.Checked)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub;
+							}
+							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.userControl2D1, "Appendix2Flg.gif");
+						}
+						// The image reference is pointed at the temp folder copy written by the
+						// snapshot.
+						string arg3 = Path.Combine(Path.GetTempPath(), "Appendix2Flg.gif");
+						text4 = text4.Replace("Appendix2Flg.gif", arg3);
+						for (int n = 0; n < lstAppendix2FlangeCalcs.Count; n++)
+						{
+							if (lstAppendix2FlangeCalcs[n].PartIdentifier == text3)
+							{
+								htmlDocument = new HtmlDocument();
+								htmlDocument.LoadHtml(text4);
+								// Impact test sections depend on the stress ratio against 0.35.
+								// Above 0.35, only the table for the actual impact status is kept.
+								// At or below 0.35, only the low stress ratio table is kept. Both
+								// Chinese and English "yes" and "no" are accepted. Any other
+								// status above 0.35 keeps all three tables.
+								if ((lstAppendix2FlangeCalcs[n].ImpactTested == "不是" || lstAppendix2FlangeCalcs[n].ImpactTested == "No") && lstAppendix2FlangeCalcs[n].stressRatio > 0.35)
+								{
+									RemoveTable(htmlDocument, "Impact Test");
+									RemoveTable(htmlDocument, "Low Stress Ratio");
+								}
+								else if ((lstAppendix2FlangeCalcs[n].ImpactTested == "是" || lstAppendix2FlangeCalcs[n].ImpactTested == "Yes") && lstAppendix2FlangeCalcs[n].stressRatio > 0.35)
+								{
+									RemoveTable(htmlDocument, "No Impact Test");
+									RemoveTable(htmlDocument, "Low Stress Ratio");
+								}
+								else if (lstAppendix2FlangeCalcs[n].stressRatio <= 0.35)
+								{
+									RemoveTable(htmlDocument, "No Impact Test");
+									RemoveTable(htmlDocument, "Impact Test");
+								}
+								// The hub follows the same 0.35 rule using the neck stress ratio.
+								// The impact status is shared with the ring.
+								if ((lstAppendix2FlangeCalcs[n].ImpactTested == "不是" || lstAppendix2FlangeCalcs[n].ImpactTested == "No") && lstAppendix2FlangeCalcs[n].stressRatio_neck > 0.35)
+								{
+									RemoveTable(htmlDocument, "Hub Impact Test");
+									RemoveTable(htmlDocument, "Hub Low Stress Ratio");
+								}
+								else if ((lstAppendix2FlangeCalcs[n].ImpactTested == "是" || lstAppendix2FlangeCalcs[n].ImpactTested == "Yes") && lstAppendix2FlangeCalcs[n].stressRatio_neck > 0.35)
+								{
+									RemoveTable(htmlDocument, "Hub No Impact Test");
+									RemoveTable(htmlDocument, "Hub Low Stress Ratio");
+								}
+								else if (lstAppendix2FlangeCalcs[n].stressRatio_neck <= 0.35)
+								{
+									RemoveTable(htmlDocument, "Hub No Impact Test");
+									RemoveTable(htmlDocument, "Hub Impact Test");
+								}
+								// Only the unit spans matching uc1.ud.units are kept. Anything
+								// other than "SI" counts as US units.
+								if (uc1.ud.units == "SI")
+								{
+									RemoveSpan(htmlDocument, "USUnit");
+								}
+								else
+								{
+									RemoveSpan(htmlDocument, "SIUnit");
+								}
+								if (lstAppendix2FlangeCalcs[n].isBoltCircleBeyondFlange)
+								{
+									RemoveParagraph(htmlDocument, "isNotBoltCircleBeyondFlange");
+								}
+								else
+								{
+									RemoveParagraph(htmlDocument, "isBoltCircleBeyondFlange");
+								}
+								if (lstAppendix2FlangeCalcs[n].isBoltFullLoad)
+								{
+									RemoveParagraph(htmlDocument, "NotBoltFullLoad");
+								}
+								else
+								{
+									RemoveParagraph(htmlDocument, "BoltFullLoad");
+								}
+								string text9 = SubWindows.Properties.Resources.Appendix2b0_bCalculations;
+								if (uc1.ud.isChineseReport)
+								{
+									text9 = SubWindows.Properties.Resources.Appendix2b0_bCalculations_CN;
+								}
+								if (!lstAppendix2FlangeCalcs[n].isAluminumAlloy && !lstAppendix2FlangeCalcs[n].isHighAlloy)
+								{
+									RemoveTable(htmlDocument, "High Alloy Material");
+								}
+								// Each b0/b placeholder paragraph is replaced by the shared
+								// calculation block, inserted at that id before the placeholder is
+								// removed. The sketch filter and b adjustment pruning run after
+								// every insertion, so the inserted copy is pruned too. ToList
+								// takes a copy, so removing nodes does not disturb the loop.
+								HtmlNodeCollection htmlNodeCollection = htmlDocument.DocumentNode.SelectNodes("//p[@id='Appendix2b0_bCalculations']");
+								if (htmlNodeCollection != null)
+								{
+									foreach (HtmlNode item in htmlNodeCollection.ToList())
+									{
+										InsertHTMLNodeP(htmlDocument, text9, item.Id);
+										item.Remove();
+										htmlDocument = sketchFilter(lstAppendix2FlangeCalcs[n].sketch, htmlDocument);
+										// Only the matching b adjustment paragraph is kept. Any
+										// value other than b1_adjust or b2_adjust removes both.
+										if (lstAppendix2FlangeCalcs[n].b_adjust == "b1_adjust")
+										{
+											RemoveParagraph(htmlDocument, "b2_adjust");
+										}
+										else if (lstAppendix2FlangeCalcs[n].b_adjust == "b2_adjust")
+										{
+											RemoveParagraph(htmlDocument, "b1_adjust");
+										}
+										else
+										{
+											RemoveParagraph(htmlDocument, "b1_adjust");
+											RemoveParagraph(htmlDocument, "b2_adjust");
+										}
+									}
+								}
+								text4 = htmlDocument.DocumentNode.OuterHtml;
+								text4 = TransferDataHtml(lstAppendix2FlangeCalcs[n], text4, null);
+								break;
+							}
+						}
+						if (uc1.isChineseReport)
+						{
+							text4 = text4.Replace("No", "无");
+							text4 = text4.Replace("Yes", "有");
+						}
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+						break;
+					}
+					// A bolted cover included with the flange is titled separately. With no break
+					// after it, the search continues through later children.
+					if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.chIncludeBoltedCover.Checked && ((Appendix2FlangeASME)child).frmBoltedCoverWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							text4 = SubWindows.Properties.Resources.Bolted_Cover_CN;
+						}
+						else
+						{
+							text4 = SubWindows.Properties.Resources.Bolted_Cover;
+						}
+						for (int num5 = 0; num5 < lstBlindCoverReport.Count; num5++)
+						{
+							if (lstBlindCoverReport[num5].PartIdentifier == text3)
+							{
+								htmlDocument = new HtmlDocument();
+								htmlDocument.LoadHtml(text4);
+								if ((lstBlindCoverReport[num5].ImpactTested == "不是" || lstBlindCoverReport[num5].ImpactTested == "No") && lstBlindCoverReport[num5].stressRatio > 0.35)
+								{
+									RemoveTable(htmlDocument, "Impact Test");
+									RemoveTable(htmlDocument, "Low Stress Ratio");
+								}
+								else if ((lstBlindCoverReport[num5].ImpactTested == "是" || lstBlindCoverReport[num5].ImpactTested == "Yes") && lstBlindCoverReport[num5].stressRatio > 0.35)
+								{
+									RemoveTable(htmlDocument, "No Impact Test");
+									RemoveTable(htmlDocument, "Low Stress Ratio");
+								}
+								else if (lstBlindCoverReport[num5].stressRatio <= 0.35)
+								{
+									RemoveTable(htmlDocument, "No Impact Test");
+									RemoveTable(htmlDocument, "Impact Test");
+								}
+								text4 = htmlDocument.DocumentNode.OuterHtml;
+								text4 = TransferDataHtml(lstBlindCoverReport[num5], text4, null);
+								break;
+							}
+						}
+						if (uc1.isChineseReport)
+						{
+							text4 = text4.Replace("No", "无");
+							text4 = text4.Replace("Yes", "有");
+						}
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(Appendix2FlangeASME) && ((Appendix2FlangeASME)child).frmASMEB16XFlangeWin != null)
+				{
+					if (((Appendix2FlangeASME)child).frmASMEB16XFlangeWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							text4 = SubWindows.Properties.Resources.FlangeB315_CN;
+						}
+						else
+						{
+							text4 = SubWindows.Properties.Resources.FlangeB315;
+						}
+						// There is no break after a match, so if identifiers repeat, the last
+						// matching calculation fills the page. After the first fill, later fills
+						// find no placeholders left.
+						for (int num6 = 0; num6 < lstAppendix2FlangeCalcs.Count; num6++)
+						{
+							if (lstAppendix2FlangeCalcs[num6].PartIdentifier == text3)
+							{
+								text4 = TransferDataHtml(lstAppendix2FlangeCalcs[num6], text4, null);
+							}
+						}
+						if (uc1.isChineseReport)
+						{
+							text4 = text4.Replace("No", "无");
+							text4 = text4.Replace("Yes", "有");
+						}
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(SkirtASME))
+				{
+					if (((SkirtASME)child).frmSkirtSupportWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							text4 = SubWindows.Properties.Resources.Skirt_Support_CN;
+						}
+						else
+						{
+							text4 = SubWindows.Properties.Resources.Skirt_Support;
+						}
+						// The skirt page always uses the first skirt calculation, whatever the
+						// identifier. With no skirt calculations, this throws.
+						text4 = TransferDataHtml(lstSkirtCalcsReport[0], text4, null);
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+						break;
+					}
+					// The base ring belongs to the skirt object but has its own identifier and a
+					// page built elsewhere.
+					if (((SkirtASME)child).frmBaseRingWin.txtIdentifier.Text == text3)
+					{
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + htmlBaseRing;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = htmlBaseRing;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(SupportLegsASME))
+				{
+					if (((SupportLegsASME)child).frmSupportLegsWin1.txtIdentifier.Text == text3)
+					{
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + htmlSupportLegs;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = htmlSupportLegs;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(SupportLugsASME))
+				{
+					if (((SupportLugsASME)child).frmSupportLugsWin.txtIdentifier.Text == text3)
+					{
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + htmlLugs;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = htmlLugs;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(SaddlesASME))
+				{
+					if (((SaddlesASME)child).frmSaddleDesignWin.txtIdentifier.Text == text3)
+					{
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + htmlSaddle;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = htmlSaddle;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(RectangularPlatformASME))
+				{
+					if (((RectangularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							text4 = SubWindows.Properties.Resources.Top_Platform_CN;
+						}
+						else
+						{
+							text4 = SubWindows.Properties.Resources.Top_Platform;
+						}
+						// Rectangular platforms always use the first calculation entry, unlike
+						// circular platforms, which match by identifier.
+						text4 = TransferDataHtml(lstTopPlatformCalcsReport[0], text4, null);
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(CircularPlatformASME))
+				{
+					if (((CircularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == text3)
+					{
+						if (uc1.isChineseReport)
+						{
+							text4 = SubWindows.Properties.Resources.Circ_Platform_CN;
+						}
+						else
+						{
+							text4 = SubWindows.Properties.Resources.Circ_Platform;
+						}
+						for (int num7 = 0; num7 < lstPlatformCalcsReport.Count; num7++)
+						{
+							if (lstPlatformCalcsReport[num7].PartIdentifier == text3)
+							{
+								text4 = TransferDataHtml(lstPlatformCalcsReport[num7], text4, null);
+								break;
+							}
+						}
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + text4;
+						}
+						else
+						{
+							webBrowserContent.DocumentText = text4;
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(VacuumRingASME))
+				{
+					// A vacuum ring object holds several rings, and each is titled as the
+					// identifier followed by " (ring #n)", with n starting at 1. There is no
+					// break, so the remaining children are still checked after a match.
+					for (int num8 = 0; num8 < ((VacuumRingASME)child).RingNumber; num8++)
+					{
+						if (((VacuumRingASME)child).frmStiffenerRingWin.txtIdentifier.Text + " (ring #" + (num8 + 1) + ")" == text3)
+						{
+							if (uc1.isChineseReport)
+							{
+								text4 = SubWindows.Properties.Resources.VRings_CN;
+							}
+							else
+							{
+								text4 = SubWindows.Properties.Resources.VRings;
+							}
+							for (int num9 = 0; num9 < lstVringCalcsReport.Count; num9++)
+							{
+								if (lstVringCalcsReport[num9].PartIdentifier == text3)
+								{
+									text4 = TransferDataHtml(lstVringCalcsReport[num9], text4, null);
+								}
+							}
+							if (isPrintPDF)
+							{
+								totalHTML = totalHTML + " " + text4;
+							}
+							else
+							{
+								webBrowserContent.DocumentText = text4;
+							}
+						}
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(LiftingLug))
+				{
+					if (((LiftingLug)child).frmLiftingLugsWin.txtIdentifier.Text == text3)
+					{
+						for (int num10 = 0; num10 < lstLiftingLugCalcsReport.Count; num10++)
+						{
+							if (lstLiftingLugCalcsReport[num10].PartIdentifier == text3)
+							{
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + lstLiftingLugHTML[num10];
+								}
+								else
+								{
+									webBrowserContent.DocumentText = lstLiftingLugHTML[num10];
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(TrunnionASME))
+				{
+					if (((TrunnionASME)child).frmTrunnionLiftLugs.txtIdentifier.Text == text3)
+					{
+						for (int num11 = 0; num11 < lstTrunnionCalcsReport.Count; num11++)
+						{
+							if (lstTrunnionCalcsReport[num11].PartIdentifier == text3)
+							{
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + lstTrunnionHTML[num11];
+								}
+								else
+								{
+									webBrowserContent.DocumentText = lstTrunnionHTML[num11];
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(EarLiftingLugASME))
+				{
+					if (((EarLiftingLugASME)child).frmEarTypeLiftLugs.txtIdentifier.Text == text3)
+					{
+						for (int num12 = 0; num12 < lstLiftingEarCalcsReport.Count; num12++)
+						{
+							if (lstLiftingEarCalcsReport[num12].PartIdentifier == text3)
+							{
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + lstLiftingEarHTML[num12];
+								}
+								else
+								{
+									webBrowserContent.DocumentText = lstLiftingEarHTML[num12];
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				if (child.GetType() == typeof(DishedCoverASME))
+				{
+					if (((DishedCoverASME)child).frmDishedHeadWin.txtIdentifier.Text == text3)
+					{
+						for (int num13 = 0; num13 < lstDishedCoverCalcsReport.Count; num13++)
+						{
+							if (lstDishedCoverCalcsReport[num13].PartIdentifier == text3)
+							{
+								// Each dished cover gets its own image file, named by its list
+								// index, so several covers do not overwrite each other's
+								// snapshots.
+								string text6 = "_dishedCover" + num13 + ".gif";
+								SnapshotView snapshotView = new SnapshotView(((DishedCoverASME)child).frmDishedCover2Win.userControl2D1, text6);
+								string arg4 = Path.Combine(Path.GetTempPath(), text6);
+								// The stored HTML is rewritten in place. After the first visit,
+								// the placeholder file name is gone, so later visits keep the path
+								// set the first time.
+								lstDishedCoverHTML[num13] = lstDishedCoverHTML[num13].Replace("_dishedCover.gif", arg4);
+								if (isPrintPDF)
+								{
+									totalHTML = totalHTML + " " + lstDishedCoverHTML[num13];
+								}
+								else
+								{
+									webBrowserContent.DocumentText = lstDishedCoverHTML[num13];
+								}
+								break;
+							}
+						}
+						break;
+					}
+					continue;
+				}
+				// This is the last component type checked. Anything that is not a welded cover
+				// with a matching identifier moves on to the next child.
+				if (child.GetType() != typeof(WeldedCoverASME) || !(((WeldedCoverASME)child).frmWeldedCoverWin.txtIdentifier.Text == text3))
+				{
+					continue;
+				}
+				for (int num14 = 0; num14 < lstWeldedCoverCalcsReport.Count; num14++)
+				{
+					if (lstWeldedCoverCalcsReport[num14].PartIdentifier == text3)
+					{
+						if (isPrintPDF)
+						{
+							totalHTML = totalHTML + " " + lstWeldedCoverHTML[num14];
+						}
+						else
+						{
+							webBrowserContent.DocumentText = lstWeldedCoverHTML[num14];
+						}
+						break;
+					}
+				}
+				break;
+			}
+			// Two tab key presses are sent to whichever control has focus once the page is set, to
+			// move focus onward from the tree.
+			SendKeys.Send("{TAB}");
+			SendKeys.Send("{TAB}");
+		}
+	}
+}
