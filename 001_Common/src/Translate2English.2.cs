@@ -10,7 +10,7 @@ namespace Common
   /// keys in any table. The one mapping whose key and result are the same, "&amp;AISC" on buttons,
   /// rewrites the same text.
   /// </summary>
-  public class Translate2English
+  public partial class Translate2English
   {       
     /// <summary>
     /// parent must not be null, because its Text is read before anything else. The caption table

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices.ComTypes;
-using Common.TranslateRef;
+
 
 namespace Common
 {
