@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using PdfSharp.Pdf.IO;
 
 namespace Codaxy.WkHtmlToPdf
 {
@@ -22,31 +23,48 @@ namespace Codaxy.WkHtmlToPdf
     {
         public static void ConvertHtmlToPdf(PdfDocument document, PdfOutput output)
         {
-            ConvertHtmlToPdf(document, output, null, false);
+            Render(document.Html, Path.GetFullPath(output.OutputFilePath));
         }
 
         /// <summary>
-        /// Renders document (after coverPage, when given) into output.OutputFilePath. Chinese
-        /// reports are written in UTF-8 like every other, so inChineseReport needs no switch here.
+        /// Renders coverPage and document each on its own (Debian's wkhtmltopdf, built on an
+        /// unpatched Qt, takes one page source only) and joins them, cover first, in
+        /// output.OutputFilePath. Chinese reports are UTF-8 like every other, so inChineseReport
+        /// needs no switch here.
         /// </summary>
         public static void ConvertHtmlToPdf(PdfDocument document, PdfOutput output, PdfDocument coverPage, bool inChineseReport)
+        {
+            string target = Path.GetFullPath(output.OutputFilePath);
+            if (coverPage == null)
+            {
+                Render(document.Html, target);
+                return;
+            }
+            string cover = target + ".cover.pdf", body = target + ".body.pdf";
+            Render(coverPage.Html, cover);
+            Render(document.Html, body);
+            var joined = new PdfSharp.Pdf.PdfDocument();
+            foreach (string part in new[] { cover, body })
+            {
+                var pages = PdfReader.Open(part, PdfDocumentOpenMode.Import);
+                for (int i = 0; i < pages.PageCount; i++)
+                    joined.AddPage(pages.Pages[i]);
+            }
+            joined.Save(target);
+            File.Delete(cover);
+            File.Delete(body);
+        }
+
+        static void Render(string html, string target)
         {
             string folder = Path.Combine(Path.GetTempPath(), "wkhtmltopdf_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             try
             {
-                string body = Path.Combine(folder, "body.html");
-                File.WriteAllText(body, document.Html ?? string.Empty, Encoding.UTF8);
-                var arguments = new StringBuilder("--quiet --encoding utf-8 ");
-                if (coverPage != null)
-                {
-                    string cover = Path.Combine(folder, "cover.html");
-                    File.WriteAllText(cover, coverPage.Html ?? string.Empty, Encoding.UTF8);
-                    arguments.Append("cover \"" + cover + "\" ");
-                }
-                arguments.Append("\"" + body + "\" \"" + Path.GetFullPath(output.OutputFilePath) + "\"");
-
-                var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("WKHTMLTOPDF") ?? "wkhtmltopdf", arguments.ToString())
+                string page = Path.Combine(folder, "page.html");
+                File.WriteAllText(page, html ?? string.Empty, Encoding.UTF8);
+                var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("WKHTMLTOPDF") ?? "wkhtmltopdf",
+                    "--quiet --encoding utf-8 \"" + page + "\" \"" + target + "\"")
                 {
                     UseShellExecute = false,
                     CreateNoWindow = true,
@@ -60,7 +78,7 @@ namespace Codaxy.WkHtmlToPdf
                     process.StandardOutput.ReadToEndAsync();
                     string error = process.StandardError.ReadToEnd();
                     process.WaitForExit();
-                    if (!File.Exists(output.OutputFilePath))
+                    if (!File.Exists(target))
                         throw new Exception("wkhtmltopdf wrote no PDF (exit " + process.ExitCode + "): " + error);
                 }
             }
