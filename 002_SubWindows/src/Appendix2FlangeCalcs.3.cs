@@ -674,9 +674,6 @@ namespace SubWindows
         #endregion Flange MDMT
 
         #region fatige details
-        public double Cb { get; set; }
-        public double bc { get; set; }
-        public string b_adjust { get; set; }
         #endregion fatique details
     }
 }

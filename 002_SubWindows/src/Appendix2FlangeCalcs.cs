@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using Common;
-using FormsWindow;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using SubWindows;
@@ -37,9 +36,7 @@ namespace SubWindows
 
 		public double MAEP_hub;
 
-		public double tr;
 
-		public double J_max;
 
 		private Appendix2FlangeWin svdAppendix2FlangeWin;
 
@@ -47,7 +44,6 @@ namespace SubWindows
 
 		private ASMECylinder cylinderAttached;
 
-		private UserControl1 uc1;
 
 		private bool isFromDesign;
 
@@ -83,13 +79,9 @@ namespace SubWindows
 
 		public double CorrosionBore { get; set; }
 
-		public double CorrosionFlange { get; set; }
 
-		public double m { get; set; }
 
-		public double y { get; set; }
 
-		public double J0 { get; set; }
 
 		public double ThicknessT { get; set; }
 
@@ -105,7 +97,6 @@ namespace SubWindows
 
 		public double HubLength { get; set; }
 
-		public double NumOfBolts { get; set; }
 
 		public double BoltSize { get; set; }
 
@@ -127,255 +118,144 @@ namespace SubWindows
 
 		public double BoltAllowableStressAmbtSb { get; set; }
 
-		public double g0 { get; set; }
 
 		public double F { get; set; }
 
-		public double V { get; set; }
 
-		public double KI { get; set; }
 
-		public double Mb { get; set; }
 
-		public double G { get; set; }
 
-		public double Pm { get; set; }
 
-		public double Fr { get; set; }
 
-		public double Pr { get; set; }
 
-		public double Ps { get; set; }
 
-		public double P { get; set; }
 
 		public double Pi { get; set; }
 
 		public double N { get; set; }
 
-		public double b0 { get; set; }
 
 		public double fPair { get; set; }
 
-		public double b { get; set; }
 
-		public double hG { get; set; }
 
-		public double hG_G { get; set; }
 
-		public double hG_GG { get; set; }
 
-		public double R { get; set; }
 
-		public double hD { get; set; }
 
-		public double hT { get; set; }
 
-		public double Hp { get; set; }
 
-		public double H { get; set; }
 
-		public double Wm1 { get; set; }
 
-		public double Wm2 { get; set; }
 
-		public double Am1 { get; set; }
 
-		public double Am2 { get; set; }
 
-		public double Sa { get; set; }
 
-		public double Sb { get; set; }
 
-		public double Ab { get; set; }
 
-		public double Am { get; set; }
 
-		public double dm { get; set; }
 
-		public double W { get; set; }
 
-		public double MD { get; set; }
 
-		public double MT { get; set; }
 
-		public double MG { get; set; }
 
-		public double T { get; set; }
 
-		public double Z { get; set; }
 
-		public double Y { get; set; }
 
 		public double U { get; set; }
 
-		public double e { get; set; }
 
 		public double er { get; set; }
 
-		public double d { get; set; }
 
 		public double tf { get; set; }
 
-		public double L { get; set; }
 
 		public double Le { get; set; }
 
-		public double SH { get; set; }
 
-		public double SR { get; set; }
 
-		public double ST { get; set; }
 
-		public double Sfo { get; set; }
 
-		public double Sno { get; set; }
 
-		public double Sfa { get; set; }
 
-		public double Sna { get; set; }
 
-		public double Sfv { get; set; }
 
-		public double Snv { get; set; }
 
-		public double h0 { get; set; }
 
 		public double h0r { get; set; }
 
-		public double J { get; set; }
 
-		public string JExceedOrNot { get; set; }
 
-		public string JExceedOrNotColor { get; set; }
 
-		public double minAllowableSH { get; set; }
 
-		public double minAllowableSHst { get; set; }
 
-		public string halfSHSR { get; set; }
 
-		public string halfSHSRColor { get; set; }
 
-		public string halfSHST { get; set; }
 
-		public string halfSHSTColor { get; set; }
 
-		public double SHSR { get; set; }
 
 		public double SHSTT { get; set; }
 
-		public double SHst { get; set; }
 
-		public double SRst { get; set; }
 
-		public double STst { get; set; }
 
-		public double Jst { get; set; }
 
-		public double Est { get; set; }
 
-		public string JstExceedOrNot { get; set; }
 
-		public string JstExceedOrNotColor { get; set; }
 
-		public string halfSHSRst { get; set; }
 
-		public string halfSHSRstColor { get; set; }
 
-		public string halfSHSTst { get; set; }
 
-		public string halfSHSTstColor { get; set; }
 
-		public double SHSRst { get; set; }
 
 		public double SHSTTst { get; set; }
 
-		public double Pe { get; set; }
 
 		public double Pex { get; set; }
 
-		public double Hpe { get; set; }
 
-		public double He { get; set; }
 
-		public double Wm1e { get; set; }
 
-		public double Wm2e { get; set; }
 
-		public double Am1e { get; set; }
 
-		public double Am2e { get; set; }
 
-		public double Ame { get; set; }
 
-		public double We { get; set; }
 
-		public double MDe { get; set; }
 
-		public double MTe { get; set; }
 
 		public double MGe { get; set; }
 
-		public double SHe { get; set; }
 
-		public double SRe { get; set; }
 
-		public double STe { get; set; }
 
-		public double halfSHPlusSRe { get; set; }
 
-		public double halfSHPlusSR { get; set; }
 
-		public double halfSHPlusSTe { get; set; }
 
-		public double halfSHPlusST { get; set; }
 
-		public string halfSHSRe { get; set; }
 
-		public string halfSHSReColor { get; set; }
 
-		public string halfSHSTe { get; set; }
 
-		public string halfSHSTeColor { get; set; }
 
-		public double Je { get; set; }
 
-		public string JExceedOrNote { get; set; }
 
-		public string JExceedOrNoteColor { get; set; }
 
-		public double minAllowableSHe { get; set; }
 
-		public double minAllowableSHste { get; set; }
 
-		public double SHste { get; set; }
 
-		public double SRste { get; set; }
 
-		public double STste { get; set; }
 
-		public double halfSHPlusSRste { get; set; }
 
-		public double halfSHPlusSTste { get; set; }
 
-		public string halfSHSRste { get; set; }
 
-		public string halfSHSRsteColor { get; set; }
 
-		public string halfSHSTste { get; set; }
 
-		public string halfSHSTsteColor { get; set; }
 
-		public double Jste { get; set; }
 
-		public string JstExceedOrNote { get; set; }
 
-		public string JstExceedOrNoteColor { get; set; }
 
 		public string CircRT { get; set; }
 
-		public double td { get; set; }
 
 		public double Radius { get; set; }
 
@@ -425,13 +305,10 @@ namespace SubWindows
 
 		public string EexceedOrNotColor { get; set; }
 
-		public double MAWP { get; set; }
 
-		public double MAP { get; set; }
 
 		public double MAEP_neck { get; set; }
 
-		public double MAEP { get; set; }
 
 		public double MDMT_flg { get; set; }
 
@@ -465,11 +342,9 @@ namespace SubWindows
 
 		public string impactExemptedColor { get; set; }
 
-		public double f { get; set; }
 
 		public double g0_min { get; set; }
 
-		public double K { get; set; }
 
 		public double hToh0 { get; set; }
 
@@ -477,13 +352,9 @@ namespace SubWindows
 
 		public double g1tog0 { get; set; }
 
-		public string SH_exceed { get; set; }
 
-		public string SH_exceedColor { get; set; }
 
-		public string ST_exceed { get; set; }
 
-		public string ST_exceedColor { get; set; }
 
 		public string ST1_exceed { get; set; }
 
@@ -493,17 +364,11 @@ namespace SubWindows
 
 		public string ST2_exceedColor { get; set; }
 
-		public string SR_exceed { get; set; }
 
-		public string SR_exceedColor { get; set; }
 
-		public string SHst_exceed { get; set; }
 
-		public string SHst_exceedColor { get; set; }
 
-		public string STst_exceed { get; set; }
 
-		public string STst_exceedColor { get; set; }
 
 		public string STst1_exceed { get; set; }
 
@@ -513,17 +378,11 @@ namespace SubWindows
 
 		public string STst2_exceedColor { get; set; }
 
-		public string SRst_exceed { get; set; }
 
-		public string SRst_exceedColor { get; set; }
 
-		public string SHe_exceed { get; set; }
 
-		public string SHe_exceedColor { get; set; }
 
-		public string STe_exceed { get; set; }
 
-		public string STe_exceedColor { get; set; }
 
 		public string STe1_exceed { get; set; }
 
@@ -533,17 +392,11 @@ namespace SubWindows
 
 		public string STe2_exceedColor { get; set; }
 
-		public string SRe_exceed { get; set; }
 
-		public string SRe_exceedColor { get; set; }
 
-		public string SHste_exceed { get; set; }
 
-		public string SHste_exceedColor { get; set; }
 
-		public string STste_exceed { get; set; }
 
-		public string STste_exceedColor { get; set; }
 
 		public string STste1_exceed { get; set; }
 
@@ -553,11 +406,8 @@ namespace SubWindows
 
 		public string STste2_exceedColor { get; set; }
 
-		public string SRste_exceed { get; set; }
 
-		public string SRste_exceedColor { get; set; }
 
-		public double PmLessPr { get; set; }
 
 		public double td_neck { get; set; }
 
@@ -567,15 +417,11 @@ namespace SubWindows
 
 		public double MAP_neck { get; set; }
 
-		public bool isBoltCircleBeyondFlange { get; set; }
 
-		public double A { get; set; }
 
-		public double B { get; set; }
 
 		public double B_ { get; set; }
 
-		public double g1 { get; set; }
 
 		public double h { get; set; }
 
@@ -585,11 +431,8 @@ namespace SubWindows
 
 		public double h2 { get; set; }
 
-		public double t { get; set; }
 
-		public double gasketOD { get; set; }
 
-		public double gasketID { get; set; }
 
 		public string columnNo { get; set; }
 
@@ -597,7 +440,6 @@ namespace SubWindows
 
 		public double attachedID { get; set; }
 
-		public double C { get; set; }
 
 		public double alpha_r { get; set; }
 
@@ -635,35 +477,20 @@ namespace SubWindows
 
 		public double L_OD { get; set; }
 
-		public double Wset { get; set; }
 
-		public double HD { get; set; }
 
-		public double HT { get; set; }
 
-		public double HG { get; set; }
 
-		public double Mo { get; set; }
 
-		public double Mg { get; set; }
 
-		public double E { get; set; }
 
-		public double Ev { get; set; }
 
-		public double SHST { get; set; }
 
-		public double SHSTst { get; set; }
 
-		public double HDe { get; set; }
 
-		public double HTe { get; set; }
 
-		public double HGe { get; set; }
 
-		public double Moe { get; set; }
 
-		public double Mge { get; set; }
 
 		public double JE { get; set; }
 
@@ -685,29 +512,19 @@ namespace SubWindows
 
 		public string MDMTExemptionColor { get; set; }
 
-		public double MAWP_flg { get; set; }
 
 		public double MAWP_for_ratio { get; set; }
 
-		public double MAP_flg { get; set; }
 
-		public double MAEP_flg { get; set; }
 
 		public double testTemp { get; set; }
 
-		public double HG_G { get; set; }
 
-		public double Hp_p { get; set; }
 
-		public double HG_Ge { get; set; }
 
-		public double Hp_pe { get; set; }
 
-		public double KL { get; set; }
 
-		public double n { get; set; }
 
-		public double d1 { get; set; }
 
 		public double SRad { get; set; }
 
@@ -723,11 +540,8 @@ namespace SubWindows
 
 		public string tpExceedOrNot { get; set; }
 
-		public int flgTypeIndex { get; set; }
 
-		public string MAWPGovernedBy { get; set; }
 
-		public string MAEPGovernedBy { get; set; }
 
 		public double vesselMAWP { get; set; }
 
@@ -785,7 +599,6 @@ namespace SubWindows
 
 		public double LiquidStaticHeadFlange { get; set; }
 
-		public bool isBoltFullLoad { get; set; }
 
 		private double csDensity = 0.285;
 

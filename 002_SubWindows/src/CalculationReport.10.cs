@@ -3,6 +3,7 @@ using PdfSharp.Pdf;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 
 namespace SubWindows
 {

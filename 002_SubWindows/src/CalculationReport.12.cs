@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using CommonDataStorage;
-using DataFlow;
 
 using HtmlAgilityPack;
 using Common;

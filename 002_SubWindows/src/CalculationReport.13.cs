@@ -1,4 +1,3 @@
-using evoLve;
 using HelixToolkit.Wpf;
 using HtmlAgilityPack;
 using System;

@@ -13,6 +13,7 @@ using System.Reflection;
 using System.Text.Json;
 using System.Threading;
 using System.Windows.Forms;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 
 namespace SubWindows
 {

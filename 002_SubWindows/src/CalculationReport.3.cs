@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Windows.Media.Media3D;
-using SuperModel.GraphicObjects;
 using System.Windows.Forms.Integration;
 using HelixToolkit.Wpf;
-using SuperModel.EquipmentModels.Nozzle;
-using MaterialInfo;
 using HtmlAgilityPack;
 using Application = System.Windows.Forms.Application;
 

@@ -1,7 +1,6 @@
 using Common;
 using HtmlAgilityPack;
 using Microsoft.Win32;
-using SubCalculation;
 using System;
 using System.Collections.Generic;
 using System.Windows;

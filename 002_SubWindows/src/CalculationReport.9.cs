@@ -2,31 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using HtmlAgilityPack;
 using SubWindows.Properties;
-using InputValidation;
 
 namespace SubWindows
 {
     public partial class CalculationReport : Form
     {
-        public UserControl1 uc1;
-        int n;
-        double MAWP;
-        double MAP;
-        double MAEP;
-        double MDMT;
-        List<double> z1List;
-        HtmlDocument doc;
-        Common.TranslationToChinese objTranslationToChinese;
-        double centerOfGravity;
-        double oprWeightNew;
-        double testWeightNew;
 
-        string htmlPressureSummary;
-        string htmlRTSummary;
-        string htmlSaddle;
-        List<SaddleCalcsReport> lstSaddleCalcsReport;
         /// <summary>
         /// This method fills the pressure summary template with temperatures, a row per part, and
         /// the rated pressures. It reads the values from the part forms, so their text boxes must

@@ -1,4 +1,3 @@
-using Supports;
 
 namespace SubWindows
 {

@@ -1,10 +1,4 @@
 using Common;
-using Common.CAD;
-using Common.ContainerDesign.NozzleDesign;
-using Common.ContainerDesign.NozzleDesignStandard.ASME;
-using Common.FormDesign;
-using Common.GeometricDesign;
-using Common.StressDesignStandard.WRC107;
 using System;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using UserControls;
 namespace SubWindows
 {
     /// <summary>

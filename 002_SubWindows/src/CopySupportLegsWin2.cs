@@ -1,4 +1,3 @@
-using Supports;
 using System.Data;
 namespace SubWindows
 {

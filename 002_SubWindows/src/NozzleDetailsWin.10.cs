@@ -6,7 +6,6 @@ namespace SubWindows
 {
     public partial class NozzleDetailsWin : Form
     {
-        public double nozzleOD;
 
         private void OnlineNozzleResultsNotice()
         {

@@ -3,7 +3,6 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
-using MW = Common.Commons;
 
 namespace SubWindows
 {

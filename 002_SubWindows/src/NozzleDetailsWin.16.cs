@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SmartPlantPIDObjects;
-using PipingDesignTool;
 
-using UserControl;
 
-using MessageBox = Common.MessageBox;
 using Environment = System.Environment;
-using ASMEEND = ASMEPipingStructures.ASMEEND;
 
 namespace SubWindows
 {
@@ -17,464 +12,65 @@ namespace SubWindows
     {
 
         #region Windows Controls
-        /// <summary>
-        /// Added to the form's controls but given no items here; it shares the bottom strip with
-        /// btnDetails, which is placed at the same height on top of it.
-        /// </summary>
-        StatusStrip statusStrip1;
 
         // -------------------------------------------------------------
         //                       Nozzle BODY
         // -------------------------------------------------------------
-        private System.Windows.Forms.Button btnDetails;
-        /// <summary>
-        /// Set as the form's AcceptButton, so Enter anywhere in the dialog raises its Click handler
-        /// unless the focused control takes the key first.
-        /// </summary>
-        private System.Windows.Forms.Button btnOK;        
-        /// <summary>
-        /// Opens the local stress view; it is always enabled, unlike the plain and elbow view
-        /// buttons.
-        /// </summary>
-        private System.Windows.Forms.Button btnWRC;
-        /// <summary>
-        /// Starts both disabled and hidden, so its Click handler cannot fire until other code turns
-        /// on both Enabled and Visible.
-        /// </summary>
-        private System.Windows.Forms.Button btnFEA;
-        /// <summary>
-        /// Carries DialogResult.Cancel and is the form's CancelButton, so Esc or a click closes a
-        /// modal dialog with Cancel after its own Click handler runs.
-        /// </summary>
-        private System.Windows.Forms.Button btnPrevious;
 
         #region  Create Components
         // -------------------------------------------------------------
         //                  Nozzle Type 1
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType1;
-     private System.Windows.Forms.Label label2;
-     private System.Windows.Forms.Label label17;
-     /// <summary>
-     /// Read-only from the designer, yet it keeps the same key, leave and mouse handlers as the
-     /// editable boxes, so its text is set by code, not typed.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType1LowerGrooveWeld_L;
-     private System.Windows.Forms.TextBox txtType1InnerFillet_L;
-     private System.Windows.Forms.Label label5;
-     private System.Windows.Forms.Label lbType1InnerFillet_L;
-     /// <summary>
-     /// This box and chType1GrvFullPentr share chkGrvWeld_CheckedChanged, so the handler has to
-     /// tell them apart through the sender.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType1DrawGrooveOut;
-     /// <summary>
-     /// Starts checked on every panel that has it, so a new nozzle defaults to a full-penetration
-     /// groove weld.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType1GrvFullPentr;
-     private System.Windows.Forms.CheckBox chType1ShowDimension;
-     private System.Windows.Forms.Label lbType1LowerGroove_L;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 2
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType2;
-     private System.Windows.Forms.GroupBox groupBox2;
-     /// <summary>
-     /// Type 2 uses its own pad-split handler, while type 4 uses chkbPadSplit_CheckedChanged and
-     /// type 8 uses chkbType8PadSplit_CheckedChanged. A change to one does not carry over to the
-     /// others.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType2PadSplit;
-     /// <summary>
-     /// Hidden at start with a default of 0.75. Unlike the dimension boxes it uses txtBox_KeyPress
-     /// and txtBox_Leave rather than the formula variants.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType2JE;
-     private System.Windows.Forms.Label lblType2JE;
-     /// <summary>
-     /// This box and chType2WeldsOrientation start hidden along with the joint-efficiency field;
-     /// they belong to the pad-split group.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType2FullyExamined;
-     private System.Windows.Forms.CheckBox chType2WeldsOrientation;
-     private System.Windows.Forms.Button button5;
-     private System.Windows.Forms.Label label21;
-     private System.Windows.Forms.TextBox txtType2OuterFillet_L;
-     private System.Windows.Forms.TextBox txtType2InnerFillet_L;
-     /// <summary>
-     /// Pad thickness and pad width pair txtBox_KeyPress with txtBoxFormula_Leave. Every other
-     /// dimension box uses the formula handler for both events.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType2PadThk_L;
-     private System.Windows.Forms.TextBox txtType2PadWidth_L;
-     private System.Windows.Forms.TextBox txtType2UpperGrooveWeld_L;
-     private System.Windows.Forms.Label lbType2OuterFillet_L;
-     private System.Windows.Forms.CheckBox chType2GrvFullPentr;
-     /// <summary>
-     /// Wired to chkType2DrawGrooveOut_CheckedChanged instead of the shared
-     /// chkGrvWeld_CheckedChanged, so type 2 groove drawing follows a separate path.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType2DrawGrooveOut;
-     private System.Windows.Forms.Label lbType2InnerFillet_L;
-     private System.Windows.Forms.Label lbType2ThkLimit_L;
-     private System.Windows.Forms.Label lbType2LowerGroove_L;
-     private System.Windows.Forms.Label lbType2UpperGroove_L;
-     private System.Windows.Forms.Label lbType2WidthLimit_L;
-     private System.Windows.Forms.Label label34;
-     private System.Windows.Forms.Label label35;
-     private System.Windows.Forms.Label label36;
-     private System.Windows.Forms.Label label38;
-     private System.Windows.Forms.TextBox txtType2LowerGrooveWeld_L;
-     private System.Windows.Forms.Label label39;
-     private System.Windows.Forms.CheckBox chType2ShowDimension;
-     private System.Windows.Forms.Label label40;
-     private System.Windows.Forms.Label label49;
-     /// <summary>
-     /// The type 5 controls are declared in this block but placed on pnlNozzleType5.
-     /// </summary>
-     private System.Windows.Forms.CheckBox chType5ShowDimension;
-     private System.Windows.Forms.Label lbType5InnerFillet_L;
-     /// <summary>
-     /// Uses the plain txtBox key and leave handlers, where the other types' inner fillet boxes use
-     /// the formula handlers.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType5InnerFillet_L;
-     private System.Windows.Forms.Label label45;
-     private System.Windows.Forms.Button button6;
-     private System.Windows.Forms.Panel pnlNozzleType5;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 3
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType3;
-     private System.Windows.Forms.Button button3;
-     private System.Windows.Forms.Label label19;
-     private System.Windows.Forms.Label lbType3Projection_L;
-     private System.Windows.Forms.TextBox txtType3LowerFillet_L;
-     private System.Windows.Forms.TextBox txtType3LowerGrooveWeld_L;
-     private System.Windows.Forms.TextBox txtType3InnerFillet_L;
-     private System.Windows.Forms.CheckBox chType3GrvFullPentr;
-     private System.Windows.Forms.CheckBox chType3DrawGrooveOut;
-     private System.Windows.Forms.Label lbType3LowerFillet_L;
-     private System.Windows.Forms.Label lbType3LowerGroove_L;
-     private System.Windows.Forms.Label lbType3InnerFillet_L;
-     private System.Windows.Forms.Label label26;
-     private System.Windows.Forms.Label label27;
-     private System.Windows.Forms.Label label29;
-     private System.Windows.Forms.TextBox txtType3InnerProjection_L;
-     private System.Windows.Forms.Label label30;
-     private System.Windows.Forms.CheckBox chType3ShowDimension;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 4
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType4;
-     private System.Windows.Forms.GroupBox groupBox1;
-        /// <summary>
-        /// Starts hidden with a default of 0.75, like the type 2 field.
-        /// </summary>
-        private System.Windows.Forms.TextBox txtType4JE;
-        private System.Windows.Forms.Label lblJE;
-        private System.Windows.Forms.CheckBox chType4FullyExamined;
-        private System.Windows.Forms.CheckBox chType4WeldsOrientation;
-        /// <summary>
-        /// Placed at y = -1 so it sits on the group box border as the group's title.
-        /// </summary>
-        private System.Windows.Forms.CheckBox chType4PadSplit;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Label label1;
-     private System.Windows.Forms.Label lbType4LowerGroove_L;
-     private System.Windows.Forms.Label lbType4UpperGroove_L;
-     private System.Windows.Forms.Label lbType4LowerFillet_L;
-     private System.Windows.Forms.TextBox txtType4OuterFillet_L;
-     private System.Windows.Forms.TextBox txtType4InnerFillet_L;
-     private System.Windows.Forms.TextBox txtType4PadThk_L;
-     private System.Windows.Forms.TextBox txtType4PadWidth_L;
-     private System.Windows.Forms.TextBox txtType4UpperGrooveWeld_L;
-     private System.Windows.Forms.Label lbType4OuterFillet_L;
-     private System.Windows.Forms.CheckBox chType4GrvFullPentr;
-     private System.Windows.Forms.CheckBox chType4DrawGrooveOut;
-     private System.Windows.Forms.Label lbType4InnerFillet_L;
-     private System.Windows.Forms.Label lbType4ThkLimit_L;
-     private System.Windows.Forms.Label lbType4WidthLimit_L;
-     private System.Windows.Forms.Label label43;
-     private System.Windows.Forms.Label label16;
-     private System.Windows.Forms.Label label41;
-     private System.Windows.Forms.Label label4;
-     private System.Windows.Forms.Label label13;
-     private System.Windows.Forms.TextBox txtType4InnerProjection_L;
-     private System.Windows.Forms.Label label10;
-     private System.Windows.Forms.TextBox txtType4LowerFillet_L;
-     private System.Windows.Forms.TextBox txtType4LowerGrooveWeld_L;
-     private System.Windows.Forms.Label label8;
-     private System.Windows.Forms.CheckBox chType4ShowDimension;
-     private System.Windows.Forms.Label label7;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 6
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType6;
-     private System.Windows.Forms.Button button7;
-     private System.Windows.Forms.Label label46;
-     private System.Windows.Forms.TextBox txtType6InnerFillet_L;
-     /// <summary>
-     /// The hub fields all start at 0.000 and use the formula handlers.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType6HubLargerThk_L;
-     private System.Windows.Forms.TextBox txtType6HubSmallThk_L;
-     private System.Windows.Forms.TextBox txtType6HubDiameter_L;
-     private System.Windows.Forms.TextBox txtType6NozzleGrooveWeld_L;
-     private System.Windows.Forms.Label label123_L;
-     /// <summary>
-     /// The unit label beside hub thickness t1.
-     /// </summary>
-     private System.Windows.Forms.Label lbt1_min_L;
-     private System.Windows.Forms.Label label93_L;
-     private System.Windows.Forms.Label lbType6InnerFillet_L;
-     private System.Windows.Forms.Label label54;
-     private System.Windows.Forms.Label label56;
-     private System.Windows.Forms.Label lbType6Groove_L;
-     private System.Windows.Forms.Label label58;
-     private System.Windows.Forms.Label label59;
-     private System.Windows.Forms.CheckBox chType6ShowDimension;
-     private System.Windows.Forms.Label label60;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 7
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType7;
-     private System.Windows.Forms.CheckBox chType7ShowDimension;
-     private System.Windows.Forms.Button button8;
-     private System.Windows.Forms.Label label47;
-     private System.Windows.Forms.TextBox txtType7InnerFillet_L;
-     private System.Windows.Forms.Label lbType7InnerFillet_L;
-     private System.Windows.Forms.Label label61;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 8
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType8;
-     private System.Windows.Forms.GroupBox groupBox3;
-        /// <summary>
-        /// Only Leave (txtTypeJE_Leave) and MouseCaptureChanged are wired, so it gets no KeyDown or
-        /// KeyPress filtering, unlike the type 2 and type 4 joint-efficiency boxes.
-        /// </summary>
-        private System.Windows.Forms.TextBox txtType8JE;
-        private System.Windows.Forms.Label lblType8JE;
-        private System.Windows.Forms.CheckBox chType8FullyExamined;
-        private System.Windows.Forms.CheckBox chType8WeldsOrientation;
-        private System.Windows.Forms.CheckBox chType8PadSplit;
-        private System.Windows.Forms.Button button9;
-     private System.Windows.Forms.Label label62;
-     private System.Windows.Forms.TextBox txtType8InnerFillet_L;
-     private System.Windows.Forms.TextBox txtType8PadThk_L;
-     private System.Windows.Forms.TextBox txtType8PadWidth_L;
-     private System.Windows.Forms.TextBox txtType8OuterFillet_L;
-     private System.Windows.Forms.Label lbType8InnerFillet_L;
-     private System.Windows.Forms.Label lbType8ThkLimit_L;
-     private System.Windows.Forms.Label lbType8WidthLimit_L;
-     private System.Windows.Forms.Label label70;
-     private System.Windows.Forms.Label lbType8OuterFillet_L;
-     private System.Windows.Forms.Label label72;
-     private System.Windows.Forms.Label label73;
-     private System.Windows.Forms.CheckBox chType8ShowDimension;
-     private System.Windows.Forms.Label label74;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 9
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType9;
-     private System.Windows.Forms.Button button10;
-     private System.Windows.Forms.Label label63;
-     private System.Windows.Forms.TextBox txtType9LowerGrooveWeld_L;
-     private System.Windows.Forms.TextBox txtType9InnerFillet_L;
-     private System.Windows.Forms.TextBox txtType9BarrThk_L;
-     private System.Windows.Forms.CheckBox chType9GrvFullPentr;
-     private System.Windows.Forms.CheckBox chType9DrawGrooveOut;
-     private System.Windows.Forms.Label label122_L;
-     private System.Windows.Forms.Label label112_L;
-     private System.Windows.Forms.Label lbType9LowerGroove_L;
-     private System.Windows.Forms.Label lbType9InnerFillet_L;
-     private System.Windows.Forms.Label label78;
-     private System.Windows.Forms.Label label81;
-     private System.Windows.Forms.TextBox txtType9BarrLen_L;
-     private System.Windows.Forms.Label label82;
-     private System.Windows.Forms.CheckBox chType9ShowDimension;
-     private System.Windows.Forms.Label label83;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 10
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType10;
-     private System.Windows.Forms.Button button11;
-     private System.Windows.Forms.Label label68;
-     private System.Windows.Forms.TextBox txtType10LowerFillet_L;
-     private System.Windows.Forms.TextBox txtType10LowerGrooveWeld_L;
-     private System.Windows.Forms.TextBox txtType10InnerFillet_L;
-     private System.Windows.Forms.TextBox txtType10InnerProjection_L;
-     private System.Windows.Forms.TextBox txtType10BarrThk_L;
-     private System.Windows.Forms.CheckBox chType10GrvFullPentr;
-     private System.Windows.Forms.Label label124_L;
-     private System.Windows.Forms.Label label114_L;
-     private System.Windows.Forms.Label lbType10LowerGroove_L;
-     private System.Windows.Forms.Label lbType10LowerFillet_L;
-     private System.Windows.Forms.CheckBox chType10DrawGrooveOut;
-     private System.Windows.Forms.Label lbType10InnerFillet_L;
-     private System.Windows.Forms.Label label84;
-     private System.Windows.Forms.Label label89;
-     private System.Windows.Forms.Label label86;
-     private System.Windows.Forms.TextBox txtType10BarrLen_L;
-     private System.Windows.Forms.Label label87;
-     private System.Windows.Forms.Label label91;
-     private System.Windows.Forms.CheckBox chType10ShowDimension;
-     private System.Windows.Forms.Label label88;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 11
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType11;
-        private System.Windows.Forms.Button button13;
-        /// <summary>
-        /// Defaults to 6 bolts. It reuses the text box key handlers, so those handlers must accept
-        /// a NumericUpDown as sender.
-        /// </summary>
-        private System.Windows.Forms.NumericUpDown numType11DwnBoltNo;
-        /// <summary>
-        /// DropDownList style limits the choice to items added in code; it is empty after
-        /// InitializeComponent.
-        /// </summary>
-        private System.Windows.Forms.ComboBox cmbType11BoltMaterial;
-        private System.Windows.Forms.Button button12;
-        /// <summary>
-        /// A different control from label93_L on the type 6 panel; the names differ only by the
-        /// suffix.
-        /// </summary>
-        private System.Windows.Forms.Label label93;
-        private System.Windows.Forms.TextBox txtType11PadFlgThk_L;
-        private System.Windows.Forms.TextBox txtType11BoltSize_L;
-        private System.Windows.Forms.TextBox txtType11PadFlgID_L;
-        private System.Windows.Forms.TextBox txtType11TapeDepth_L;
-        private System.Windows.Forms.TextBox txtType11PadFlgOD_L;
-        private System.Windows.Forms.TextBox txtType11InnerFillet_L;
-        private System.Windows.Forms.TextBox txtType11RfThk_L;
-        private System.Windows.Forms.TextBox txtType11LowerFillet_L;
-        private System.Windows.Forms.TextBox txtType11RfOD_L;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label98;
-        private System.Windows.Forms.Label label99;
-        private System.Windows.Forms.Label label100;
-        private System.Windows.Forms.Label label97;
-        private System.Windows.Forms.Label label102;
-        private System.Windows.Forms.TextBox txtType11BDC_L;
-        private System.Windows.Forms.TextBox txtType11ShellOpening_L;
-        private System.Windows.Forms.Label label106;
-        private System.Windows.Forms.Label lbType11LowerFillet_L;
-        private System.Windows.Forms.Label label201_L;
-        private System.Windows.Forms.Label label181_L;
-        private System.Windows.Forms.Label label151_L;
-        private System.Windows.Forms.Label label141_L;
-        private System.Windows.Forms.Label label121_L;
-        private System.Windows.Forms.Label label111_L;
-        private System.Windows.Forms.Label label231_L;
-        private System.Windows.Forms.Label label221_L;
-        private System.Windows.Forms.Label label91_L;
-        private System.Windows.Forms.Label lbType11InnerFillet_L;
-        private System.Windows.Forms.Label label96;
-        private System.Windows.Forms.Label label95;
-        private System.Windows.Forms.Label label103;
-        private System.Windows.Forms.Label label104;
-        private System.Windows.Forms.Label label94;
-        private System.Windows.Forms.CheckBox chType11ShowDimension;
-        private System.Windows.Forms.Label label105;
 
         // -------------------------------------------------------------
         //                  Nozzle Type 12
         // -------------------------------------------------------------
-     private System.Windows.Forms.Panel pnlNozzleType12;
-     private System.Windows.Forms.Button button14;
-     /// <summary>
-     /// Same default of 6 and the same shared key handlers as the type 11 bolt count.
-     /// </summary>
-     private System.Windows.Forms.NumericUpDown numType12DwnBoltNo;
-     /// <summary>
-     /// DropDownList with no designer items, like the type 11 bolt material list.
-     /// </summary>
-     private System.Windows.Forms.ComboBox cmbType12BoltMaterial;
-     private System.Windows.Forms.Button button15;
-     private System.Windows.Forms.Label label108;
-     private System.Windows.Forms.TextBox txtType12PadFlgThk_L;
-     private System.Windows.Forms.TextBox txtType12BoltSize_L;
-     private System.Windows.Forms.TextBox txtType12PadFlgID_L;
-     private System.Windows.Forms.TextBox txtType12TapeDepth_L;
-     private System.Windows.Forms.TextBox txtType12PadFlgOD_L;
-     private System.Windows.Forms.TextBox txtType12InnerFillet_L;
-     private System.Windows.Forms.TextBox txtType12RfThk_L;
-     /// <summary>
-     /// Read-only like the other lower groove boxes, but it defaults to 0.4125, where most of the
-     /// others default to 0.000.
-     /// </summary>
-     private System.Windows.Forms.TextBox txtType12LowerGrooveWeld_L;
-     private System.Windows.Forms.TextBox txtType12RfOD_L;
-     private System.Windows.Forms.Label label6;
-     private System.Windows.Forms.Label label110;
-     private System.Windows.Forms.Label label111;
-     private System.Windows.Forms.Label label112;
-     private System.Windows.Forms.Label label113;
-     private System.Windows.Forms.TextBox txtType12BDC_L;
-     private System.Windows.Forms.Label label114;
-     private System.Windows.Forms.Label lbType12LowerGroove_L;
-     private System.Windows.Forms.Label label22_L;
-     private System.Windows.Forms.Label label20_L;
-     private System.Windows.Forms.Label label18_L;
-     private System.Windows.Forms.Label label15_L;
-     private System.Windows.Forms.Label label14_L;
-     private System.Windows.Forms.Label label12_L;
-     private System.Windows.Forms.Label label11_L;
-     private System.Windows.Forms.Label label9_L;
-     private System.Windows.Forms.Label lbType12InnerFillet_L;
-     private System.Windows.Forms.Label label117;
-     private System.Windows.Forms.Label label118;
-     private System.Windows.Forms.Label label119;
-     private System.Windows.Forms.Label label120;
-     private System.Windows.Forms.Label label121;
-     private System.Windows.Forms.CheckBox chType12GrvFullPentr;
-     private System.Windows.Forms.CheckBox chType12ShowDimension;
-     private System.Windows.Forms.CheckBox chType12DrawGrooveOut;
-     private System.Windows.Forms.Label label122;
         #endregion
         // -------------------------------------------------------------
         //                   Nozzle Body
         // -------------------------------------------------------------
-        private Button btnPlainView;
-        private Button btnElbowConnections;
         #endregion
-        /// <summary>
-        /// Declared with the body buttons but added to pnlNozzleType1, so it is visible only while
-        /// that panel is.
-        /// </summary>
-        private Button btnAutoShellThk;
-        private System.ComponentModel.IContainer components;
-        /// <summary>
-        /// Created inactive, so none of the unit tooltips set on the text boxes appear until Active
-        /// is set to true.
-        /// </summary>
-        ToolTip toolTip1;
 
         #region Global variable declaration
         // -------------------------------------------------------------
         //                  Global Variable Declaration
         // -------------------------------------------------------------
-        private ContextMenuStrip cntxtMnuStripUserDefinedMaterial;
-        private ToolStripMenuItem simplyMaterialToolStripMenuItem;
-        private ToolStripMenuItem fullMaterialToolStripMenuItem;
-        /// <summary>
-        /// Hosts the WPF drawing control over the top 250 pixels of the form, above the panel area
-        /// that starts at y = 267.
-        /// </summary>
-        private System.Windows.Forms.Integration.ElementHost elementHost;
-        private UserControl2D userControl2D1;
         #endregion
 
         #region Initialize program

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Media.Media3D;
 using SubWindows.Properties;
 using Common;
-using PVElite;
 
 namespace SubWindows
 {

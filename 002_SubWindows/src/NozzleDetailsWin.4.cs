@@ -10,7 +10,6 @@ using System.Windows.Media.TextFormatting;
 using System.Windows.Media.Media3D;
 using Common;
 using System.Windows.Media;
-using HelixToolkit;
 using System.Reflection.Emit;
 #endregion
 

@@ -3,9 +3,7 @@ using System.Windows.Forms.VisualStyles;
 using System.Collections.Generic;
 using System.Windows.Media.Media3D;
 using System.Windows.Forms;
-using EqmtsInPlanWinform;
 using Common;
-using ASMENozzleAngleCalc;
 using System.Linq;
 using HelixToolkit.Wpf;
 
@@ -15,61 +13,13 @@ namespace SubWindows
     {
         #region Public Variables
 
-        public UserControl1 uc2;
-        public string flangeType;
-        public bool IsOnBootHead;
-        public Common.NozzleResultsWin frmNozzleResults;
-        public NozzleTypesWin RefToNozzleTypesWin;
-        public ASMEB16XFlangeWin frmASME16XFlangeWin;
-        public PipeLookUpWin frmSavedPipeLookUpWin;
-        public WRC107LocalStress frmWRC107LocalStress;
-        public List<string> lstWRC107 = new List<string> {"n/a"};
 
         #endregion
 
         #region Private Variables
 
-        public double nutReliefDia;
-        public double r0;
-        public double barrelOD;
-        public double nutReliefLength;
-        public double nutStopDia;
-        public bool isHeavyBarrel;
-        public double flangeLength;
-        public double hubDiameter;
-        public double pipeAdjust;
-        public int datumType;
-        public double nozzleOffset;
-        public double pipeLength;
-        public double gamma;
-        public double y0;
-        public string itemAttachedTo;
-        private NozzleASME nozzleFlange;
-        private double nozzleOffsetDatum;
-        private FindPart2Tag objFindPart2Tag;
-        private double Rsi;
-        private double parNozzleAroundVesselAngle;
-        private double parNozzleOffsetDatum;
-        private double parCurrentShellID;
-        private double parPipeLength;
-        private double parFlgLength;
-        private double parNozzleID;
-        private string parNozzleOrianType;
-        public bool IsNozzleOnNozzle;
-        private NozzleASME pareNozzle;
-        public double d;
-        public double pipeLengthShort;
-        private double offsetRL;
 
 
-        public TextBox txtType4PadThk_L;
-        public TextBox txtType4PadWidth_L;
-        public TextBox txtType2PadThk_L;
-        public TextBox txtType2PadWidth_L;
-        public TextBox txtType8PadThk_L;
-        public TextBox txtType8PadWidth_L;
-        public TextBox txtType11TapeDepth_L;
-        public TextBox txtType12TapeDepth_L;
 
 
         #endregion

@@ -80,6 +80,9 @@ namespace SubWindows
         private Label label112_L;
         private Label lbType9LowerGroove_L;
         private Label label123_L;
+        /// <summary>
+        /// The unit label beside hub thickness t1.
+        /// </summary>
         private Label lbt1_min_L;
         private Label label93_L;
         private Label label124_L;
@@ -89,21 +92,52 @@ namespace SubWindows
         private ToolStripMenuItem simplyMaterialToolStripMenuItem;
         private ToolStripMenuItem fullMaterialToolStripMenuItem;
         private IContainer components;
+        /// <summary>
+        /// Added to the form's controls but given no items here; it shares the bottom strip with
+        /// btnDetails, which is placed at the same height on top of it.
+        /// </summary>
         private StatusStrip statusStrip1;
+        /// <summary>
+        /// Set as the form's AcceptButton, so Enter anywhere in the dialog raises its Click handler
+        /// unless the focused control takes the key first.
+        /// </summary>
         private Button btnOK;
         public Button btnDetails;
+        /// <summary>
+        /// Opens the local stress view; it is always enabled, unlike the plain and elbow view
+        /// buttons.
+        /// </summary>
         private Button btnWRC;
+        /// <summary>
+        /// Declared with the body buttons but added to pnlNozzleType1, so it is visible only while
+        /// that panel is.
+        /// </summary>
         private Button btnAutoShellThk;
         private Label label17;
         private Label label2;
         private Label label5;
         private Label lbType1InnerFillet_L;
         public TextBox txtType1InnerFillet_L;
+        /// <summary>
+        /// Read-only from the designer, yet it keeps the same key, leave and mouse handlers as the
+        /// editable boxes, so its text is set by code, not typed.
+        /// </summary>
         public TextBox txtType1LowerGrooveWeld_L;
+        /// <summary>
+        /// This box and chType1GrvFullPentr share chkGrvWeld_CheckedChanged, so the handler has to
+        /// tell them apart through the sender.
+        /// </summary>
         public CheckBox chType1DrawGrooveOut;
+        /// <summary>
+        /// Starts checked on every panel that has it, so a new nozzle defaults to a full-penetration
+        /// groove weld.
+        /// </summary>
         public CheckBox chType1GrvFullPentr;
         public CheckBox chType1ShowDimension;
         private GroupBox groupBox1;
+        /// <summary>
+        /// Placed at y = -1 so it sits on the group box border as the group's title.
+        /// </summary>
         public CheckBox chType4PadSplit;
         private Button button2;
         private Label label1;
@@ -148,16 +182,29 @@ namespace SubWindows
         public TextBox txtType4InnerProjection_L;
         public TextBox txtType4LowerFillet_L;
         private GroupBox groupBox2;
+        /// <summary>
+        /// Type 2 uses its own pad-split handler, while type 4 uses chkbPadSplit_CheckedChanged and
+        /// type 8 uses chkbType8PadSplit_CheckedChanged. A change to one does not carry over to the
+        /// others.
+        /// </summary>
         public CheckBox chType2PadSplit;
         private Button button5;
         private Label label21;
         public TextBox txtType2OuterFillet_L;
         public TextBox txtType2InnerFillet_L;
+        /// <summary>
+        /// Pad thickness and pad width pair txtBox_KeyPress with txtBoxFormula_Leave. Every other
+        /// dimension box uses the formula handler for both events.
+        /// </summary>
         public TextBox txtType2PadThk_L;
         public TextBox txtType2PadWidth_L;
         public TextBox txtType2UpperGrooveWeld_L;
         private Label lbType2OuterFillet_L;
         public CheckBox chType2GrvFullPentr;
+        /// <summary>
+        /// Wired to chkType2DrawGrooveOut_CheckedChanged instead of the shared
+        /// chkGrvWeld_CheckedChanged, so type 2 groove drawing follows a separate path.
+        /// </summary>
         public CheckBox chType2DrawGrooveOut;
         private Label lbType2InnerFillet_L;
         private Label lbType2ThkLimit_L;
@@ -171,14 +218,24 @@ namespace SubWindows
         public CheckBox chType2ShowDimension;
         private Label label40;
         private Label label49;
+        /// <summary>
+        /// The type 5 controls are declared in this block but placed on pnlNozzleType5.
+        /// </summary>
         public CheckBox chType5ShowDimension;
         private Label lbType5InnerFillet_L;
+        /// <summary>
+        /// Uses the plain txtBox key and leave handlers, where the other types' inner fillet boxes use
+        /// the formula handlers.
+        /// </summary>
         public TextBox txtType5InnerFillet_L;
         private Label label45;
         private Button button6;
         private Button button7;
         private Label label46;
         public TextBox txtType6InnerFillet_L;
+        /// <summary>
+        /// The hub fields all start at 0.000 and use the formula handlers.
+        /// </summary>
         public TextBox txtType6HubLargerThk_L;
         public TextBox txtType6HubSmallThk_L;
         public TextBox txtType6HubDiameter_L;
@@ -248,6 +305,10 @@ namespace SubWindows
         public CheckBox chType10ShowDimension;
         private Label label88;
         private Button button12;
+        /// <summary>
+        /// A different control from label93_L on the type 6 panel; the names differ only by the
+        /// suffix.
+        /// </summary>
         private Label label93;
         public TextBox txtType11PadFlgThk_L;
         public TextBox txtType11BoltSize_L;
@@ -285,6 +346,10 @@ namespace SubWindows
         public TextBox txtType12PadFlgOD_L;
         public TextBox txtType12InnerFillet_L;
         public TextBox txtType12RfThk_L;
+        /// <summary>
+        /// Read-only like the other lower groove boxes, but it defaults to 0.4125, where most of the
+        /// others default to 0.000.
+        /// </summary>
         public TextBox txtType12LowerGrooveWeld_L;
         public TextBox txtType12RfOD_L;
         private Label label110;
@@ -317,6 +382,10 @@ namespace SubWindows
         private Label lblJE;
         private Label lblType8JE;
         private Label lblType2JE;
+        /// <summary>
+        /// Starts both disabled and hidden, so its Click handler cannot fire until other code turns
+        /// on both Enabled and Visible.
+        /// </summary>
         private Button btnFEA;
         private Label label3;
         public TextBox txtType11BDC_L;
@@ -324,22 +393,63 @@ namespace SubWindows
         public TextBox txtType12BDC_L;
         private Button btnPlainView;
         private Button btnElbowConnections;
+        /// <summary>
+        /// Created inactive, so none of the unit tooltips set on the text boxes appear until Active
+        /// is set to true.
+        /// </summary>
         private ToolTip toolTip1;
+        /// <summary>
+        /// This box and chType2WeldsOrientation start hidden along with the joint-efficiency field;
+        /// they belong to the pad-split group.
+        /// </summary>
         public CheckBox chType2FullyExamined;
         public CheckBox chType2WeldsOrientation;
+        /// <summary>
+        /// Hidden at start with a default of 0.75. Unlike the dimension boxes it uses txtBox_KeyPress
+        /// and txtBox_Leave rather than the formula variants.
+        /// </summary>
         public TextBox txtType2JE;
         public CheckBox chType4FullyExamined;
         public CheckBox chType4WeldsOrientation;
+        /// <summary>
+        /// Starts hidden with a default of 0.75, like the type 2 field.
+        /// </summary>
         public TextBox txtType4JE;
         public CheckBox chType8FullyExamined;
         public CheckBox chType8WeldsOrientation;
+        /// <summary>
+        /// DropDownList style limits the choice to items added in code; it is empty after
+        /// InitializeComponent.
+        /// </summary>
         public ComboBox cmbType11BoltMaterial;
+        /// <summary>
+        /// Defaults to 6 bolts. It reuses the text box key handlers, so those handlers must accept
+        /// a NumericUpDown as sender.
+        /// </summary>
         public NumericUpDown numType11DwnBoltNo;
+        /// <summary>
+        /// Same default of 6 and the same shared key handlers as the type 11 bolt count.
+        /// </summary>
         public NumericUpDown numType12DwnBoltNo;
+        /// <summary>
+        /// DropDownList with no designer items, like the type 11 bolt material list.
+        /// </summary>
         public ComboBox cmbType12BoltMaterial;
+        /// <summary>
+        /// Hosts the WPF drawing control over the top 250 pixels of the form, above the panel area
+        /// that starts at y = 267.
+        /// </summary>
         public System.Windows.Forms.Integration.ElementHost elementHost;
         public UserControl2D userControl2D1;
+        /// <summary>
+        /// Carries DialogResult.Cancel and is the form's CancelButton, so Esc or a click closes a
+        /// modal dialog with Cancel after its own Click handler runs.
+        /// </summary>
         public Button btnPrevious;
+        /// <summary>
+        /// Only Leave (txtTypeJE_Leave) and MouseCaptureChanged are wired, so it gets no KeyDown or
+        /// KeyPress filtering, unlike the type 2 and type 4 joint-efficiency boxes.
+        /// </summary>
         public TextBox txtType8JE;
 
         public DataTable data;
@@ -365,7 +475,7 @@ namespace SubWindows
         public PipeLookUpWin frmSavedPipeLookUpWin;
         public WRC107LocalStress frmWRC107LocalStress;
         public WRC107LocalStress RefToWRC107LocalStress;
-        public List<string> lstWRC107;
+        public List<string> lstWRC107 = new List<string> {"n/a"};
         public bool isLoadingFromFile = false;
         private NozzleASME nozzleFlange;
         private double FlgMAP;

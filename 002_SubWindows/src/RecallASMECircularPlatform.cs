@@ -1,7 +1,5 @@
 using HelixToolkit.Wpf;
-using SharpDXRenderer.ModelObjects;
 using System.Windows.Media.Media3D;
-using UI;
 
 namespace SubWindows
 {

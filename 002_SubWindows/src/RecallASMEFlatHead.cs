@@ -1,5 +1,4 @@
 using HelixToolkit.Wpf;
-using SharpDXRenderer.ModelObjects;
 using System.Windows.Media.Media3D;
 
 namespace SubWindows

@@ -9,7 +9,6 @@ using System.Windows.Media.Media3D;
 using Common;
 using System.Windows.Shapes;
 using Polyline = System.Windows.Shapes.Polyline;
-using BaseUnits.Type;
 using ColorConverter = System.Windows.Media.ColorConverter;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;

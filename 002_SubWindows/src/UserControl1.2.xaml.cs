@@ -22,31 +22,6 @@ namespace SubWindows
     {
         #region V a r i a b l e s  
 
-        public bool hitTested;
-        public bool hitCircPlatformTested;
-        public bool hitTopPlatformTested;
-        public ASMECylinder testedCylinder;
-        public ASMEFlatHead testedFlatHead;
-        public WeldedCoverASME testedWeldedCover;
-        public Ellipsoid testedEllipsoidalHead;
-        public TransitionASME testedTransition;
-        public NozzleASME testedNozzle;
-        public FlangeDishedHeadASME testedFlangeDishedHead;
-        public SkirtASME testedSkirt;
-        public SaddlesASME testedSaddles;
-        public Appendix2FlangeASME testedAppendix2Flg;
-        public SupportLugsASME testedSupportLugs;
-        public SupportLegsASME testedSupportLegs;
-        public DishedCoverASME testedDishedCover;
-        public VacuumRingASME testedVacuumRing;
-        public BedASME testedBed;
-        public TraysASME testedTrays;
-        public CircularPlatformASME testedCircularPlatform;
-        public RectangularPlatformASME testedTopPlatform;
-        public LiftingLug testedLiftingLug;
-        public EarLiftingLugASME testedEarLiftingLug;
-        public TrunnionASME testedTrunnionASME;
-        public BaseGassetsASME currentSingleBaseGassets;
 
         #endregion
 

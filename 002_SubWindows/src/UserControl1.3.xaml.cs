@@ -1,5 +1,4 @@
 using Common;
-using Common.Piping_Flanges;
 using HelixToolkit.Wpf;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using Helix_3D;
-using Helix_3D.DisplayModels;
 using HelixToolkit.Wpf;
 using System;
 using System.Windows;

@@ -1,5 +1,3 @@
-using CADCreator;
-using CADCreators;
 using HelixToolkit.Wpf;
 using System;
 using System.Collections.Generic;

@@ -361,24 +361,6 @@ namespace SubWindows
 
         public System.Data.DataTable dtShapes = new System.Data.DataTable();
 
-        internal HelixViewport3D ViewPort;
-
-        internal ModelVisual3D SolidModels;
-
-        internal ModelVisual3D ScreenLineModels;
-
-        internal ModelVisual3D DimLinesModels;
-
-        internal ModelVisual3D TagsModels;
-
-        public Canvas TagsOverlay;
-
-        public Canvas DimsOverlay;
-
-        public Canvas CoordinateOverlay;
-
-        bool _contentLoaded;
-
         public UserControl1()
         {
             this.InitializeComponent();

@@ -6,7 +6,6 @@ using System.Text.Json;
 using static SubWindows.ReadFilesFromSPF;
 using static SubWindows.SelfWeights;
 using System.Windows.Forms;
-using Material;
 using static SubWindows.P3DModelStart;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 

@@ -1,5 +1,4 @@
 using Common;
-using ExtensionMethods;
 using HelixToolkit.Wpf;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
-using Constants;
 using static Common.ASMEMain;
 using static Common.Calculations;
 using static Common.Excel;

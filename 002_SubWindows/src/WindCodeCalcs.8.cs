@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using Z1.BasicTools;
-using Common.Base;
-using Common.vesselComps;
 using System.Linq;
 using PdfSharp.Pdf.Annotations;
 using System.Windows.Controls;
-using Z1.HorVesselMain;
-using SubWindows.ASME_2010;
-using SubWindows.doubleDishHead;
 
 
 namespace SubWindows

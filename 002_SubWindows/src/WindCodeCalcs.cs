@@ -1,6 +1,4 @@
 using Common;
-using E_SeismicWindCodesDAL.ReqModel;
-using E_SeismicWindCodesDAL.ReqModel.ASCE_7_22.BasicWind;
 using System;
 using System.Windows;
 using static Common.ClsGeneral;

@@ -1,0 +1,326 @@
+namespace SubWindows
+{
+    partial class MainWin
+    {
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuModel = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNew = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExportObj = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuExportView = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSnapshot = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuView = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReset = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHorizontal = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRotateAroundMouseDown = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPanMouseDown = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHideCylinders = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTransparent = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDesign = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSettings = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnits = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuChineseUI = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuChineseReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuParts = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.lbStatus = new System.Windows.Forms.ToolStripLabel();
+            this.cntMnuUnits = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItemUS = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemSI = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemMKS = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip.SuspendLayout();
+            this.statusStrip.SuspendLayout();
+            this.cntMnuUnits.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuFile,
+            this.mnuView,
+            this.mnuDesign,
+            this.mnuParts});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(1000, 24);
+            // 
+            // mnuFile
+            // 
+            this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuModel,
+            this.mnuExit});
+            this.mnuFile.Name = "mnuFile";
+            this.mnuFile.Text = "&File";
+            // 
+            // mnuExit
+            // 
+            this.mnuExit.Name = "mnuExit";
+            this.mnuExit.Text = "E&xit";
+            this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            // 
+            // mnuModel
+            // 
+            this.mnuModel.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuNew,
+            this.mnuOpen,
+            this.mnuSave,
+            this.mnuExportObj,
+            this.mnuExportView,
+            this.mnuSnapshot});
+            this.mnuModel.Name = "mnuModel";
+            this.mnuModel.Text = "&Model";
+            // 
+            // mnuNew
+            // 
+            this.mnuNew.Name = "mnuNew";
+            this.mnuNew.Text = "&New";
+            this.mnuNew.Click += new System.EventHandler(this.mnuNew_Click);
+            // 
+            // mnuOpen
+            // 
+            this.mnuOpen.Name = "mnuOpen";
+            this.mnuOpen.Text = "&Open...";
+            this.mnuOpen.Click += new System.EventHandler(this.mnuOpen_Click);
+            // 
+            // mnuSave
+            // 
+            this.mnuSave.Name = "mnuSave";
+            this.mnuSave.Text = "&Save...";
+            this.mnuSave.Click += new System.EventHandler(this.mnuSave_Click);
+            // 
+            // mnuExportObj
+            // 
+            this.mnuExportObj.Name = "mnuExportObj";
+            this.mnuExportObj.Text = "Export &OBJ...";
+            this.mnuExportObj.Click += new System.EventHandler(this.mnuExportObj_Click);
+            // 
+            // mnuExportView
+            // 
+            this.mnuExportView.Name = "mnuExportView";
+            this.mnuExportView.Text = "Export &view...";
+            this.mnuExportView.Click += new System.EventHandler(this.mnuExportView_Click);
+            // 
+            // mnuSnapshot
+            // 
+            this.mnuSnapshot.Name = "mnuSnapshot";
+            this.mnuSnapshot.Text = "S&napshot";
+            this.mnuSnapshot.Click += new System.EventHandler(this.mnuSnapshot_Click);
+            // 
+            // mnuView
+            // 
+            this.mnuView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuReset,
+            this.mnuHorizontal,
+            this.mnuRotateAroundMouseDown,
+            this.mnuPanMouseDown,
+            this.mnuHideCylinders,
+            this.mnuTransparent});
+            this.mnuView.Name = "mnuView";
+            this.mnuView.Text = "&View";
+            // 
+            // mnuReset
+            // 
+            this.mnuReset.Name = "mnuReset";
+            this.mnuReset.Text = "&Reset view";
+            this.mnuReset.Click += new System.EventHandler(this.mnuReset_Click);
+            // 
+            // mnuHorizontal
+            // 
+            this.mnuHorizontal.CheckOnClick = true;
+            this.mnuHorizontal.Name = "mnuHorizontal";
+            this.mnuHorizontal.Text = "&Horizontal vessel";
+            this.mnuHorizontal.Click += new System.EventHandler(this.mnuHorizontal_Click);
+            // 
+            // mnuRotateAroundMouseDown
+            // 
+            this.mnuRotateAroundMouseDown.CheckOnClick = true;
+            this.mnuRotateAroundMouseDown.Name = "mnuRotateAroundMouseDown";
+            this.mnuRotateAroundMouseDown.Text = "Rotate around mouse-down point";
+            this.mnuRotateAroundMouseDown.Click += new System.EventHandler(this.mnuRotateAroundMouseDown_Click);
+            // 
+            // mnuPanMouseDown
+            // 
+            this.mnuPanMouseDown.CheckOnClick = true;
+            this.mnuPanMouseDown.Name = "mnuPanMouseDown";
+            this.mnuPanMouseDown.Text = "Pan with left button";
+            this.mnuPanMouseDown.Click += new System.EventHandler(this.mnuPanMouseDown_Click);
+            // 
+            // mnuHideCylinders
+            // 
+            this.mnuHideCylinders.CheckOnClick = true;
+            this.mnuHideCylinders.Name = "mnuHideCylinders";
+            this.mnuHideCylinders.Text = "Hide cylinders";
+            this.mnuHideCylinders.Click += new System.EventHandler(this.mnuHideCylinders_Click);
+            // 
+            // mnuTransparent
+            // 
+            this.mnuTransparent.CheckOnClick = true;
+            this.mnuTransparent.Name = "mnuTransparent";
+            this.mnuTransparent.Text = "Transparent";
+            this.mnuTransparent.Click += new System.EventHandler(this.mnuTransparent_Click);
+            // 
+            // mnuDesign
+            // 
+            this.mnuDesign.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuSettings,
+            this.mnuUnits,
+            this.mnuChineseUI,
+            this.mnuChineseReport,
+            this.mnuReport});
+            this.mnuDesign.Name = "mnuDesign";
+            this.mnuDesign.Text = "&Design";
+            // 
+            // mnuSettings
+            // 
+            this.mnuSettings.Name = "mnuSettings";
+            this.mnuSettings.Text = "Design &settings...";
+            this.mnuSettings.Click += new System.EventHandler(this.mnuSettings_Click);
+            // 
+            // mnuUnits
+            // 
+            this.mnuUnits.Name = "mnuUnits";
+            this.mnuUnits.Text = "&Units";
+            this.mnuUnits.Click += new System.EventHandler(this.mnuUnits_Click);
+            // 
+            // mnuChineseUI
+            // 
+            this.mnuChineseUI.CheckOnClick = true;
+            this.mnuChineseUI.Name = "mnuChineseUI";
+            this.mnuChineseUI.Text = "Chinese windows";
+            this.mnuChineseUI.Click += new System.EventHandler(this.mnuChineseUI_Click);
+            // 
+            // mnuChineseReport
+            // 
+            this.mnuChineseReport.CheckOnClick = true;
+            this.mnuChineseReport.Name = "mnuChineseReport";
+            this.mnuChineseReport.Text = "Chinese report";
+            this.mnuChineseReport.Click += new System.EventHandler(this.mnuChineseReport_Click);
+            // 
+            // mnuReport
+            // 
+            this.mnuReport.Name = "mnuReport";
+            this.mnuReport.Text = "Calculation &report...";
+            this.mnuReport.Click += new System.EventHandler(this.mnuReport_Click);
+            // 
+            // mnuParts
+            // 
+            this.mnuParts.Name = "mnuParts";
+            this.mnuParts.Text = "&Parts";
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.progressBar,
+            this.lbStatus});
+            this.statusStrip.Location = new System.Drawing.Point(0, 678);
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(1000, 22);
+            // 
+            // progressBar
+            // 
+            this.progressBar.Name = "progressBar";
+            this.progressBar.Size = new System.Drawing.Size(200, 16);
+            this.progressBar.Visible = false;
+            // 
+            // lbStatus
+            // 
+            this.lbStatus.Name = "lbStatus";
+            this.lbStatus.Text = "";
+            // 
+            // cntMnuUnits
+            // 
+            this.cntMnuUnits.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemUS,
+            this.toolStripMenuItemSI,
+            this.toolStripMenuItemMKS});
+            this.cntMnuUnits.Name = "cntMnuUnits";
+            // 
+            // toolStripMenuItemUS
+            // 
+            this.toolStripMenuItemUS.Name = "toolStripMenuItemUS";
+            this.toolStripMenuItemUS.Text = "US Customary";
+            this.toolStripMenuItemUS.Click += new System.EventHandler(this.toolStripMenuItemUS_Click);
+            // 
+            // toolStripMenuItemSI
+            // 
+            this.toolStripMenuItemSI.Name = "toolStripMenuItemSI";
+            this.toolStripMenuItemSI.Text = "SI";
+            this.toolStripMenuItemSI.Click += new System.EventHandler(this.toolStripMenuItemSI_Click);
+            // 
+            // toolStripMenuItemMKS
+            // 
+            this.toolStripMenuItemMKS.Name = "toolStripMenuItemMKS";
+            this.toolStripMenuItemMKS.Text = "MKS";
+            this.toolStripMenuItemMKS.Click += new System.EventHandler(this.toolStripMenuItemMKS_Click);
+            this.toolStripMenuItemUS.Checked = true;
+            // 
+            // MainWin
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.menuStrip);
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = "MainWin";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Pressure Vessel Design";
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.cntMnuUnits.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem mnuFile;
+        private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuModel;
+        private System.Windows.Forms.ToolStripMenuItem mnuNew;
+        private System.Windows.Forms.ToolStripMenuItem mnuOpen;
+        private System.Windows.Forms.ToolStripMenuItem mnuSave;
+        private System.Windows.Forms.ToolStripMenuItem mnuExportObj;
+        private System.Windows.Forms.ToolStripMenuItem mnuExportView;
+        private System.Windows.Forms.ToolStripMenuItem mnuSnapshot;
+        private System.Windows.Forms.ToolStripMenuItem mnuView;
+        private System.Windows.Forms.ToolStripMenuItem mnuReset;
+        private System.Windows.Forms.ToolStripMenuItem mnuHorizontal;
+        private System.Windows.Forms.ToolStripMenuItem mnuRotateAroundMouseDown;
+        private System.Windows.Forms.ToolStripMenuItem mnuPanMouseDown;
+        private System.Windows.Forms.ToolStripMenuItem mnuHideCylinders;
+        private System.Windows.Forms.ToolStripMenuItem mnuTransparent;
+        private System.Windows.Forms.ToolStripMenuItem mnuDesign;
+        private System.Windows.Forms.ToolStripMenuItem mnuSettings;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnits;
+        private System.Windows.Forms.ToolStripMenuItem mnuChineseUI;
+        private System.Windows.Forms.ToolStripMenuItem mnuChineseReport;
+        private System.Windows.Forms.ToolStripMenuItem mnuReport;
+        private System.Windows.Forms.ToolStripMenuItem mnuParts;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripProgressBar progressBar;
+        private System.Windows.Forms.ToolStripLabel lbStatus;
+        private System.Windows.Forms.ContextMenuStrip cntMnuUnits;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemUS;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSI;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemMKS;
+    }
+}

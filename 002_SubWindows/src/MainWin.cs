@@ -1,0 +1,218 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using System.Windows.Forms.Integration;
+using Common;
+
+namespace SubWindows
+{
+    /// <summary>
+    /// The main window: hosts UserControl1 in an ElementHost, hands it the status strip and the
+    /// units menu, loads the reference tables, and turns its menu commands into calls on the canvas.
+    /// The canvas is kept as an object so that this window still opens where WPF can't load.
+    /// </summary>
+    public partial class MainWin : Form
+    {
+        private object canvas;
+
+        private UserControl1 uc
+        {
+            get { return (UserControl1)canvas; }
+        }
+
+        public MainWin()
+        {
+            InitializeComponent();
+            try
+            {
+                AttachCanvas();
+                LoadReferenceData();
+            }
+            catch (Exception ex)
+            {
+                lbStatus.Text = "The 3D canvas or its reference data could not be loaded: " + ex.Message;
+                mnuModel.Enabled = canvas != null;
+                mnuView.Enabled = mnuDesign.Enabled = mnuParts.Enabled = false;
+            }
+        }
+
+        private void AttachCanvas()
+        {
+            UserControl1 userControl = new UserControl1();
+            ElementHost host = new ElementHost();
+            host.Dock = DockStyle.Fill;
+            host.Child = userControl;
+            Controls.Add(host);
+            host.BringToFront();
+            canvas = userControl;
+
+            uc.statusStrip = statusStrip;
+            uc.progressBar = progressBar;
+            uc.lbStatus = lbStatus;
+            uc.cntMnuUnits = cntMnuUnits;
+            uc.toolStripMenuItemUS = toolStripMenuItemUS;
+            uc.toolStripMenuItemSI = toolStripMenuItemSI;
+            uc.toolStripMenuItemMKS = toolStripMenuItemMKS;
+            uc.ud.isChineseUI = uc.isChineseUI;
+            uc.ud.isChineseReport = uc.isChineseReport;
+            mnuChineseUI.Checked = uc.isChineseUI;
+            mnuChineseReport.Checked = uc.isChineseReport;
+        }
+
+        /// <summary>
+        /// The reference tables come from the Access file beside the program; PreloadDataBase
+        /// then picks the edition's tables, and the template combos the dialogs copy are filled.
+        /// </summary>
+        private void LoadReferenceData()
+        {
+            uc.ds = AccessDbLoader.LoadFromFile("BoltMaterials.mdb");
+            new PreloadDataBase(uc);
+            new LoadMaterialsToCombox(uc.cmbPadMaterial, uc.materialTable, uc.ud.lstMaterialIndex);
+            new LoadMaterialsToCombox(uc.cmbNozzleMaterial, uc.materialTable, uc.ud.lstMaterialIndex);
+            new LoadFlangeMaterialsToCombox(uc.cmbFlgMaterial, uc.flangeMaterials);
+            new LoadBoltMaterialsToCombox(uc.cmbBoltMaterial, uc.boltMaterials);
+            new LoadGasketToCombox(uc.cmbGasketMaterial, new TextBox(), new TextBox());
+            lbStatus.Text = "Ready";
+        }
+
+        private string AskFile(FileDialog dlg, string filter)
+        {
+            dlg.Filter = filter;
+            return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : null;
+        }
+
+        private void mnuNew_Click(object sender, EventArgs e)
+        {
+            uc.DeleteAlls();
+            uc.fileName = null;
+        }
+
+        private void mnuOpen_Click(object sender, EventArgs e)
+        {
+            string file = AskFile(new OpenFileDialog(), "Model Files (*.pvp)|*.pvp");
+            if (file == null) return;
+            uc.DeleteAlls();
+            using (FileStream stream = new FileStream(file, FileMode.Open))
+            {
+                uc.ud = (UserControl1Data)new BinaryFormatter().Deserialize(stream);
+            }
+            uc.fileName = file;
+            uc.ImportSolids();
+            uc.PositionImported();
+            uc.DisplayDimsTags();
+        }
+
+        private void mnuSave_Click(object sender, EventArgs e)
+        {
+            uc.SaveSolidsData();
+            uc.SaveToFile();
+        }
+
+        private void mnuExportObj_Click(object sender, EventArgs e)
+        {
+            string file = AskFile(new SaveFileDialog(), "OBJ Files (*.obj)|*.obj");
+            if (file != null) uc.Export3D(file);
+        }
+
+        private void mnuExportView_Click(object sender, EventArgs e)
+        {
+            string file = AskFile(new SaveFileDialog(), "Xaml Files (*.xaml)|*.xaml|Image Files (*.png;*.jpg)|*.png;*.jpg|All Files (*.*)|*.*");
+            if (file != null) uc.SaveToFile(file);
+        }
+
+        private void mnuSnapshot_Click(object sender, EventArgs e)
+        {
+            uc.snapshotViewPort();
+        }
+
+        private void mnuExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void mnuReset_Click(object sender, EventArgs e)
+        {
+            uc.Reset_Click();
+        }
+
+        private void mnuHorizontal_Click(object sender, EventArgs e)
+        {
+            uc.HorizontalToVerticalVesselChanged(mnuHorizontal.Checked);
+        }
+
+        private void mnuRotateAroundMouseDown_Click(object sender, EventArgs e)
+        {
+            uc.RotateAroundMouseDown(mnuRotateAroundMouseDown.Checked);
+        }
+
+        private void mnuPanMouseDown_Click(object sender, EventArgs e)
+        {
+            uc.PanMouseDown(mnuPanMouseDown.Checked);
+        }
+
+        private void mnuHideCylinders_Click(object sender, EventArgs e)
+        {
+            if (mnuHideCylinders.Checked) uc.HideAllCylinders(); else uc.RedisplayAllCylinders();
+        }
+
+        private void mnuTransparent_Click(object sender, EventArgs e)
+        {
+            if (mnuTransparent.Checked) uc.Transparancy(); else uc.MaterialBack();
+        }
+
+        private void mnuSettings_Click(object sender, EventArgs e)
+        {
+            SetDesignModeWin frmSetDesignModeWin = new SetDesignModeWin();
+            frmSetDesignModeWin.uc = uc;
+            frmSetDesignModeWin.ShowDialog();
+            frmSetDesignModeWin.Dispose();
+        }
+
+        private void mnuUnits_Click(object sender, EventArgs e)
+        {
+            cntMnuUnits.Show(this, PointToClient(Cursor.Position));
+        }
+
+        private void toolStripMenuItemUS_Click(object sender, EventArgs e)
+        {
+            SetUnits("US", toolStripMenuItemUS);
+        }
+
+        private void toolStripMenuItemSI_Click(object sender, EventArgs e)
+        {
+            SetUnits("SI", toolStripMenuItemSI);
+        }
+
+        private void toolStripMenuItemMKS_Click(object sender, EventArgs e)
+        {
+            SetUnits("MKS", toolStripMenuItemMKS);
+        }
+
+        private void SetUnits(string units, ToolStripMenuItem item)
+        {
+            uc.ud.units = units;
+            toolStripMenuItemUS.Checked = item == toolStripMenuItemUS;
+            toolStripMenuItemSI.Checked = item == toolStripMenuItemSI;
+            toolStripMenuItemMKS.Checked = item == toolStripMenuItemMKS;
+            lbStatus.Text = "Units: " + units;
+        }
+
+        private void mnuChineseUI_Click(object sender, EventArgs e)
+        {
+            uc.isChineseUI = uc.ud.isChineseUI = mnuChineseUI.Checked;
+        }
+
+        private void mnuChineseReport_Click(object sender, EventArgs e)
+        {
+            uc.isChineseReport = uc.ud.isChineseReport = mnuChineseReport.Checked;
+        }
+
+        private void mnuReport_Click(object sender, EventArgs e)
+        {
+            CalculationReport frmCalculationReport = new CalculationReport();
+            frmCalculationReport.uc1 = uc;
+            frmCalculationReport.Show();
+        }
+    }
+}
