@@ -7,7 +7,6 @@ using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using SubWindows.Properties;
 using System.Windows.Forms;
 using System.Security.Policy;
-using static ESAPI.Reports.HeadandBottom;
 
 namespace SubWindows
 {

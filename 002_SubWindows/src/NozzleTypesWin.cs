@@ -5,7 +5,6 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 using Common;
 using Microsoft.Win32;
-using static Common.CommonClass;
 using System.IO.Packaging;
 using static SubWindows.NozzleDetailsWin;
 

@@ -13,7 +13,7 @@ namespace SubWindows
     /// attached to each part. Tag strings come straight from form text boxes, so the lists keep
     /// model order and can hold duplicates or empty strings.
     /// </summary>
-    class PVPUtility
+    class PVPUtility : Common.PVPUtility
     {
         /// <summary>
         /// Lists cylinder and transition identifiers plus nozzles that have no blind and whose

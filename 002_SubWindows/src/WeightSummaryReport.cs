@@ -3,10 +3,8 @@ using System.Windows.Controls;
 using Common;
 using System.Windows;
 using System.Text.Json;
-using static SubWindows.ReadFilesFromSPF;
 using static SubWindows.SelfWeights;
 using System.Windows.Forms;
-using static SubWindows.P3DModelStart;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 

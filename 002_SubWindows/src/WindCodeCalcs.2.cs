@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Media3D;
-using static Common.ASMEMain;
-using static Common.Calculations;
-using static Common.Excel;
 
 namespace SubWindows
 {

@@ -1,7 +1,6 @@
 using Common;
 using System;
 using System.Windows;
-using static Common.ClsGeneral;
 
 namespace SubWindows
 {
