@@ -145,7 +145,7 @@ namespace Common
         /// B is interpolated in A on the two bracketing temperature curves, and then interpolated
         /// in temperature.
         /// </summary>
-        private double TemperatureVsB(double temperature, DataTable bDt, double A, double E)
+        public static double TemperatureVsB(double temperature, DataTable bDt, double A, double E)
         {
             double temp1 = 0;
             double temp2 = 0;
@@ -230,7 +230,7 @@ namespace Common
             return answer;
         }
 
-        private double interpolate(double x, double x1, double x2, double y1, double y2)
+        private static double interpolate(double x, double x1, double x2, double y1, double y2)
         {
             double result = 0;
 

@@ -308,7 +308,7 @@ namespace SubWindows
                     }
                     // The two ellipsoid checks differ only by headName. A head whose name is
                     // neither "secondSealHead" nor "firstSealHead" is never reported.
-                    if (item is SuperModel.EquipmentModels.ASME.Ellipsoid && ((SuperModel.EquipmentModels.ASME.Ellipsoid)item).existingEllipsoidalElevation == z1List[count] && ((SuperModel.EquipmentModels.ASME.Ellipsoid)item).headName == "secondSealHead")
+                    if (item is Ellipsoid && ((Ellipsoid)item).existingEllipsoidalElevation == z1List[count] && ((Ellipsoid)item).headName == "secondSealHead")
                     {
                         objWeightSummaryReport = new WeightSummaryReport();
                         objWeightSummaryReport.uc1 = uc1;
@@ -316,7 +316,7 @@ namespace SubWindows
                         lstWeightSummaryReport.Add(objWeightSummaryReport);
                         break;
                     }
-                    if (item is SuperModel.EquipmentModels.ASME.Ellipsoid && ((SuperModel.EquipmentModels.ASME.Ellipsoid)item).existingEllipsoidalElevation == z1List[count] && ((SuperModel.EquipmentModels.ASME.Ellipsoid)item).headName == "firstSealHead")
+                    if (item is Ellipsoid && ((Ellipsoid)item).existingEllipsoidalElevation == z1List[count] && ((Ellipsoid)item).headName == "firstSealHead")
                     {
                         objWeightSummaryReport = new WeightSummaryReport();
                         objWeightSummaryReport.uc1 = uc1;

@@ -4,6 +4,7 @@
 // sits inside a Viewport3D the quads are rebuilt on each rendered frame in which the camera, the
 // viewport size, the points or the thickness have changed.
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
@@ -21,9 +22,15 @@ namespace HelixToolkit.Wpf
         public static readonly DependencyProperty PointsProperty = DependencyProperty.Register(
             "Points", typeof(Point3DCollection), typeof(LinesVisual3D), new UIPropertyMetadata(null, PointsChanged));
 
+        // Lines with a parent are updated from one frame handler that holds them weakly, so a line
+        // dropped together with its parent is still collected.
+        private static readonly List<WeakReference<LinesVisual3D>> Tracked = new List<WeakReference<LinesVisual3D>>();
+        private static bool isHooked;
+
         private readonly GeometryModel3D model = new GeometryModel3D();
         private readonly MeshGeometry3D mesh = new MeshGeometry3D();
-        private bool isRendering;
+        private bool isAttached;
+        private bool isTracked;
         private bool isDirty = true;
         private Matrix3D lastScreen;
 
@@ -56,17 +63,42 @@ namespace HelixToolkit.Wpf
         protected override void OnVisualParentChanged(DependencyObject oldParent)
         {
             base.OnVisualParentChanged(oldParent);
-            bool attached = VisualTreeHelper.GetParent(this) != null;
-            if (attached && !isRendering)
+            isAttached = VisualTreeHelper.GetParent(this) != null;
+            if (isAttached)
             {
-                CompositionTarget.Rendering += OnRendering;
-                isRendering = true;
                 isDirty = true;
+                if (!isTracked)
+                {
+                    isTracked = true;
+                    Tracked.Add(new WeakReference<LinesVisual3D>(this));
+                }
+
+                if (!isHooked)
+                {
+                    CompositionTarget.Rendering += OnRenderingAll;
+                    isHooked = true;
+                }
             }
-            else if (!attached && isRendering)
+        }
+
+        private static void OnRenderingAll(object sender, EventArgs e)
+        {
+            for (int i = Tracked.Count - 1; i >= 0; i--)
             {
-                CompositionTarget.Rendering -= OnRendering;
-                isRendering = false;
+                if (Tracked[i].TryGetTarget(out LinesVisual3D lines) && lines.isAttached)
+                {
+                    lines.OnRendering();
+                }
+                else
+                {
+                    // Dropped from its parent (or collected) since the last frame.
+                    if (lines != null)
+                    {
+                        lines.isTracked = false;
+                    }
+
+                    Tracked.RemoveAt(i);
+                }
             }
         }
 
@@ -115,7 +147,7 @@ namespace HelixToolkit.Wpf
             model.BackMaterial = material;
         }
 
-        private void OnRendering(object sender, EventArgs e)
+        private void OnRendering()
         {
             // Walks up to the Viewport3DVisual, collecting the transforms between this visual
             // and the scene.

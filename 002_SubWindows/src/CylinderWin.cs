@@ -1,0 +1,340 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+
+namespace SubWindows
+{
+    /// <summary>
+    /// Design conditions of a cylindrical shell course: pressures and temperatures, MDMT and
+    /// impact testing, corrosion, material and the radiography of its seams. Next opens the
+    /// dimensions form, which does the calculations and adds the shell to the model on OK. In the
+    /// tabbed UI (RecallASMECylinder) Next and Cancel are hidden and the tabs take their place.
+    /// </summary>
+    public partial class CylinderWin : Form
+    {
+        public UserControl1 uc1;
+        public string currentCode = "2021年版";
+
+        /// <summary>
+        /// The dimensions form kept when the user went back with Previous, so its inputs are
+        /// reused on the next visit.
+        /// </summary>
+        public CylinderDimensionsWin RefCylinderDimensionWin;
+
+        /// <summary>
+        /// The number in the default identifier, "Cylinder #n".
+        /// </summary>
+        public int cylinderNumber = 1;
+
+        bool isLoaded;
+        bool dontRunHandler;
+        int selectedMaterialValue = -1;
+        Translate2English objTranslate2English;
+
+        public CylinderWin()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the material and RT lists and the defaults of a new shell, or copies the design
+        /// of the shell being edited. Runs once: SaveSolidFrameData and the importers call it
+        /// before copying saved values in, and the Load event then leaves those values alone.
+        /// </summary>
+        public void CylinderWin_Load(object sender, EventArgs e)
+        {
+            if (isLoaded)
+            {
+                return;
+            }
+            isLoaded = true;
+            dontRunHandler = true;
+
+            currentCode = uc1.ud.currentCode;
+            if (!uc1.ud.isChineseUI)
+            {
+                objTranslate2English = new Translate2English(this);
+            }
+            PVPUtility.Units(uc1.ud.units, this);
+
+            if (cmbMaterial.Items.Count == 0)
+            {
+                new LoadMaterialsToCombox(cmbMaterial, uc1.cmbPadMaterial);
+            }
+            if (cmbCircRT.Items.Count == 0)
+            {
+                new LoadCircSeamRTList(cmbCircRT);
+            }
+            if (cmbLongRT.Items.Count == 0)
+            {
+                new LoadLongSeamRTList(cmbLongRT);
+            }
+
+            if (uc1.hitTested && uc1.testedCylinder != null && uc1.testedCylinder.frmCylinder != null
+                && uc1.testedCylinder.frmCylinder != this)
+            {
+                // Editing a shell of the model: its design is copied in.
+                new CopyCylinderWin(this, uc1.testedCylinder.frmCylinder, uc1);
+                cylinderNumber = uc1.testedCylinder.frmCylinder.cylinderNumber;
+            }
+            else if (sender != null)
+            {
+                // A new shell: US defaults of the designer converted for SI models, the edition's
+                // impact test temperature and the next identifier.
+                if (uc1.ud.units == "SI")
+                {
+                    PVPUtility.FormBoxUnitConverter(this);
+                }
+                if (uc1.ud.frmSetDesignModeWinData != null &&
+                    !string.IsNullOrEmpty(uc1.ud.frmSetDesignModeWinData.txtImpactTestTemp_T))
+                {
+                    btnImpact.Text = uc1.ud.frmSetDesignModeWinData.txtImpactTestTemp_T;
+                }
+                cylinderNumber = uc1.ud.cylinderCount;
+                if (uc1.ud.isChineseUI)
+                {
+                    txtIdentifier.Text = "筒体 #" + cylinderNumber.ToString();
+                }
+                else
+                {
+                    txtIdentifier.Text = "Cylinder #" + cylinderNumber.ToString();
+                }
+                // A new shell takes the design conditions of the last shell added.
+                if (uc1.cylinder != null && uc1.cylinder.frmCylinder != null)
+                {
+                    CopyDesignConditions(uc1.cylinder.frmCylinder);
+                }
+            }
+
+            if (cmbCircRT.SelectedIndex < 0 && cmbCircRT.Items.Count > 0)
+            {
+                cmbCircRT.SelectedIndex = 0;
+            }
+            if (cmbLongRT.SelectedIndex < 0 && cmbLongRT.Items.Count > 0)
+            {
+                cmbLongRT.SelectedIndex = 0;
+            }
+            btnImpact.Enabled = chImpactTested.Checked;
+            if (cmbMaterial.SelectedItem != null)
+            {
+                selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
+            }
+            dontRunHandler = false;
+        }
+
+        private void CopyDesignConditions(CylinderWin src)
+        {
+            txtInternal_P.Text = src.txtInternal_P.Text;
+            txtInternal_T.Text = src.txtInternal_T.Text;
+            txtExternal_P.Text = src.txtExternal_P.Text;
+            txtExternal_T.Text = src.txtExternal_T.Text;
+            txtMDMT_T.Text = src.txtMDMT_T.Text;
+            txtTestTemp_T.Text = src.txtTestTemp_T.Text;
+            txtInnerCor_L.Text = src.txtInnerCor_L.Text;
+            txtOuterCor_L.Text = src.txtOuterCor_L.Text;
+            if (src.cmbMaterial.SelectedIndex < cmbMaterial.Items.Count)
+            {
+                cmbMaterial.SelectedIndex = src.cmbMaterial.SelectedIndex;
+            }
+            if (src.cmbLongRT.SelectedIndex < cmbLongRT.Items.Count)
+            {
+                cmbLongRT.SelectedIndex = src.cmbLongRT.SelectedIndex;
+            }
+            if (src.cmbCircRT.SelectedIndex < cmbCircRT.Items.Count)
+            {
+                cmbCircRT.SelectedIndex = src.cmbCircRT.SelectedIndex;
+            }
+            chImpactTested.Checked = src.chImpactTested.Checked;
+            btnImpact.Text = src.btnImpact.Text;
+            chMaterialNorm.Checked = src.chMaterialNorm.Checked;
+            chProduceFine.Checked = src.chProduceFine.Checked;
+            chPWHT.Checked = src.chPWHT.Checked;
+        }
+
+        /// <summary>
+        /// Looks up the material at the design, test and external temperatures and opens the
+        /// dimensions form with them. Stops with a message when a property is missing at a
+        /// temperature.
+        /// </summary>
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            if (cmbMaterial.SelectedItem == null || cmbMaterial.SelectedIndex < 2)
+            {
+                MessageBox.Show(uc1.ud.isChineseUI ? "请选择材料!" : "Select a material!");
+                return;
+            }
+            CylinderDimensionsWin frmDims = new CylinderDimensionsWin();
+            frmDims.uc2 = uc1;
+            frmDims.RefToCylinderWin = this;
+            if (!SetMaterialProperties(frmDims))
+            {
+                frmDims.Dispose();
+                return;
+            }
+            if (uc1.ud.units == "SI" && RefCylinderDimensionWin == null && !uc1.hitTested)
+            {
+                PVPUtility.FormBoxUnitConverter(frmDims);
+            }
+            Hide();
+            frmDims.ShowDialog();
+            bool isOK = frmDims.isOKPressed;
+            frmDims.Dispose();
+            if (isOK)
+            {
+                Close();
+            }
+            else
+            {
+                // Previous, or the dimensions form closed without OK: back to this form.
+                Show();
+            }
+        }
+
+        /// <summary>
+        /// Feeds the dimensions form the material data it calculates with. Returns false when a
+        /// property is missing at one of the temperatures.
+        /// </summary>
+        public bool SetMaterialProperties(CylinderDimensionsWin frmDims)
+        {
+            DataRow matRow = PressurePartDesign.MaterialRow(uc1, cmbMaterial);
+            int materialIndex = (int)((ComboboxItem)cmbMaterial.SelectedItem).Value;
+
+            MaterialProperties intrnlMatProp = new MaterialProperties(txtInternal_T.Text, materialIndex, uc1.materialTable, uc1);
+            MaterialProperties testMatProp = new MaterialProperties(txtTestTemp_T.Text, materialIndex, uc1.materialTable, uc1);
+            MaterialProperties extrnlMatProp = new MaterialProperties(txtExternal_T.Text, materialIndex, uc1.materialTable, uc1);
+            if (intrnlMatProp.allowableStress == 0)
+            {
+                MessageBox.Show(uc1.ud.isChineseUI ? "许用应力不可用于 " + txtInternal_T.Text
+                    : "Allowable stress is not available at " + txtInternal_T.Text);
+                return false;
+            }
+            if (testMatProp.allowableStress == 0)
+            {
+                MessageBox.Show(uc1.ud.isChineseUI ? "无法获得环境条件下许用应力!" : "Allowable stress is not available at ambient!");
+                return false;
+            }
+            if (extrnlMatProp.elasticity == 0)
+            {
+                MessageBox.Show(uc1.ud.isChineseUI ? "弹性模量不可用!" : "Elasticity is not available!");
+                return false;
+            }
+
+            frmDims.vChart = matRow["External Pressure Chart"].ToString();
+            frmDims.alloyDesig = matRow["Alloy Desig/UNS No"].ToString();
+            frmDims.alloyType = matRow["Type/Grade"].ToString();
+            frmDims.class_con = matRow["Class/Cond/Temper"].ToString();
+            double Sy = Convert.ToDouble(matRow["Min Yield Strength"]);
+            frmDims.Sy = uc1.ud.units == "SI" ? UnitsConverter.psiToMPa(1000.0 * Sy) : Sy;
+            frmDims.allowableStress = intrnlMatProp.allowableStress;
+            frmDims.allowableStressAmbt = testMatProp.allowableStress;
+            frmDims.E = extrnlMatProp.elasticity;
+            frmDims.materialDensity = intrnlMatProp.materialDensity;
+            return true;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The impact test temperature is set in the design settings, which write it back on this
+        /// button.
+        /// </summary>
+        private void btnImpact_Click(object sender, EventArgs e)
+        {
+            SetDesignModeWin frmSetDesignModeWin = new SetDesignModeWin();
+            frmSetDesignModeWin.uc = uc1;
+            frmSetDesignModeWin.RefToCylinderWin = this;
+            frmSetDesignModeWin.ShowDialog();
+            frmSetDesignModeWin.Dispose();
+        }
+
+        private void chImpactTested_CheckedChanged(object sender, EventArgs e)
+        {
+            btnImpact.Enabled = chImpactTested.Checked;
+        }
+
+        /// <summary>
+        /// Index 0 of the list is a user defined material, index 1 opens the material database;
+        /// both reload the list from the main control afterwards and reselect the last material.
+        /// </summary>
+        private void cmbMaterial_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (dontRunHandler)
+            {
+                return;
+            }
+            if (cmbMaterial.SelectedIndex == 0 || cmbMaterial.SelectedIndex == 1)
+            {
+                Cursor = Cursors.WaitCursor;
+                if (cmbMaterial.SelectedIndex == 1)
+                {
+                    ASMEMaterialsWin frmASME = new ASMEMaterialsWin();
+                    frmASME.uc = uc1;
+                    frmASME.currentCode = currentCode;
+                    frmASME.ShowDialog();
+                    frmASME.Dispose();
+                }
+                else
+                {
+                    UserDefinedMaterialWin frmUserDefined = new UserDefinedMaterialWin();
+                    frmUserDefined.RefToPreviousForm = this;
+                    frmUserDefined.uc = uc1;
+                    frmUserDefined.ShowDialog();
+                    frmUserDefined.Dispose();
+                }
+                Cursor = Cursors.Default;
+                dontRunHandler = true;
+                cmbMaterial.Items.Clear();
+                cmbMaterial.Items.AddRange(uc1.cmbPadMaterial.Items.Cast<ComboboxItem>().ToArray());
+                for (int i = 2; i < cmbMaterial.Items.Count; i++)
+                {
+                    if (Convert.ToInt32(((ComboboxItem)cmbMaterial.Items[i]).Value) == selectedMaterialValue)
+                    {
+                        cmbMaterial.SelectedIndex = i;
+                        break;
+                    }
+                }
+                if (cmbMaterial.SelectedIndex < 2 && cmbMaterial.Items.Count > 2)
+                {
+                    cmbMaterial.SelectedIndex = 2;
+                }
+                dontRunHandler = false;
+            }
+            if (cmbMaterial.SelectedIndex >= 2)
+            {
+                selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
+            }
+        }
+
+        #region Event handler for TextBoxes
+        private void txtBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            new TxtBoxKeyPress(sender, e);
+        }
+
+        private void txtSignBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            new TxtSignBoxKeyPress(sender, e);
+        }
+
+        private void txtBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            new EnterAsTabKeyDown(sender, e);
+        }
+
+        private void txtBox_Leave(object sender, EventArgs e)
+        {
+            new TxtBoxLeave(sender, e);
+        }
+
+        private void txtSignBox_Leave(object sender, EventArgs e)
+        {
+            new TxtBoxSignLeave(sender, e);
+        }
+        #endregion
+    }
+}

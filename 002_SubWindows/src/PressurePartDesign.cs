@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Common;
+
+namespace SubWindows
+{
+    /// <summary>
+    /// Steps the shell, head and cover design windows share: the material row behind a material
+    /// combo, the UG-28 chart table of that material, the operating static head at a part, the
+    /// UG-28 external pressure thickness of a shell, the rated MDMT of a part, and how a chamber's
+    /// MAWP and MAP limit the vessel's.
+    /// </summary>
+    internal static class PressurePartDesign
+    {
+        /// <summary>
+        /// Weight density of water, lb/in³.
+        /// </summary>
+        internal const double wtDensity2P = 0.03613;
+
+        /// <summary>
+        /// The material table row of the selected combo item. The item's Value is the zero-based
+        /// row, the table ID is one-based.
+        /// </summary>
+        internal static DataRow MaterialRow(UserControl1 uc, ComboBox cmbMaterial)
+        {
+            int materialID = (int)((ComboboxItem)cmbMaterial.SelectedItem).Value + 1;
+            DataRow[] rows = uc.materialTable.Select("ID='" + materialID.ToString() + "'");
+            return rows[0];
+        }
+
+        /// <summary>
+        /// The chart table (Temperature, A, B) of a material. Aluminium A95083 and carbon steel
+        /// CS-3 have one curve per yield strength (Sy in ksi as the material table holds it); every
+        /// other material uses the chart named by vChart.
+        /// </summary>
+        internal static DataTable BTable(UserControl1 uc, string vChart, string alloyDesig, string class_con, double Sy)
+        {
+            string tableName = vChart;
+            if (alloyDesig == "A95083")
+            {
+                if ((class_con == "O" || class_con == "H112") && Sy == 18) tableName = vChart + " Curve 1";
+                else if ((class_con == "O" || class_con == "H112") && Sy == 17) tableName = vChart + " Curve 2";
+                else if ((class_con == "O" || class_con == "H112") && Sy == 16) tableName = vChart + " Curve 3";
+                else if (class_con == "O" && Sy == 15) tableName = vChart + " Curve 4";
+                else if (class_con == "O" && Sy == 14) tableName = vChart + " Curve 5";
+            }
+            else if (vChart == "CS-3")
+            {
+                if (Sy == 38 || Sy == 40 || Sy == 45 || Sy == 50 || Sy == 55 || Sy == 60)
+                {
+                    tableName = vChart + " Sy " + Sy.ToString("F0") + ",000";
+                }
+            }
+            DataTable chart = uc.ds.Tables[tableName] ?? uc.ds.Tables[vChart];
+            if (chart == null)
+            {
+                return null;
+            }
+            return chart.DefaultView.ToTable(false, "Temperature", "A", "B");
+        }
+
+        /// <summary>
+        /// Sy back in ksi when the window holds it in MPa (the cylinder window gets it converted
+        /// for SI models).
+        /// </summary>
+        internal static double SyKsi(UserControl1 uc, double Sy)
+        {
+            if (uc.ud.units == "SI")
+            {
+                return Math.Round(UnitsConverter.MPaTopsi(Sy) / 1000.0);
+            }
+            return Sy;
+        }
+
+        /// <summary>
+        /// Operating liquid pressure at a part. A horizontal vessel takes the level from the centre
+        /// line, so the head at the bottom of the part is the level plus the inner radius; a
+        /// vertical vessel takes the liquid above the part's lowest elevation z.
+        /// </summary>
+        internal static double StaticHead(UserControl1 uc, double ID, double z)
+        {
+            if (uc.ud.frmLiquidLevelWinData == null)
+            {
+                return 0;
+            }
+            double level = Convert.ToDouble(uc.ud.frmLiquidLevelWinData.txtLiquidLevel);
+            double SG = Convert.ToDouble(uc.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity);
+            double density = wtDensity2P;
+            if (uc.ud.units == "SI")
+            {
+                density = UnitsConverter.lbfin3ToNmm3(wtDensity2P);
+            }
+            double H;
+            if (uc.ud.isHorVessel)
+            {
+                H = level + ID / 2.0;
+            }
+            else
+            {
+                H = Math.Max(level - z, 0);
+            }
+            return density * H * SG;
+        }
+
+        /// <summary>
+        /// UG-28(c) required thickness of a cylinder of outside diameter Do (corroded on the
+        /// outside) and length le under external pressure Pe: t with Pe = 4B/(3·Do/t), found by
+        /// halving the residual of t = 3·Do·Pe/(4B), the same search PipeCapDimWin does for the
+        /// straight flange. Returns 0 when Pe is 0.
+        /// </summary>
+        internal static double ExternalThickness(double le, double Do, double tStart, double Pe, int materialIndex,
+            double exDesignTemp, double designTemp, double coldTemp, DataTable bDt, double E, UserControl1 uc)
+        {
+            if (Pe == 0 || bDt == null)
+            {
+                return 0;
+            }
+            double t = tStart > 0 ? tStart : Do / 100.0;
+            VacuumBCalculation vac = new VacuumBCalculation(le, Do, t, materialIndex, exDesignTemp, designTemp, coldTemp,
+                uc.ds.Tables["TableG"], bDt, E, uc);
+            double H = 3 * Do * Pe / 4d / vac.B - t;
+            int pass = 0;
+            while (Math.Abs(H) > 0.0001 && pass < 500)
+            {
+                t = t + H / 2;
+                vac = new VacuumBCalculation(le, Do, t, materialIndex, exDesignTemp, designTemp, coldTemp,
+                    uc.ds.Tables["TableG"], bDt, E, uc);
+                H = 3 * Do * Pe / 4d / vac.B - t;
+                pass++;
+            }
+            return t;
+        }
+
+        /// <summary>
+        /// UG-28(c) allowable external pressure of a cylinder with corroded thickness t and
+        /// outside diameter Do: 4B/(3·Do/t) when Do/t ≥ 10, else the lesser of
+        /// (2.167/(Do/t) − 0.0833)·B and 2S/(Do/t)·(1 − 1/(Do/t)), S being the lesser of twice
+        /// the allowable stress and 0.9 of the yield.
+        /// </summary>
+        internal static double CylinderMAEP(double le, double Do, double t, int materialIndex,
+            double exDesignTemp, double designTemp, double coldTemp, DataTable bDt, double E,
+            double allowableStress, double yieldStress, UserControl1 uc)
+        {
+            if (bDt == null || t <= 0)
+            {
+                return 0;
+            }
+            VacuumBCalculation vac = new VacuumBCalculation(le, Do, t, materialIndex, exDesignTemp, designTemp, coldTemp,
+                uc.ds.Tables["TableG"], bDt, E, uc);
+            double Dot = Do / t;
+            if (Dot >= 10)
+            {
+                return 4 * vac.B / (3 * Dot);
+            }
+            double S = yieldStress > 0 ? Math.Min(2 * allowableStress, 0.9 * yieldStress) : 2 * allowableStress;
+            double Pa1 = (2.167 / Dot - 0.0833) * vac.B;
+            double Pa2 = 2 * S / Dot * (1 - 1 / Dot);
+            return Math.Min(Pa1, Pa2);
+        }
+
+        /// <summary>
+        /// Rated MDMT of a part (UCS-66, UG-20(f), UCS-66.1 credits) through MajorPartMDMT, with
+        /// the material and heat treatment choices of the part's design window.
+        /// </summary>
+        internal static double RatedMDMT(UserControl1 uc, ComboBox cmbMaterial, bool normalized, bool grainFined,
+            bool isPWHT, bool impactTested, string impactTemp, double designT, double designMDMT,
+            double stressRatio, double tg)
+        {
+            DataRow dr = MaterialRow(uc, cmbMaterial);
+            string[] strTexts = ((ComboboxItem)cmbMaterial.SelectedItem).Text.Split(' ');
+            string materialSpec, materialGrade;
+            // Specs with a two-part prefix put the grade in the third token.
+            if ((strTexts[0] == "SA/EN" || strTexts[0] == "SA/AS") && strTexts.Length > 2)
+            {
+                materialSpec = strTexts[0] + " " + strTexts[1];
+                materialGrade = strTexts[2];
+            }
+            else
+            {
+                materialSpec = strTexts[0];
+                materialGrade = strTexts.Length > 1 ? strTexts[1] : "";
+            }
+            MajorPartMDMT objMajorPartMDMT = new MajorPartMDMT();
+            objMajorPartMDMT.materialSpec = materialSpec;
+            objMajorPartMDMT.productFormIndex = ((ComboboxItem)cmbMaterial.SelectedItem).ProductFormIndex;
+            objMajorPartMDMT.materialGrade = materialGrade;
+            objMajorPartMDMT.materialClass = dr["Class/Cond/Temper"].ToString();
+            objMajorPartMDMT.materialNormalized = normalized;
+            objMajorPartMDMT.materialTemper = normalized;
+            objMajorPartMDMT.materialGrainFined = grainFined;
+            objMajorPartMDMT.isPWHT = isPWHT;
+            objMajorPartMDMT.materialP_No = dr["P-No"].ToString();
+            objMajorPartMDMT.materialGroup_No = dr["Group No"].ToString();
+            objMajorPartMDMT.designT = designT;
+            objMajorPartMDMT.designMDMT = designMDMT;
+            objMajorPartMDMT.impactTested = impactTested;
+            objMajorPartMDMT.impactTemp = Convert.ToDouble(impactTemp);
+            objMajorPartMDMT.alloyDesig = dr["Alloy Desig/UNS No"].ToString();
+            objMajorPartMDMT.alloyType = dr["Type/Grade"].ToString();
+            objMajorPartMDMT.stressRatio = stressRatio;
+            objMajorPartMDMT.tg = tg;
+            objMajorPartMDMT.uc2 = uc;
+            return objMajorPartMDMT.RatedMDMT();
+        }
+
+        /// <summary>
+        /// The pressure the MDMT stress ratio is taken at: the lesser of the vessel MAWP and the
+        /// chamber MAWP, or the entered design pressure when MAWP is not calculated or nozzles are
+        /// designed for the design pressure.
+        /// </summary>
+        internal static double CoincidentPressure(UserControl1 uc, double chamberMAWP, double designP)
+        {
+            double MAWP_ = new GetMAWP_MAP_MAEP(uc).MAWP;
+            if (MAWP_ == 0 || chamberMAWP < MAWP_)
+            {
+                MAWP_ = chamberMAWP;
+            }
+            if (uc.ud.frmSetDesignModeWinData != null &&
+                (uc.ud.frmSetDesignModeWinData.chCalculateMAWP == false ||
+                 uc.ud.frmSetDesignModeWinData.cmbDesignNozzleFor == 1))
+            {
+                MAWP_ = designP;
+            }
+            return MAWP_;
+        }
+
+        /// <summary>
+        /// The vessel MAWP and MAP only ever decrease to a chamber's values; zero means not set.
+        /// The part that sets the MAWP is recorded as the limiting part.
+        /// </summary>
+        internal static void AcceptChamberPressures(UserControl1 uc, double chamberMAWP, double chamberMAP, string partIdentifier)
+        {
+            if (uc.ud.MAWP == 0 || uc.ud.MAWP > chamberMAWP)
+            {
+                uc.ud.MAWP = chamberMAWP;
+                uc.ud.partLimit = partIdentifier;
+            }
+            if (uc.ud.MAP == 0 || uc.ud.MAP > chamberMAP)
+            {
+                uc.ud.MAP = chamberMAP;
+            }
+        }
+
+        /// <summary>
+        /// After a part that bounds a vacuum length is placed, every cylinder's unsupported length
+        /// changes, so each is re-rated: vacuum thickness, inputs, MAWP/MAP, then MAEP.
+        /// </summary>
+        internal static void RerateCylindersForVacuum(UserControl1 uc)
+        {
+            new CalVacuumLength(uc);
+            foreach (var item in uc.SolidModels.Children)
+            {
+                if (item is ASMECylinder objASMECylinder && objASMECylinder.frmCylinderDimensions != null)
+                {
+                    double le = Math.Max(objASMECylinder.leBottom, objASMECylinder.leTop);
+                    objASMECylinder.frmCylinderDimensions.le = le;
+                    objASMECylinder.frmCylinderDimensions.VacuumThickness(le);
+                    objASMECylinder.frmCylinderDimensions.DataInputs();
+                    objASMECylinder.frmCylinderDimensions.RatedMAWPMAP();
+                    objASMECylinder.chamberMAWP = objASMECylinder.frmCylinderDimensions.chamberMAWP;
+                    objASMECylinder.chamberMAP = objASMECylinder.frmCylinderDimensions.chamberMAP;
+                    objASMECylinder.frmCylinderDimensions.RatedMAEP();
+                    objASMECylinder.chamberMAEP = objASMECylinder.frmCylinderDimensions.chamberMAEP;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Closes a part's forms once its OK has been applied: the tab dialog in the tabbed UI,
+        /// otherwise the form itself.
+        /// </summary>
+        internal static void CloseAfterOK(UserControl1 uc, Form frm)
+        {
+            if (uc.ud.isPVPUI && uc.frmTabs != null)
+            {
+                uc.frmTabs.Close();
+            }
+            else
+            {
+                frm.Close();
+            }
+        }
+    }
+}

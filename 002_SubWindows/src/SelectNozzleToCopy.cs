@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+
+namespace SubWindows
+{
+    /// <summary>
+    /// Lists the nozzles of the model; OK copies the chosen one's type, location, material,
+    /// flange, pipe and calculation options into the nozzle type window that opened this dialog,
+    /// and prepares a details window holding a copy of its details. The new nozzle keeps its own
+    /// mark and identifier.
+    /// </summary>
+    public partial class SelectNozzleToCopy : Form
+    {
+        public NozzleTypesWin RefToNozzleTypesWin;
+        public UserControl1 uc;
+        private readonly List<NozzleASME> nozzles = new List<NozzleASME>();
+
+        public SelectNozzleToCopy()
+        {
+            InitializeComponent();
+        }
+
+        private void SelectNozzleToCopy_Load(object sender, EventArgs e)
+        {
+            // The nozzle type window opens this dialog without handing itself over; it is the
+            // visible one among the open windows.
+            if (RefToNozzleTypesWin == null)
+            {
+                RefToNozzleTypesWin = Application.OpenForms.OfType<NozzleTypesWin>().LastOrDefault(f => f.Visible);
+            }
+            if (uc == null && RefToNozzleTypesWin != null)
+            {
+                uc = RefToNozzleTypesWin.uc1;
+            }
+            if (uc == null) return;
+            if (!uc.ud.isChineseUI)
+            {
+                new Translate2English(this);
+            }
+            nozzles.Clear();
+            lstNozzles.Items.Clear();
+            foreach (object item in uc.SolidModels.Children)
+            {
+                NozzleASME nozzle = item as NozzleASME;
+                if (nozzle == null || nozzle.frmNozzleTypesWin == null) continue;
+                nozzles.Add(nozzle);
+                lstNozzles.Items.Add(nozzle.frmNozzleTypesWin.txtNozzleMark.Text + " (" + nozzle.frmNozzleTypesWin.txtNozzleIdentifer.Text + ")");
+            }
+            if (lstNozzles.Items.Count > 0)
+            {
+                lstNozzles.SelectedIndex = 0;
+            }
+        }
+
+        private void lstNozzles_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            btnOK_Click(sender, e);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (lstNozzles.SelectedIndex < 0 || RefToNozzleTypesWin == null)
+            {
+                Close();
+                return;
+            }
+            NozzleASME source = nozzles[lstNozzles.SelectedIndex];
+            NozzleTypesWin target = RefToNozzleTypesWin;
+
+            string mark = target.txtNozzleMark.Text;
+            string identifier = target.txtNozzleIdentifer.Text;
+            target.dontRunHandler = true;
+            new CopyNozzleTypesWin(target, source.frmNozzleTypesWin, uc);
+            target.txtNozzleMark.Text = mark;
+            target.txtNozzleIdentifer.Text = identifier;
+
+            if (source.frmNozzleTypesWin.RefToNozzleCalcOptions != null)
+            {
+                target.RefToNozzleCalcOptions = new NozzleCalculationOptions();
+                new Winform2WinformCopy(target.RefToNozzleCalcOptions, source.frmNozzleTypesWin.RefToNozzleCalcOptions);
+            }
+
+            if (source.frmNozzleDetailsWin != null)
+            {
+                NozzleDetailsWin details = new NozzleDetailsWin();
+                details.uc2 = uc;
+                details.RefToNozzleTypesWin = target;
+                details.frmASME16XFlangeWin = target.frmSavedASME16XFlangeWin;
+                details.frmSavedPipeLookUpWin = target.frmSavedPipeLookUpWin;
+                details.originalIsHidenStatus = target.originalIsHidenStatus;
+                NozzleTypesWin sr = source.frmNozzleTypesWin;
+                if (sr.rdBtnNozzleType1.Checked) CopyNozzleDetailsWin.CopyNozzleType1(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType2.Checked) CopyNozzleDetailsWin.CopyNozzleType2(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType3.Checked) CopyNozzleDetailsWin.CopyNozzleType3(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType4.Checked) CopyNozzleDetailsWin.CopyNozzleType4(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType5.Checked) CopyNozzleDetailsWin.CopyNozzleType5(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType6.Checked) CopyNozzleDetailsWin.CopyNozzleType6(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType7.Checked) CopyNozzleDetailsWin.CopyNozzleType7(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType8.Checked) CopyNozzleDetailsWin.CopyNozzleType8(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType9.Checked) CopyNozzleDetailsWin.CopyNozzleType9(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType10.Checked) CopyNozzleDetailsWin.CopyNozzleType10(details, source.frmNozzleDetailsWin);
+                else if (sr.rdBtnNozzleType11.Checked) CopyNozzleDetailsWin.CopyNozzleType11(details, source.frmNozzleDetailsWin, uc);
+                else if (sr.rdBtnNozzleType12.Checked) CopyNozzleDetailsWin.CopyNozzleType12(details, source.frmNozzleDetailsWin, uc);
+                target.RefToNozzleDetailsWin = details;
+            }
+            target.dontRunHandler = false;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+    }
+}
