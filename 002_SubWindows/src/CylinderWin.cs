@@ -101,11 +101,6 @@ namespace SubWindows
                 {
                     txtIdentifier.Text = "Cylinder #" + cylinderNumber.ToString();
                 }
-                // A new shell takes the design conditions of the last shell added.
-                if (uc1.cylinder != null && uc1.cylinder.frmCylinder != null)
-                {
-                    CopyDesignConditions(uc1.cylinder.frmCylinder);
-                }
             }
 
             if (cmbCircRT.SelectedIndex < 0 && cmbCircRT.Items.Count > 0)
@@ -122,35 +117,6 @@ namespace SubWindows
                 selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
             }
             dontRunHandler = false;
-        }
-
-        private void CopyDesignConditions(CylinderWin src)
-        {
-            txtInternal_P.Text = src.txtInternal_P.Text;
-            txtInternal_T.Text = src.txtInternal_T.Text;
-            txtExternal_P.Text = src.txtExternal_P.Text;
-            txtExternal_T.Text = src.txtExternal_T.Text;
-            txtMDMT_T.Text = src.txtMDMT_T.Text;
-            txtTestTemp_T.Text = src.txtTestTemp_T.Text;
-            txtInnerCor_L.Text = src.txtInnerCor_L.Text;
-            txtOuterCor_L.Text = src.txtOuterCor_L.Text;
-            if (src.cmbMaterial.SelectedIndex < cmbMaterial.Items.Count)
-            {
-                cmbMaterial.SelectedIndex = src.cmbMaterial.SelectedIndex;
-            }
-            if (src.cmbLongRT.SelectedIndex < cmbLongRT.Items.Count)
-            {
-                cmbLongRT.SelectedIndex = src.cmbLongRT.SelectedIndex;
-            }
-            if (src.cmbCircRT.SelectedIndex < cmbCircRT.Items.Count)
-            {
-                cmbCircRT.SelectedIndex = src.cmbCircRT.SelectedIndex;
-            }
-            chImpactTested.Checked = src.chImpactTested.Checked;
-            btnImpact.Text = src.btnImpact.Text;
-            chMaterialNorm.Checked = src.chMaterialNorm.Checked;
-            chProduceFine.Checked = src.chProduceFine.Checked;
-            chPWHT.Checked = src.chPWHT.Checked;
         }
 
         /// <summary>
@@ -178,17 +144,13 @@ namespace SubWindows
                 PVPUtility.FormBoxUnitConverter(frmDims);
             }
             Hide();
+            // The form is not disposed: on OK the new shell keeps it, and after Previous its
+            // inputs are copied into the next one.
             frmDims.ShowDialog();
-            bool isOK = frmDims.isOKPressed;
-            frmDims.Dispose();
-            if (isOK)
+            // OK closes the dimensions form and leaves this one hidden; Previous shows it again.
+            if (!Visible)
             {
                 Close();
-            }
-            else
-            {
-                // Previous, or the dimensions form closed without OK: back to this form.
-                Show();
             }
         }
 

@@ -98,5 +98,8 @@ namespace SubWindows
             };
             Visual3DModel = builder.Mesh3D;
         }
+
+        // Tag of the shell the lugs are welded to
+        public string AttachedTo;
     }
 }

@@ -845,7 +845,7 @@ namespace SubWindows
                 isImapctTested = true;
                 // For a parent nozzle, the impact test temperature comes from the global
                 // design-mode window, not from the nozzle's own window.
-                Timpact = Convert.ToDouble(uc.ud.frmSetDesignModeWinData.txtImpactTestTemp_T.Text);
+                Timpact = Convert.ToDouble(uc.ud.frmSetDesignModeWinData.txtImpactTestTemp_T);
             }
             else
             {

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Windows.Media.Media3D;
 using System.Windows.Forms;
 using Common;
 
@@ -262,6 +264,146 @@ namespace SubWindows
                     objASMECylinder.chamberMAP = objASMECylinder.frmCylinderDimensions.chamberMAP;
                     objASMECylinder.frmCylinderDimensions.RatedMAEP();
                     objASMECylinder.chamberMAEP = objASMECylinder.frmCylinderDimensions.chamberMAEP;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Places a new formed head (built as a first head: dome down the Z axis, straight flange
+        /// from its Center up to z = 0) the way PipeCapDimWin does. On a nozzle of the attach list
+        /// it is a boot head at the nozzle's flange. Otherwise the first head closes the bottom of
+        /// the vessel, the second is turned 180° about Y and moved to the top of the stack (ud.z1),
+        /// and a further (inner) head goes to the chosen end of the cylinder or cone it is attached
+        /// to. Returns the boot head transform, or null.
+        /// </summary>
+        internal static BootHeadTransform3D PlaceEllipsoid(UserControl1 uc, Ellipsoid head, ComboBox cmbAttachedTo,
+            bool atTopEnd, double sf, double depth, double thk)
+        {
+            FindPart2Tag attached = null;
+            if (cmbAttachedTo.SelectedItem != null)
+            {
+                attached = new FindPart2Tag(uc.SolidModels, cmbAttachedTo.SelectedItem.ToString());
+            }
+            if (attached != null && attached.nozzleFlangeFound != null)
+            {
+                NozzleASME nozzle = attached.nozzleFlangeFound;
+                BootHeadTransform3D bootTransform = new BootHeadTransform3D(-90, nozzle.NozzleAroundVesselAngle,
+                    nozzle.NozzleOffsetDatum, -(nozzle.FlangeFaceToCenter - nozzle.FlangeLength));
+                head.Transform = bootTransform.combinedTransform;
+                head.headName = "bootHead";
+                head.existingEllipsoidalElevation = nozzle.NozzleOffsetDatum;
+                nozzle.isBootNozzle = true;
+                return bootTransform;
+            }
+            if (!uc.hasFirstHead)
+            {
+                head.headName = "firstSealHead";
+                head.existingEllipsoidalElevation = -sf;
+                uc.ud.firstHeadSF = sf;
+                uc.hasFirstHead = true;
+                head.Transform = new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 1, 0), 0));
+            }
+            else if (!uc.hasSecondHead)
+            {
+                head.headName = "secondSealHead";
+                uc.ud.topestRightestZ = uc.ud.z1 + sf + depth + thk;
+                uc.ud.secondHeadSF = sf;
+                uc.hasSecondHead = true;
+                head.existingEllipsoidalElevation = uc.ud.z1 + sf;
+                head.Transform = FlipAndMove(uc.ud.z1);
+            }
+            else
+            {
+                // An inner head sits on a seam of the part it is attached to.
+                double zTop = uc.ud.z1, zBottom = 0;
+                if (attached != null && attached.cylinderFound != null)
+                {
+                    zTop = attached.cylinderFound.Z2;
+                    zBottom = attached.cylinderFound.Z1;
+                }
+                else if (attached != null && attached.TransitionFound != null)
+                {
+                    zTop = attached.TransitionFound.Z2;
+                    zBottom = attached.TransitionFound.Z1;
+                }
+                head.headName = "innerHead";
+                uc.hasThirdHead = true;
+                if (atTopEnd)
+                {
+                    head.existingEllipsoidalElevation = zTop + sf;
+                    head.Transform = FlipAndMove(zTop);
+                }
+                else
+                {
+                    head.existingEllipsoidalElevation = zBottom - sf;
+                    head.Transform = new TranslateTransform3D(0, 0, zBottom);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 180° about Y, then up to z: rotation first, or the offset would be flipped too.
+        /// </summary>
+        internal static Transform3D FlipAndMove(double z)
+        {
+            Transform3DGroup tfg = new Transform3DGroup();
+            tfg.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 1, 0), 180)));
+            tfg.Children.Add(new TranslateTransform3D(0, 0, z));
+            return tfg;
+        }
+
+        /// <summary>
+        /// Fills a head's attach list as SaveSolidFrameData and the importers rebuild it: sorted
+        /// cylinder, cone and nozzle tags.
+        /// </summary>
+        internal static void FillAttachedTo(UserControl1 uc, ComboBox cmbAttachedTo)
+        {
+            cmbAttachedTo.Items.Clear();
+            cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionNozzleTags(uc.SolidModels).OrderBy(c => c).ToArray());
+            if (cmbAttachedTo.Items.Count > 0)
+            {
+                cmbAttachedTo.SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// Chooses the attach item of a new end head the way PipeCapDimWin does: the lowest
+        /// cylinder for the first head, the highest cylinder or cone for the second.
+        /// </summary>
+        internal static void SelectEndAttachment(UserControl1 uc, ComboBox cmbAttachedTo, RadioButton rdTopEnd, RadioButton rdBtmEnd)
+        {
+            double z = 0;
+            if (!uc.hasFirstHead)
+            {
+                rdBtmEnd.Checked = true;
+                z = double.MaxValue;
+                for (int i = 0; i < cmbAttachedTo.Items.Count; i++)
+                {
+                    FindPart2Tag found = new FindPart2Tag(uc.SolidModels, cmbAttachedTo.Items[i].ToString());
+                    if (found.cylinderFound != null && found.cylinderFound.Z1 <= z)
+                    {
+                        cmbAttachedTo.SelectedIndex = i;
+                        z = found.cylinderFound.Z1;
+                    }
+                }
+            }
+            else if (!uc.hasSecondHead)
+            {
+                rdTopEnd.Checked = true;
+                for (int i = 0; i < cmbAttachedTo.Items.Count; i++)
+                {
+                    FindPart2Tag found = new FindPart2Tag(uc.SolidModels, cmbAttachedTo.Items[i].ToString());
+                    if (found.cylinderFound != null && found.cylinderFound.Z1 > z)
+                    {
+                        cmbAttachedTo.SelectedIndex = i;
+                        z = found.cylinderFound.Z1;
+                    }
+                    else if (found.TransitionFound != null && found.TransitionFound.Z1 > z)
+                    {
+                        cmbAttachedTo.SelectedIndex = i;
+                        z = found.TransitionFound.Z1;
+                    }
                 }
             }
         }

@@ -133,6 +133,8 @@ namespace SubWindows
         public double MDMT;
         public string MDMTDetails;
         public string MDMTExemption;
+        public double hydrostaticHor;
+        public double hydrostaticVert;
 
         // Wind and seismic loads at both ends
         public double SDS;

@@ -1,0 +1,36 @@
+using System;
+
+namespace SubWindows
+{
+    /// <summary>
+    /// Saved inputs of EllipsoidalHeadWin: one member per control, named as the control, for the
+    /// PVPUtility form/object copy (text boxes as text, check boxes and radio buttons as flags, combo
+    /// boxes as the selected index). The members after the blank line are the window's own fields,
+    /// copied by hand.
+    /// </summary>
+    [Serializable]
+    public class EllipsoidalHeadWinData
+    {
+        public string txtIdentifier;
+        public string txtInternal_P;
+        public string txtInternal_T;
+        public string txtExternal_P;
+        public string txtExternal_T;
+        public string txtMDMT_T;
+        public bool chImpactTested;
+        public bool chMDMTNoMAWP;
+        public bool chFindPreVsMDMT;
+        public string txtTestTemp_T;
+        public bool chInternalHead;
+        public string txtInnerCor_L;
+        public string txtOuterCor_L;
+        public int cmbMaterial;
+        public bool chMaterialNorm;
+        public bool chProduceFine;
+        public bool chPWHT;
+        public int cmbLongRT;
+        public int cmbCircRT;
+
+        public string headType;
+    }
+}
