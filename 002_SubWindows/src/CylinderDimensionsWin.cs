@@ -125,8 +125,8 @@ namespace SubWindows
             innerCor = Convert.ToDouble(RefToCylinderWin.txtInnerCor_L.Text);
             outerCor = Convert.ToDouble(RefToCylinderWin.txtOuterCor_L.Text);
             totalCor_len = innerCor + outerCor;
-            JE = Convert.ToDouble(((ComboboxItem)RefToCylinderWin.cmbLongRT.SelectedItem).Value);
-            JEc = Convert.ToDouble(((ComboboxItem)RefToCylinderWin.cmbCircRT.SelectedItem).Value);
+            JE = RefToCylinderWin.JointEfficiency(true);
+            JEc = RefToCylinderWin.JointEfficiency(false);
             P = Convert.ToDouble(RefToCylinderWin.txtInternal_P.Text);
             Pe = Convert.ToDouble(RefToCylinderWin.txtExternal_P.Text);
             extDesignPressure = Pe;

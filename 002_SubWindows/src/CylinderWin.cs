@@ -112,6 +112,7 @@ namespace SubWindows
                 cmbLongRT.SelectedIndex = 0;
             }
             btnImpact.Enabled = chImpactTested.Checked;
+            txtCircJE.Enabled = IsCustomJE(cmbLongRT) || IsCustomJE(cmbCircRT);
             if (cmbMaterial.SelectedItem != null)
             {
                 selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
@@ -212,6 +213,33 @@ namespace SubWindows
             frmSetDesignModeWin.RefToCylinderWin = this;
             frmSetDesignModeWin.ShowDialog();
             frmSetDesignModeWin.Dispose();
+        }
+
+        /// <summary>
+        /// The last entry of the RT lists is a custom joint efficiency, typed into txtCircJE.
+        /// </summary>
+        private void cmbRT_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtCircJE.Enabled = IsCustomJE(cmbLongRT) || IsCustomJE(cmbCircRT);
+        }
+
+        private static bool IsCustomJE(ComboBox cmbRT)
+        {
+            return cmbRT.Items.Count > 0 && cmbRT.SelectedIndex == cmbRT.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// Joint efficiency of the long (Category A) or circumferential (Category B) seams: the
+        /// value of the RT choice, or txtCircJE for the custom entry.
+        /// </summary>
+        public double JointEfficiency(bool isLongSeam)
+        {
+            ComboBox cmbRT = isLongSeam ? cmbLongRT : cmbCircRT;
+            if (IsCustomJE(cmbRT))
+            {
+                return Convert.ToDouble(txtCircJE.Text);
+            }
+            return Convert.ToDouble(((ComboboxItem)cmbRT.SelectedItem).Value);
         }
 
         private void chImpactTested_CheckedChanged(object sender, EventArgs e)

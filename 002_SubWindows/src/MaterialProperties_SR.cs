@@ -9,6 +9,7 @@ namespace SubWindows
     /// temperature given in the window's units; isSI tells °C in and MPa out. materialIndex is
     /// one less than the row ID, as for MaterialProperties.
     /// </summary>
+    [Serializable]
     public class MaterialProperties_SR
     {
         public double allowableStress;

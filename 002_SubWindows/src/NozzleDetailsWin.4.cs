@@ -547,7 +547,7 @@ namespace SubWindows
             #region Nozzle on Welded Cover
             else if (objFindPart2Tag.weldedCoverFound != null)
             {
-                WeldedCover weldCover = objFindPart2Tag.weldedCoverFound;
+                WeldedCoverASME weldCover = objFindPart2Tag.weldedCoverFound;
                 NozzleOnWeldedCover(weldCover, nozzleFlange, nozzleOrianType, barrelOD);
             }
             #endregion

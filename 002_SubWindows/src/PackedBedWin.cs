@@ -192,7 +192,7 @@ namespace SubWindows
         public string txtIdentifier = "填充床 #1";
         public string txtBtmToDatum = "0.000";
         public string txtBedDepth = "0.000";
-        public string txtBedDiameter = "24.000";
+        public string txtBedDiameter_L = "24.000";
         public string txtBedDensity = "0.000";
         public string txtLiquidHoldup = "0.000";
         public bool chEmpty = true;

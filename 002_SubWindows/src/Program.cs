@@ -47,7 +47,7 @@ namespace SubWindows
                 if (frmSupportLegsWin.frmSupportLegsWin2Data != null)
                 {
                     frmSupportLegsWin2.uc2 = uc;
-                    new Common.CopySupportLegsWin2(frmSupportLegsWin2, frmSupportLegsWin.frmSupportLegsWin2Data.category, uc);
+                    new CopySupportLegsWin2(frmSupportLegsWin2, frmSupportLegsWin.frmSupportLegsWin2Data.category, uc);
 
                     PVPUtility.ObjectToFormProperties(frmSupportLegsWin.frmSupportLegsWin2Data, frmSupportLegsWin2);
                     frmSupportLegsWin2.RefToSupportLegsWin1 = frmSupportLegsWin1;
@@ -56,7 +56,7 @@ namespace SubWindows
                 frmSupportLegsWin3.uc3 = uc;
                 // The category copy runs before the saved properties are applied, so the saved
                 // values win over whatever the copy sets.
-                new Common.CopySupportLegsWin3(frmSupportLegsWin3, frmSupportLegsWin.frmSupportLegsWin3Data.category, uc);
+                new CopySupportLegsWin3(frmSupportLegsWin3, frmSupportLegsWin.frmSupportLegsWin3Data.category, uc);
 
                 frmSupportLegsWin3.dtShapes = uc.ds.Tables["StructrualSections"];
                 // The leg shapes list is loaded from the section table before the saved properties

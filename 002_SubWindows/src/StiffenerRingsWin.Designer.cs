@@ -168,8 +168,7 @@ namespace SubWindows
             this.label5.Location = new System.Drawing.Point(8, 215);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(325, 15);
-            this.label5.Text = "正值：到头部的距离
-\r\n负值：离头部的距离";
+            this.label5.Text = "正值：到头部的距离\r\n负值：离头部的距离";
             // 
             // chActAsRing
             // 
