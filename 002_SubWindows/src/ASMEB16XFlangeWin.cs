@@ -117,6 +117,11 @@ namespace SubWindows
             lbHBNote.Visible = !forgedAllowed;
 
             ASMEB16XFlangeWin saved = RefToNozzleTypesWin != null ? RefToNozzleTypesWin.frmSavedASME16XFlangeWin : null;
+            // A body flange picked in the model is edited from its own window.
+            if (saved == null && isBodyFlange && uc2.hitTested && uc2.testedAppendix2Flg != null)
+            {
+                saved = uc2.testedAppendix2Flg.frmASMEB16XFlangeWin;
+            }
             if (saved != null && saved != this)
             {
                 currentFlangeType = saved.currentFlangeType;

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
 using HelixToolkit.Wpf;
@@ -15,11 +16,9 @@ namespace SubWindows
         public CylinderWin frmCylinder;
         public CylinderDimensionsWin frmCylinderDimensions;
 
-        private double outsideRadius;
-        private double shellThickness;
-        private double z1;
-        private double z2;
         private double seamAngle;
+        private bool insideSetLast;
+        private bool updating;
 
         /// <summary>
         /// The rims at Z1 and Z2 and the longitudinal seam. HideAllCylinders takes it out of
@@ -29,31 +28,59 @@ namespace SubWindows
 
         public ASMECylinder()
         {
+            updating = true;
+            Diameter = 0;
+            InnerDiameter = 0;
+            Point1 = new Point3D(0, 0, 0);
+            Point2 = new Point3D(0, 0, 0);
+            updating = false;
             Children.Add(Lines3D);
         }
 
+        /// <summary>
+        /// Half of Diameter. Setting it keeps the wall thickness, so the inside follows.
+        /// </summary>
         public double OutsideRadius
         {
-            get { return outsideRadius; }
-            set { outsideRadius = value; UpdateShell(); }
+            get { return Diameter / 2; }
+            set
+            {
+                double thickness = shellThk;
+                Resize(2 * value, 2 * value - 2 * thickness);
+                insideSetLast = false;
+            }
         }
 
+        /// <summary>
+        /// Half of Diameter less InnerDiameter. Setting it keeps whichever diameter was set last:
+        /// the outside (through OutsideRadius or Diameter) or the inside (InnerDiameter).
+        /// </summary>
         public double shellThk
         {
-            get { return shellThickness; }
-            set { shellThickness = value; UpdateShell(); }
+            get { return (Diameter - InnerDiameter) / 2; }
+            set
+            {
+                if (insideSetLast)
+                {
+                    Resize(InnerDiameter + 2 * value, InnerDiameter);
+                }
+                else
+                {
+                    Resize(Diameter, Diameter - 2 * value);
+                }
+            }
         }
 
         public double Z1
         {
-            get { return z1; }
-            set { z1 = value; UpdateShell(); }
+            get { return Point1.Z; }
+            set { Point1 = new Point3D(0, 0, value); }
         }
 
         public double Z2
         {
-            get { return z2; }
-            set { z2 = value; UpdateShell(); }
+            get { return Point2.Z; }
+            set { Point2 = new Point3D(0, 0, value); }
         }
 
         /// <summary>
@@ -62,19 +89,50 @@ namespace SubWindows
         public double SeamAngle
         {
             get { return seamAngle; }
-            set { seamAngle = value; UpdateShell(); }
+            set { seamAngle = value; UpdateLines(); }
         }
 
-        private void UpdateShell()
+        private void Resize(double diameter, double innerDiameter)
         {
-            Diameter = 2 * outsideRadius;
-            InnerDiameter = 2 * (outsideRadius - shellThickness);
-            Point1 = new Point3D(0, 0, z1);
-            Point2 = new Point3D(0, 0, z2);
+            updating = true;
+            Diameter = diameter;
+            InnerDiameter = innerDiameter;
+            updating = false;
+            UpdateLines();
+        }
 
+        /// <summary>
+        /// Diameters and ends may also be set straight on the pipe; the rims and seam follow, and
+        /// a wall thickness set afterwards keeps the diameter that was set last.
+        /// </summary>
+        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (updating)
+            {
+                return;
+            }
+            if (e.Property == InnerDiameterProperty)
+            {
+                insideSetLast = true;
+                UpdateLines();
+            }
+            else if (e.Property == DiameterProperty)
+            {
+                insideSetLast = false;
+                UpdateLines();
+            }
+            else if (e.Property == Point1Property || e.Property == Point2Property)
+            {
+                UpdateLines();
+            }
+        }
+
+        private void UpdateLines()
+        {
             var edges = new ASMECylinderEdges();
-            var rims = edges.Draw_Circle(outsideRadius, z1, z2, 100);
-            var seam = edges.Draw_SeamLine(outsideRadius, z1, z2, seamAngle);
+            var rims = edges.Draw_Circle(OutsideRadius, Z1, Z2, 100);
+            var seam = edges.Draw_SeamLine(OutsideRadius, Z1, Z2, seamAngle);
             Lines3D.Points = new Point3DCollection(rims.Points.Concat(seam.Points));
         }
 

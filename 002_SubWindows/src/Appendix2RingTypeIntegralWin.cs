@@ -125,7 +125,7 @@ namespace SubWindows
 
                 }
 
-                // le is only refreshed from the text box for Fig. 3a. For the other figures, the
+                // le is only refreshed from the text box for sketch (7)/(10). For the other figures, the
                 // field value last set here or in AddGraphics is reused.
                 if ((rdSketch7.Checked || rdSketch10.Checked)) { le = Convert.ToDouble(txtLe_L.Text); }
                 // A paired flange is turned 180° and stacked beyond the shell end by e, the gasket
@@ -477,12 +477,12 @@ namespace SubWindows
         {
             // The weld limit c is the smaller of tn and tx, where tx = max(2·tnd, 1/4 in). For
             // example, with tn = 0.5 and tnd = 0.1, tx = 0.25 and c = 0.25, so the lower fillet
-            // minimum is 0.175 and the Fig. 3a e-maximum is 0.5.
+            // minimum is 0.175 and the sketch (7)/(10) e-maximum is 0.5.
             tx = Math.Max(2 * tnd, v_025);
             c = Math.Min(tn, tx);
             lbLowerFilletWeld_L.Text = (0.7 * c).ToString(txtDataFmt) + objUnitStrings.unitL + min;
-            // Fig. 3a caps the extension e at c + 1/4 in, and Fig. 4a caps it at half the flange
-            // thickness t. Fig. 4b has no e, so the field is left unchanged.
+            // sketch (7)/(10) caps the extension e at c + 1/4 in, and sketch (8) caps it at half the flange
+            // thickness t. sketch (9) has no e, so the field is left unchanged.
             if ((rdSketch7.Checked || rdSketch10.Checked))
             {
                 lbLe_L.Text = (c + v_025).ToString(txtDataFmt) + objUnitStrings.unitL + max;
@@ -498,8 +498,8 @@ namespace SubWindows
                     txtLe_L.Text = (0.5 * Convert.ToDouble(txtFlgThk_L.Text)).ToString(txtDataFmt);
             }
 
-            // Fig. 3a needs an upper fillet h1 of at least tn, and Fig. 4b needs at least 0.7·c.
-            // Fig. 4a hides h1, so it is not checked. Values under the minimum are raised to it.
+            // sketch (7)/(10) needs an upper fillet h1 of at least tn, and sketch (9) needs at least 0.7·c.
+            // sketch (8) hides h1, so it is not checked. Values under the minimum are raised to it.
             if ((rdSketch7.Checked || rdSketch10.Checked))
             {
                 lbUpperFilletWeld_L.Text = tn.ToString(txtDataFmt) + objUnitStrings.unitL + min;
@@ -749,7 +749,7 @@ namespace SubWindows
             double tu = Convert.ToDouble(txtUpperFilletWeld_L.Text);
             double td = Convert.ToDouble(txtLowerFilletWeld_L.Text);
             double le = Convert.ToDouble(txtLe_L.Text);
-            // Fig. 4b has no shell extension, so e is drawn as zero.
+            // sketch (9) has no shell extension, so e is drawn as zero.
             if (rdSketch9.Checked)
             {
                 le = 0;
@@ -778,7 +778,7 @@ namespace SubWindows
             pts.Add(new System.Windows.Point((D - B) / 2, t + H + Rfu + tf));
 
             pts.Add(new System.Windows.Point((D - B) / 2, t + H + Rfu));
-            // Fig. 4a adds two extra outline points for the chamfer around the shell, which makes
+            // sketch (8) adds two extra outline points for the chamfer around the shell, which makes
             // the flange polygon take ten points instead of eight. The index ranges used below
             // depend on this.
             if (rdSketch8.Checked)

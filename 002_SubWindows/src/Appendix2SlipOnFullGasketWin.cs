@@ -1025,23 +1025,23 @@ namespace SubWindows
 			}
 			if (rdSketch3.Checked)
 			{
-				Dimensions2D.HorTopDim(ref point, ref point2, ref point3, ref point4, "h1", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
+				Dimensions2D.HorTopDim(ref point, ref point2, ref point3, ref point4, "h1", true, true, userControl2D1);
 			}
-			Dimensions2D.HorDim(ref point6, ref point5, "B", arrowHeadOnInside: true, userControl2D1);
-			Dimensions2D.HorDim(ref point8, ref point7, "C", arrowHeadOnInside: false, userControl2D1);
-			Dimensions2D.HorDim(ref point10, ref point9, "A", arrowHeadOnInside: true, userControl2D1);
-			Dimensions2D.VertRigthDim(ref point11, ref point12, ref point13, ref point14, "t", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
-			Dimensions2D.VertRigthDim(ref point15, ref point16, ref point17, ref point18, "h", arrowHeadOnOutside: false, hasExtensionLines: true, userControl2D1);
+			Dimensions2D.HorDim(ref point6, ref point5, "B", true, userControl2D1);
+			Dimensions2D.HorDim(ref point8, ref point7, "C", false, userControl2D1);
+			Dimensions2D.HorDim(ref point10, ref point9, "A", true, userControl2D1);
+			Dimensions2D.VertRigthDim(ref point11, ref point12, ref point13, ref point14, "t", true, true, userControl2D1);
+			Dimensions2D.VertRigthDim(ref point15, ref point16, ref point17, ref point18, "h", false, true, userControl2D1);
 			if (!rdSketch4c.Checked)
 			{
-				Dimensions2D.VertLeftDim(ref point19, ref point20, ref point21, ref point22, "e", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
+				Dimensions2D.VertLeftDim(ref point19, ref point20, ref point21, ref point22, "e", true, true, userControl2D1);
 			}
-			Dimensions2D.VertLeftDim(ref point23, ref point24, ref point25, ref point26, "h2", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
-			Dimensions2D.HorBotmDim(ref point27, ref point28, ref point29, ref point30, "g0", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
-			Dimensions2D.HorBotmDim(ref point31, ref point32, ref point33, ref point34, "g1", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
+			Dimensions2D.VertLeftDim(ref point23, ref point24, ref point25, ref point26, "h2", true, true, userControl2D1);
+			Dimensions2D.HorBotmDim(ref point27, ref point28, ref point29, ref point30, "g0", true, true, userControl2D1);
+			Dimensions2D.HorBotmDim(ref point31, ref point32, ref point33, ref point34, "g1", true, true, userControl2D1);
 			if (rdSketch4c.Checked)
 			{
-				Dimensions2D.VertLeftDim(ref point, ref point2, ref point3, ref point4, "h1", arrowHeadOnOutside: true, hasExtensionLines: true, userControl2D1);
+				Dimensions2D.VertLeftDim(ref point, ref point2, ref point3, ref point4, "h1", true, true, userControl2D1);
 			}
 		}
 

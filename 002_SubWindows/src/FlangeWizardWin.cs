@@ -42,8 +42,8 @@ namespace SubWindows
                 new Translate2English(this);
             }
             // The shell ID and hub come from the flange window where it has them.
-            string id = Text(caller, "txtAttachedID_L") ?? Text(caller, "txtFlgID_L");
-            string hub = Text(caller, "txtThkG1_L") ?? Text(caller, "txtHubg1_L") ?? Text(caller, "txtShellThk_L");
+            string id = FindText(caller, "txtAttachedID_L") ?? FindText(caller, "txtFlgID_L");
+            string hub = FindText(caller, "txtThkG1_L") ?? FindText(caller, "txtHubg1_L") ?? FindText(caller, "txtShellThk_L");
             txtShellID_L.Text = id ?? (uc != null && uc.cylinder != null ? uc.cylinder.InnerDiameter.ToString("F3") : "0");
             txtHubThk_L.Text = hub ?? "0";
             FieldInfo boltType = caller == null ? null : caller.GetType().GetField("boltTypeSelected");
@@ -53,7 +53,7 @@ namespace SubWindows
             Inputs_Changed(null, null);
         }
 
-        private static string Text(Form form, string name)
+        private static string FindText(Form form, string name)
         {
             if (form == null) return null;
             Control[] found = form.Controls.Find(name, true);

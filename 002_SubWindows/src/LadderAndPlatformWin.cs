@@ -132,7 +132,7 @@ namespace SubWindows
             }
 
             double weight = PlatformWeight(rin);
-            UIElement3D platform;
+            System.Windows.UIElement3D platform;
             if (chTopPlatform.Checked)
             {
                 RectangularPlatformASME top = new RectangularPlatformASME();

@@ -8,11 +8,14 @@ namespace SubWindows
 {
     /// <summary>
     /// A plate lifting lug, built anew whenever a dimension, flag or material changes. The plate
-    /// stands on its base at Center: Length along X, Thk along Y, Height up Z; the shackle hole
-    /// (shackleOD) is a1 above the base and a2 off the plate's centre line, with an optional
-    /// collar (Dc, tc_len proud of each face) and an optional curved pad under the base (padID to
-    /// padOD, Bp round by Lp along). The lug is then turned by RotationY and RotationZ (degrees)
-    /// and moved by OffsetX, OffsetY and OffsetZ.
+    /// stands on its base at Center: Height up its own Y, Length along its own Z and Thk across
+    /// its own X; the shackle hole (shackleOD) is a2 above the base and a1 along the length from
+    /// the plate's centre line, with an optional collar (Dc, tc_len proud of each face). The plate
+    /// is spun about its height by RotationY (0: length along the vessel axis, 90: round the
+    /// vessel) and stood on the shell: its height turned radial, moved out by OffsetX (and
+    /// OffsetY), turned about the vessel axis by RotationZ and lifted to OffsetZ (angles in
+    /// degrees). An optional curved pad (padID to padOD, Bp round by Lp along) lies under the base
+    /// on the shell.
     /// </summary>
     public class LiftingLug : UIElement3D
     {
@@ -69,52 +72,57 @@ namespace SubWindows
 
         protected override void OnUpdateModel()
         {
-            Model3DGroup lug = new Model3DGroup();
+            Model3DGroup plateGroup = new Model3DGroup();
 
             CubeGeometry plate = new CubeGeometry
             {
-                Length = length,
-                Height = thk,
-                Width = height,
-                Center = new Point3D(center.X, center.Y, center.Z + height / 2)
+                Length = thk,
+                Height = height,
+                Width = length,
+                Center = new Point3D(center.X, center.Y + height / 2, center.Z)
             };
-            lug.Children.Add(new GeometryModel3D(plate.Mesh3D, material));
+            plateGroup.Children.Add(new GeometryModel3D(plate.Mesh3D, material));
 
-            Point3D holeCentre = new Point3D(center.X + a2, center.Y, center.Z + a1);
+            Point3D holeCentre = new Point3D(center.X, center.Y + a2, center.Z + a1);
             // The hole shows as a dark pin a little longer than the plate is thick.
-            lug.Children.Add(Bar(holeCentre, 0, shackleOD, thk * 1.02, Materials.Black));
+            plateGroup.Children.Add(Bar(holeCentre, 0, shackleOD, thk * 1.02, Materials.Black));
             if (hasCollar && Dc > 0)
             {
-                lug.Children.Add(Bar(holeCentre, shackleOD, Dc, thk + 2 * tc_len, material));
+                plateGroup.Children.Add(Bar(holeCentre, shackleOD, Dc, thk + 2 * tc_len, material));
             }
+
+            // Spin about the height, then stand the height radial (+X) with the length along Z.
+            Transform3DGroup stand = new Transform3DGroup();
+            stand.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 1, 0), rotationY)));
+            stand.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 0, 1), -90)));
+            plateGroup.Transform = stand;
+
+            Model3DGroup lug = new Model3DGroup();
+            lug.Children.Add(plateGroup);
 
             if (hasPad && padOD > padID && Bp > 0 && Lp > 0)
             {
-                // The pad's curved face lies along X under the base: its axis is turned from Z to
-                // X, its middle from -Y to +Z, and its outside surface brought to the base.
-                WearPlate pad = new WearPlate(padID, padOD, Bp, Lp, 3 * Math.PI / 2);
-                Transform3DGroup padPlace = new Transform3DGroup();
-                padPlace.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 1, 0), 90)));
-                padPlace.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(1, 0, 0), -90)));
-                padPlace.Children.Add(new TranslateTransform3D(center.X, center.Y, center.Z - padOD / 2));
-                pad.wearPlate.Transform = padPlace;
+                // The pad follows the shell whatever the spin: its axis is the vessel's, and its
+                // outside face is at the base.
+                WearPlate pad = new WearPlate(padID, padOD, Bp, Lp, 0);
+                pad.wearPlate.Transform = new TranslateTransform3D(-padOD / 2, 0, center.Z);
                 pad.wearPlate.Material = material;
                 pad.wearPlate.BackMaterial = material;
                 lug.Children.Add(pad.wearPlate);
             }
 
             Transform3DGroup place = new Transform3DGroup();
-            place.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 1, 0), rotationY)));
+            place.Children.Add(new TranslateTransform3D(offsetX, offsetY, 0));
             place.Children.Add(new RotateTransform3D(new AxisAngleRotation3D(new Vector3D(0, 0, 1), rotationZ)));
-            place.Children.Add(new TranslateTransform3D(offsetX, offsetY, offsetZ));
+            place.Children.Add(new TranslateTransform3D(0, 0, offsetZ));
             lug.Transform = place;
 
             Visual3DModel = lug;
         }
 
         /// <summary>
-        /// A ring (or, with inner 0, a rod) of the given diameters and length, across the plate
-        /// through centre.
+        /// A ring (or, with inner 0, a rod) of the given diameters and length, through the plate's
+        /// thickness at centre.
         /// </summary>
         private static GeometryModel3D Bar(Point3D centre, double inner, double outer, double barLength, Material barMaterial)
         {
@@ -127,7 +135,7 @@ namespace SubWindows
                 profile.Add(new Point(0, inner / 2));
             }
             MeshBuilder builder = new MeshBuilder();
-            builder.AddRevolvedGeometry(profile, null, new Point3D(centre.X, centre.Y - barLength / 2, centre.Z), new Vector3D(0, 1, 0), 36);
+            builder.AddRevolvedGeometry(profile, null, new Point3D(centre.X - barLength / 2, centre.Y, centre.Z), new Vector3D(1, 0, 0), 36);
             return new GeometryModel3D(builder.ToMesh(), barMaterial) { BackMaterial = barMaterial };
         }
     }

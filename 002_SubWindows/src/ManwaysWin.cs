@@ -38,7 +38,7 @@ namespace SubWindows
         {
             if (RefToNozzleTypesWin == null)
             {
-                RefToNozzleTypesWin = Application.OpenForms.OfType<NozzleTypesWin>().LastOrDefault(f => f.Visible);
+                RefToNozzleTypesWin = SelectNozzleToCopy.FindNozzleTypesWin();
             }
             if (uc1 != null && !uc1.ud.isChineseUI)
             {

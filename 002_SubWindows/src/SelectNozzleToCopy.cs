@@ -25,11 +25,9 @@ namespace SubWindows
 
         private void SelectNozzleToCopy_Load(object sender, EventArgs e)
         {
-            // The nozzle type window opens this dialog without handing itself over; it is the
-            // visible one among the open windows.
             if (RefToNozzleTypesWin == null)
             {
-                RefToNozzleTypesWin = Application.OpenForms.OfType<NozzleTypesWin>().LastOrDefault(f => f.Visible);
+                RefToNozzleTypesWin = FindNozzleTypesWin();
             }
             if (uc == null && RefToNozzleTypesWin != null)
             {
@@ -53,6 +51,33 @@ namespace SubWindows
             {
                 lstNozzles.SelectedIndex = 0;
             }
+        }
+
+        /// <summary>
+        /// The nozzle type window opens this dialog without handing itself over. It is the visible
+        /// one among the open windows, or one hosted inside an open window (the tabbed UI).
+        /// </summary>
+        internal static NozzleTypesWin FindNozzleTypesWin()
+        {
+            NozzleTypesWin found = Application.OpenForms.OfType<NozzleTypesWin>().LastOrDefault(f => f.Visible);
+            if (found != null) return found;
+            foreach (Form form in Application.OpenForms)
+            {
+                found = Hosted(form);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        private static NozzleTypesWin Hosted(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is NozzleTypesWin && c.Visible) return (NozzleTypesWin)c;
+                NozzleTypesWin inner = Hosted(c);
+                if (inner != null) return inner;
+            }
+            return null;
         }
 
         private void lstNozzles_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -93,6 +93,12 @@ namespace SubWindows
 
         public double existingLuglevation;
 
+        // Anchor bolts, as chosen in the lug window
+        public string boltTypeSelected;
+        public double boltArea;
+        public double boltSizeSelected;
+        public double anchorBoltSize;
+
         // Vessel weights on the lugs
         public double emptyWeightNewBase;
         public double emptyWeightNewTop;

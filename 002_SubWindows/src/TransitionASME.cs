@@ -49,8 +49,7 @@ namespace SubWindows
             double rS = SmallEndID / 2;
             double alpha = HalfApexAngle(rL, rS, length);
 
-            // Profile: X along the axis from the large end, Y the radius. Inside surface from the
-            // large end to the small end, then the outside surface back.
+            // Profile: X along the axis from the large end, Y the radius.
             List<Point> inside = new List<Point>();
             List<Point> outside = new List<Point>();
             int div = 12;
@@ -71,10 +70,12 @@ namespace SubWindows
                 outside.Add(new Point(Math.Min(length, p.X + tFlare * Math.Sin(theta)), p.Y + tFlare * Math.Cos(theta)));
             }
 
-            List<Point> profile = new List<Point>(inside);
-            outside.Reverse();
+            // Run out across the large end, along the outside, in across the small end and back
+            // along the inside, so every face of the revolved wall looks out of the metal.
+            List<Point> profile = new List<Point> { inside[0] };
             profile.AddRange(outside);
-            profile.Add(inside[0]);
+            inside.Reverse();
+            profile.AddRange(inside);
             List<double> textureValues = new List<double>();
             for (int i = 0; i < profile.Count; i++)
             {

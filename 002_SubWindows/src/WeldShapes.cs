@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
 
@@ -16,7 +15,7 @@ namespace SubWindows
         /// <summary>
         /// Checked: groove welds are prepared from the outside face; otherwise from the inside.
         /// </summary>
-        public CheckBox chkTypeDrawGrooveOut;
+        public System.Windows.Forms.CheckBox chkTypeDrawGrooveOut;
 
         private static readonly Brush WeldBrush = new SolidColorBrush(Color.FromRgb(124, 252, 0));
 
