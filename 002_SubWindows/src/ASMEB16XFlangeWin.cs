@@ -297,7 +297,7 @@ namespace SubWindows
             new TxtBoxFormulaLeave(sender, e, uc2.ud.units);
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        public void btnOK_Click(object sender, EventArgs e)
         {
             if (!rdNoFlg.Checked && cmbNominalSize.SelectedItem == null)
             {
