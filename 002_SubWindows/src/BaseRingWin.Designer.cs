@@ -87,7 +87,6 @@ namespace SubWindows
             // 
             // rdSingleBasePlate
             // 
-            this.rdSingleBasePlate.AutoSize = true;
             this.rdSingleBasePlate.Location = new System.Drawing.Point(9, 20);
             this.rdSingleBasePlate.Name = "rdSingleBasePlate";
             this.rdSingleBasePlate.Size = new System.Drawing.Size(308, 17);
@@ -98,7 +97,6 @@ namespace SubWindows
             // 
             // rdExternalChairs
             // 
-            this.rdExternalChairs.AutoSize = true;
             this.rdExternalChairs.Location = new System.Drawing.Point(9, 42);
             this.rdExternalChairs.Name = "rdExternalChairs";
             this.rdExternalChairs.Size = new System.Drawing.Size(308, 17);
@@ -108,7 +106,6 @@ namespace SubWindows
             // 
             // rdDoubleBasePlate
             // 
-            this.rdDoubleBasePlate.AutoSize = true;
             this.rdDoubleBasePlate.Location = new System.Drawing.Point(9, 64);
             this.rdDoubleBasePlate.Name = "rdDoubleBasePlate";
             this.rdDoubleBasePlate.Size = new System.Drawing.Size(308, 17);
@@ -118,7 +115,6 @@ namespace SubWindows
             // 
             // rdCenteredBoltChair
             // 
-            this.rdCenteredBoltChair.AutoSize = true;
             this.rdCenteredBoltChair.Location = new System.Drawing.Point(9, 86);
             this.rdCenteredBoltChair.Name = "rdCenteredBoltChair";
             this.rdCenteredBoltChair.Size = new System.Drawing.Size(308, 17);
@@ -193,7 +189,6 @@ namespace SubWindows
             // 
             // chSteelFoundation
             // 
-            this.chSteelFoundation.AutoSize = true;
             this.chSteelFoundation.Location = new System.Drawing.Point(11, 208);
             this.chSteelFoundation.Name = "chSteelFoundation";
             this.chSteelFoundation.Size = new System.Drawing.Size(320, 17);
@@ -425,7 +420,6 @@ namespace SubWindows
             // 
             // rdSeries8Threads
             // 
-            this.rdSeries8Threads.AutoSize = true;
             this.rdSeries8Threads.Location = new System.Drawing.Point(9, 20);
             this.rdSeries8Threads.Name = "rdSeries8Threads";
             this.rdSeries8Threads.Size = new System.Drawing.Size(308, 17);
@@ -435,7 +429,6 @@ namespace SubWindows
             // 
             // rdCoarseThreads
             // 
-            this.rdCoarseThreads.AutoSize = true;
             this.rdCoarseThreads.Location = new System.Drawing.Point(9, 42);
             this.rdCoarseThreads.Name = "rdCoarseThreads";
             this.rdCoarseThreads.Size = new System.Drawing.Size(308, 17);
@@ -446,7 +439,6 @@ namespace SubWindows
             // 
             // rdMetricBolts
             // 
-            this.rdMetricBolts.AutoSize = true;
             this.rdMetricBolts.Location = new System.Drawing.Point(9, 64);
             this.rdMetricBolts.Name = "rdMetricBolts";
             this.rdMetricBolts.Size = new System.Drawing.Size(308, 17);
@@ -456,7 +448,6 @@ namespace SubWindows
             // 
             // rdAISCBoltAreas
             // 
-            this.rdAISCBoltAreas.AutoSize = true;
             this.rdAISCBoltAreas.Location = new System.Drawing.Point(9, 86);
             this.rdAISCBoltAreas.Name = "rdAISCBoltAreas";
             this.rdAISCBoltAreas.Size = new System.Drawing.Size(308, 17);

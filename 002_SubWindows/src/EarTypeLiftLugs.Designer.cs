@@ -411,7 +411,6 @@ namespace SubWindows
             // 
             // chBracing
             // 
-            this.chBracing.AutoSize = true;
             this.chBracing.Location = new System.Drawing.Point(11, 350);
             this.chBracing.Name = "chBracing";
             this.chBracing.Size = new System.Drawing.Size(310, 17);
@@ -450,7 +449,6 @@ namespace SubWindows
             // 
             // chHasCollar
             // 
-            this.chHasCollar.AutoSize = true;
             this.chHasCollar.Location = new System.Drawing.Point(341, 12);
             this.chHasCollar.Name = "chHasCollar";
             this.chHasCollar.Size = new System.Drawing.Size(310, 17);
@@ -461,7 +459,6 @@ namespace SubWindows
             // 
             // chIsHollowBar
             // 
-            this.chIsHollowBar.AutoSize = true;
             this.chIsHollowBar.Location = new System.Drawing.Point(341, 34);
             this.chIsHollowBar.Name = "chIsHollowBar";
             this.chIsHollowBar.Size = new System.Drawing.Size(310, 17);
@@ -555,7 +552,6 @@ namespace SubWindows
             // 
             // chHasExtWeldArea
             // 
-            this.chHasExtWeldArea.AutoSize = true;
             this.chHasExtWeldArea.Location = new System.Drawing.Point(341, 134);
             this.chHasExtWeldArea.Name = "chHasExtWeldArea";
             this.chHasExtWeldArea.Size = new System.Drawing.Size(310, 17);
@@ -622,7 +618,6 @@ namespace SubWindows
             // 
             // chHasPad
             // 
-            this.chHasPad.AutoSize = true;
             this.chHasPad.Location = new System.Drawing.Point(341, 208);
             this.chHasPad.Name = "chHasPad";
             this.chHasPad.Size = new System.Drawing.Size(310, 17);

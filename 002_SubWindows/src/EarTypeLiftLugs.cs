@@ -33,15 +33,20 @@ namespace SubWindows
 
         private void EarTypeLiftLugs_Load(object sender, EventArgs e)
         {
+            // A stress window made here holds the US designer defaults; one handed in holds saved
+            // values in the model's units.
             if (frmLiftLugAllowableStresses == null)
             {
                 frmLiftLugAllowableStresses = new LiftLugAllowableStresses();
                 frmLiftLugAllowableStresses.uc1 = uc;
+                if (uc.ud.units == "SI")
+                {
+                    PVPUtility.FormBoxUnitConverter(frmLiftLugAllowableStresses);
+                }
             }
             if (uc.ud.units == "SI" && !isSI)
             {
                 PVPUtility.FormBoxUnitConverter(this);
-                PVPUtility.FormBoxUnitConverter(frmLiftLugAllowableStresses);
                 isSI = true;
             }
             if (!uc.ud.isChineseUI)
@@ -165,6 +170,10 @@ namespace SubWindows
             {
                 frmLiftLugAllowableStresses = new LiftLugAllowableStresses();
                 frmLiftLugAllowableStresses.uc1 = uc;
+                if (uc.ud.units == "SI")
+                {
+                    PVPUtility.FormBoxUnitConverter(frmLiftLugAllowableStresses);
+                }
             }
             if (st == 0)
             {

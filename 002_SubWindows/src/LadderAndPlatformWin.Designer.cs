@@ -112,7 +112,6 @@ namespace SubWindows
             // 
             // chTopPlatform
             // 
-            this.chTopPlatform.AutoSize = true;
             this.chTopPlatform.Location = new System.Drawing.Point(11, 38);
             this.chTopPlatform.Name = "chTopPlatform";
             this.chTopPlatform.Size = new System.Drawing.Size(300, 17);
@@ -706,7 +705,6 @@ namespace SubWindows
             // 
             // rdApplyWind
             // 
-            this.rdApplyWind.AutoSize = true;
             this.rdApplyWind.Location = new System.Drawing.Point(9, 20);
             this.rdApplyWind.Name = "rdApplyWind";
             this.rdApplyWind.Size = new System.Drawing.Size(288, 17);
@@ -717,7 +715,6 @@ namespace SubWindows
             // 
             // rdNoWind
             // 
-            this.rdNoWind.AutoSize = true;
             this.rdNoWind.Location = new System.Drawing.Point(9, 42);
             this.rdNoWind.Name = "rdNoWind";
             this.rdNoWind.Size = new System.Drawing.Size(288, 17);
@@ -736,7 +733,6 @@ namespace SubWindows
             // 
             // chEmpty
             // 
-            this.chEmpty.AutoSize = true;
             this.chEmpty.Location = new System.Drawing.Point(331, 242);
             this.chEmpty.Name = "chEmpty";
             this.chEmpty.Size = new System.Drawing.Size(300, 17);
@@ -747,7 +743,6 @@ namespace SubWindows
             // 
             // chTest
             // 
-            this.chTest.AutoSize = true;
             this.chTest.Location = new System.Drawing.Point(331, 264);
             this.chTest.Name = "chTest";
             this.chTest.Size = new System.Drawing.Size(300, 17);
@@ -758,7 +753,6 @@ namespace SubWindows
             // 
             // chLiftWeight
             // 
-            this.chLiftWeight.AutoSize = true;
             this.chLiftWeight.Location = new System.Drawing.Point(331, 286);
             this.chLiftWeight.Name = "chLiftWeight";
             this.chLiftWeight.Size = new System.Drawing.Size(300, 17);

@@ -195,8 +195,9 @@ namespace SubWindows
             uc1.SolidModels.Children.Add(platform);
 
             // Wind on the platform at its elevation above grade, with the site data of the wind
-            // code; "Do Not Apply Wind Load" leaves the platform without wind.
-            if (rdApplyWind.Checked)
+            // code; "Do Not Apply Wind Load" leaves the platform without wind. On import the report
+            // works the platform loads out again with the whole model in place.
+            if (fromUser && rdApplyWind.Checked)
             {
                 WindCodeCalcs wind = new WindCodeCalcs();
                 wind.uc1 = uc1;

@@ -106,7 +106,6 @@ namespace SubWindows
             // 
             // chUseParntNterialYield
             // 
-            this.chUseParntNterialYield.AutoSize = true;
             this.chUseParntNterialYield.Location = new System.Drawing.Point(11, 90);
             this.chUseParntNterialYield.Name = "chUseParntNterialYield";
             this.chUseParntNterialYield.Size = new System.Drawing.Size(320, 17);
@@ -266,7 +265,6 @@ namespace SubWindows
             // 
             // chResetYield
             // 
-            this.chResetYield.AutoSize = true;
             this.chResetYield.Location = new System.Drawing.Point(11, 272);
             this.chResetYield.Name = "chResetYield";
             this.chResetYield.Size = new System.Drawing.Size(320, 17);
@@ -277,7 +275,6 @@ namespace SubWindows
             // 
             // chResetStresses
             // 
-            this.chResetStresses.AutoSize = true;
             this.chResetStresses.Location = new System.Drawing.Point(11, 294);
             this.chResetStresses.Name = "chResetStresses";
             this.chResetStresses.Size = new System.Drawing.Size(320, 17);

@@ -6,15 +6,14 @@ namespace SubWindows
 {
     /// <summary>
     /// Allowable stresses of a lifting lug (tensile, shear, bearing, bending, weld shear). The lug
-    /// window that opens it fills the vessel stress labels before showing it and reads the stress
-    /// boxes back after OK.
+    /// window that creates it converts the US designer defaults for SI, fills the vessel stress
+    /// labels before showing it and reads the stress boxes back after OK.
     /// </summary>
     public partial class LiftLugAllowableStresses : Form
     {
         public UserControl1 uc1;
         private Translate2English objTranslate2English;
         private int textBoxClickNumber = 0;
-        private bool isSI;
 
         public LiftLugAllowableStresses()
         {
@@ -23,13 +22,6 @@ namespace SubWindows
 
         private void LiftLugAllowableStresses_Load(object sender, EventArgs e)
         {
-            // The designer defaults are US values; they are converted once, the first time the
-            // dialog opens in SI.
-            if (uc1.ud.units == "SI" && !isSI)
-            {
-                PVPUtility.FormBoxUnitConverter(this);
-                isSI = true;
-            }
             if (!uc1.ud.isChineseUI)
             {
                 objTranslate2English = new Translate2English(this);

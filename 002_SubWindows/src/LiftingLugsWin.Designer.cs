@@ -501,7 +501,6 @@ namespace SubWindows
             // 
             // rdLongitudinal
             // 
-            this.rdLongitudinal.AutoSize = true;
             this.rdLongitudinal.Location = new System.Drawing.Point(9, 20);
             this.rdLongitudinal.Name = "rdLongitudinal";
             this.rdLongitudinal.Size = new System.Drawing.Size(298, 17);
@@ -512,7 +511,6 @@ namespace SubWindows
             // 
             // rdCircuferencial
             // 
-            this.rdCircuferencial.AutoSize = true;
             this.rdCircuferencial.Location = new System.Drawing.Point(9, 42);
             this.rdCircuferencial.Name = "rdCircuferencial";
             this.rdCircuferencial.Size = new System.Drawing.Size(298, 17);
@@ -531,7 +529,6 @@ namespace SubWindows
             // 
             // rdWRC537
             // 
-            this.rdWRC537.AutoSize = true;
             this.rdWRC537.Location = new System.Drawing.Point(9, 20);
             this.rdWRC537.Name = "rdWRC537";
             this.rdWRC537.Size = new System.Drawing.Size(298, 17);
@@ -542,7 +539,6 @@ namespace SubWindows
             // 
             // rdEN13445
             // 
-            this.rdEN13445.AutoSize = true;
             this.rdEN13445.Location = new System.Drawing.Point(9, 42);
             this.rdEN13445.Name = "rdEN13445";
             this.rdEN13445.Size = new System.Drawing.Size(298, 17);
@@ -552,7 +548,6 @@ namespace SubWindows
             // 
             // rdNone
             // 
-            this.rdNone.AutoSize = true;
             this.rdNone.Location = new System.Drawing.Point(9, 64);
             this.rdNone.Name = "rdNone";
             this.rdNone.Size = new System.Drawing.Size(298, 17);
@@ -571,7 +566,6 @@ namespace SubWindows
             // 
             // chHasCollar
             // 
-            this.chHasCollar.AutoSize = true;
             this.chHasCollar.Location = new System.Drawing.Point(341, 108);
             this.chHasCollar.Name = "chHasCollar";
             this.chHasCollar.Size = new System.Drawing.Size(310, 17);
@@ -582,7 +576,6 @@ namespace SubWindows
             // 
             // chCollarIsHollowBar
             // 
-            this.chCollarIsHollowBar.AutoSize = true;
             this.chCollarIsHollowBar.Location = new System.Drawing.Point(341, 130);
             this.chCollarIsHollowBar.Name = "chCollarIsHollowBar";
             this.chCollarIsHollowBar.Size = new System.Drawing.Size(310, 17);
@@ -676,7 +669,6 @@ namespace SubWindows
             // 
             // chHasPad
             // 
-            this.chHasPad.AutoSize = true;
             this.chHasPad.Location = new System.Drawing.Point(341, 230);
             this.chHasPad.Name = "chHasPad";
             this.chHasPad.Size = new System.Drawing.Size(310, 17);
@@ -799,7 +791,6 @@ namespace SubWindows
             // 
             // chAddMatchingLug
             // 
-            this.chAddMatchingLug.AutoSize = true;
             this.chAddMatchingLug.Location = new System.Drawing.Point(341, 356);
             this.chAddMatchingLug.Name = "chAddMatchingLug";
             this.chAddMatchingLug.Size = new System.Drawing.Size(310, 17);

@@ -50,7 +50,6 @@ namespace SubWindows
             // 
             // rdFlatBar
             // 
-            this.rdFlatBar.AutoSize = true;
             this.rdFlatBar.Location = new System.Drawing.Point(9, 20);
             this.rdFlatBar.Name = "rdFlatBar";
             this.rdFlatBar.Size = new System.Drawing.Size(308, 17);
@@ -62,7 +61,6 @@ namespace SubWindows
             // 
             // rdEqualAngleEasy
             // 
-            this.rdEqualAngleEasy.AutoSize = true;
             this.rdEqualAngleEasy.Location = new System.Drawing.Point(9, 42);
             this.rdEqualAngleEasy.Name = "rdEqualAngleEasy";
             this.rdEqualAngleEasy.Size = new System.Drawing.Size(308, 17);
@@ -73,7 +71,6 @@ namespace SubWindows
             // 
             // rdEqualAngleHard
             // 
-            this.rdEqualAngleHard.AutoSize = true;
             this.rdEqualAngleHard.Location = new System.Drawing.Point(9, 64);
             this.rdEqualAngleHard.Name = "rdEqualAngleHard";
             this.rdEqualAngleHard.Size = new System.Drawing.Size(308, 17);
@@ -84,7 +81,6 @@ namespace SubWindows
             // 
             // rdUnequalAngleEasy
             // 
-            this.rdUnequalAngleEasy.AutoSize = true;
             this.rdUnequalAngleEasy.Location = new System.Drawing.Point(9, 86);
             this.rdUnequalAngleEasy.Name = "rdUnequalAngleEasy";
             this.rdUnequalAngleEasy.Size = new System.Drawing.Size(308, 17);
@@ -95,7 +91,6 @@ namespace SubWindows
             // 
             // rdUnequalAngleHard
             // 
-            this.rdUnequalAngleHard.AutoSize = true;
             this.rdUnequalAngleHard.Location = new System.Drawing.Point(9, 108);
             this.rdUnequalAngleHard.Name = "rdUnequalAngleHard";
             this.rdUnequalAngleHard.Size = new System.Drawing.Size(308, 17);
@@ -106,7 +101,6 @@ namespace SubWindows
             // 
             // rdWideFlange
             // 
-            this.rdWideFlange.AutoSize = true;
             this.rdWideFlange.Location = new System.Drawing.Point(9, 130);
             this.rdWideFlange.Name = "rdWideFlange";
             this.rdWideFlange.Size = new System.Drawing.Size(308, 17);
@@ -117,7 +111,6 @@ namespace SubWindows
             // 
             // rdTee
             // 
-            this.rdTee.AutoSize = true;
             this.rdTee.Location = new System.Drawing.Point(9, 152);
             this.rdTee.Name = "rdTee";
             this.rdTee.Size = new System.Drawing.Size(308, 17);
@@ -128,7 +121,6 @@ namespace SubWindows
             // 
             // rdChannel
             // 
-            this.rdChannel.AutoSize = true;
             this.rdChannel.Location = new System.Drawing.Point(9, 174);
             this.rdChannel.Name = "rdChannel";
             this.rdChannel.Size = new System.Drawing.Size(308, 17);
@@ -139,7 +131,6 @@ namespace SubWindows
             // 
             // rdUserDefined
             // 
-            this.rdUserDefined.AutoSize = true;
             this.rdUserDefined.Location = new System.Drawing.Point(9, 196);
             this.rdUserDefined.Name = "rdUserDefined";
             this.rdUserDefined.Size = new System.Drawing.Size(308, 17);

@@ -107,7 +107,6 @@ namespace SubWindows
             // 
             // chSupplement
             // 
-            this.chSupplement.AutoSize = true;
             this.chSupplement.Location = new System.Drawing.Point(11, 66);
             this.chSupplement.Name = "chSupplement";
             this.chSupplement.Size = new System.Drawing.Size(360, 17);
@@ -117,7 +116,6 @@ namespace SubWindows
             // 
             // chConsiderVertAcc
             // 
-            this.chConsiderVertAcc.AutoSize = true;
             this.chConsiderVertAcc.Location = new System.Drawing.Point(9, 20);
             this.chConsiderVertAcc.Name = "chConsiderVertAcc";
             this.chConsiderVertAcc.Size = new System.Drawing.Size(348, 17);

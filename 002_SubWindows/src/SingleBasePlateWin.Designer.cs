@@ -281,7 +281,6 @@ namespace SubWindows
             // 
             // chNoGassets
             // 
-            this.chNoGassets.AutoSize = true;
             this.chNoGassets.Location = new System.Drawing.Point(11, 248);
             this.chNoGassets.Name = "chNoGassets";
             this.chNoGassets.Size = new System.Drawing.Size(320, 17);

@@ -120,7 +120,6 @@ namespace SubWindows
             // 
             // rdInnerDiameter
             // 
-            this.rdInnerDiameter.AutoSize = true;
             this.rdInnerDiameter.Location = new System.Drawing.Point(9, 20);
             this.rdInnerDiameter.Name = "rdInnerDiameter";
             this.rdInnerDiameter.Size = new System.Drawing.Size(298, 17);
@@ -131,7 +130,6 @@ namespace SubWindows
             // 
             // rdOuterDiameter
             // 
-            this.rdOuterDiameter.AutoSize = true;
             this.rdOuterDiameter.Location = new System.Drawing.Point(9, 42);
             this.rdOuterDiameter.Name = "rdOuterDiameter";
             this.rdOuterDiameter.Size = new System.Drawing.Size(298, 17);

@@ -48,7 +48,6 @@ namespace SubWindows
             // 
             // rdBtn0
             // 
-            this.rdBtn0.AutoSize = true;
             this.rdBtn0.Location = new System.Drawing.Point(9, 20);
             this.rdBtn0.Name = "rdBtn0";
             this.rdBtn0.Size = new System.Drawing.Size(308, 17);
@@ -59,7 +58,6 @@ namespace SubWindows
             // 
             // rdBtn1
             // 
-            this.rdBtn1.AutoSize = true;
             this.rdBtn1.Location = new System.Drawing.Point(9, 42);
             this.rdBtn1.Name = "rdBtn1";
             this.rdBtn1.Size = new System.Drawing.Size(308, 17);
@@ -69,7 +67,6 @@ namespace SubWindows
             // 
             // rdBtn2
             // 
-            this.rdBtn2.AutoSize = true;
             this.rdBtn2.Location = new System.Drawing.Point(9, 64);
             this.rdBtn2.Name = "rdBtn2";
             this.rdBtn2.Size = new System.Drawing.Size(308, 17);
@@ -172,7 +169,6 @@ namespace SubWindows
             // 
             // chActAsRing
             // 
-            this.chActAsRing.AutoSize = true;
             this.chActAsRing.Location = new System.Drawing.Point(11, 240);
             this.chActAsRing.Name = "chActAsRing";
             this.chActAsRing.Size = new System.Drawing.Size(320, 17);
@@ -182,7 +178,6 @@ namespace SubWindows
             // 
             // chAttachInside
             // 
-            this.chAttachInside.AutoSize = true;
             this.chAttachInside.Location = new System.Drawing.Point(11, 262);
             this.chAttachInside.Name = "chAttachInside";
             this.chAttachInside.Size = new System.Drawing.Size(320, 17);

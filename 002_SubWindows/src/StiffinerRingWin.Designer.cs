@@ -184,7 +184,6 @@ namespace SubWindows
             // 
             // chInsideVessel
             // 
-            this.chInsideVessel.AutoSize = true;
             this.chInsideVessel.Location = new System.Drawing.Point(11, 196);
             this.chInsideVessel.Name = "chInsideVessel";
             this.chInsideVessel.Size = new System.Drawing.Size(320, 17);
@@ -194,7 +193,6 @@ namespace SubWindows
             // 
             // chMinimumThk
             // 
-            this.chMinimumThk.AutoSize = true;
             this.chMinimumThk.Location = new System.Drawing.Point(11, 218);
             this.chMinimumThk.Name = "chMinimumThk";
             this.chMinimumThk.Size = new System.Drawing.Size(320, 17);
@@ -204,7 +202,6 @@ namespace SubWindows
             // 
             // rdInter
             // 
-            this.rdInter.AutoSize = true;
             this.rdInter.Location = new System.Drawing.Point(9, 20);
             this.rdInter.Name = "rdInter";
             this.rdInter.Size = new System.Drawing.Size(308, 17);
@@ -215,7 +212,6 @@ namespace SubWindows
             // 
             // rdStaggered
             // 
-            this.rdStaggered.AutoSize = true;
             this.rdStaggered.Location = new System.Drawing.Point(9, 42);
             this.rdStaggered.Name = "rdStaggered";
             this.rdStaggered.Size = new System.Drawing.Size(308, 17);
@@ -225,7 +221,6 @@ namespace SubWindows
             // 
             // rdConOneOtherInter
             // 
-            this.rdConOneOtherInter.AutoSize = true;
             this.rdConOneOtherInter.Location = new System.Drawing.Point(9, 64);
             this.rdConOneOtherInter.Name = "rdConOneOtherInter";
             this.rdConOneOtherInter.Size = new System.Drawing.Size(308, 17);
@@ -235,7 +230,6 @@ namespace SubWindows
             // 
             // rdConBothSides
             // 
-            this.rdConBothSides.AutoSize = true;
             this.rdConBothSides.Location = new System.Drawing.Point(9, 86);
             this.rdConBothSides.Name = "rdConBothSides";
             this.rdConBothSides.Size = new System.Drawing.Size(308, 17);

@@ -327,7 +327,6 @@ namespace SubWindows
             // 
             // chRedEccentricity
             // 
-            this.chRedEccentricity.AutoSize = true;
             this.chRedEccentricity.Location = new System.Drawing.Point(11, 300);
             this.chRedEccentricity.Name = "chRedEccentricity";
             this.chRedEccentricity.Size = new System.Drawing.Size(310, 17);
@@ -366,7 +365,6 @@ namespace SubWindows
             // 
             // chBraced
             // 
-            this.chBraced.AutoSize = true;
             this.chBraced.Location = new System.Drawing.Point(11, 348);
             this.chBraced.Name = "chBraced";
             this.chBraced.Size = new System.Drawing.Size(310, 17);
@@ -376,7 +374,6 @@ namespace SubWindows
             // 
             // chUseMAWP
             // 
-            this.chUseMAWP.AutoSize = true;
             this.chUseMAWP.Location = new System.Drawing.Point(11, 370);
             this.chUseMAWP.Name = "chUseMAWP";
             this.chUseMAWP.Size = new System.Drawing.Size(310, 17);
@@ -570,7 +567,6 @@ namespace SubWindows
             // 
             // rdSeries8
             // 
-            this.rdSeries8.AutoSize = true;
             this.rdSeries8.Location = new System.Drawing.Point(9, 20);
             this.rdSeries8.Name = "rdSeries8";
             this.rdSeries8.Size = new System.Drawing.Size(298, 17);
@@ -581,7 +577,6 @@ namespace SubWindows
             // 
             // rdCoarse
             // 
-            this.rdCoarse.AutoSize = true;
             this.rdCoarse.Location = new System.Drawing.Point(9, 42);
             this.rdCoarse.Name = "rdCoarse";
             this.rdCoarse.Size = new System.Drawing.Size(298, 17);
@@ -593,7 +588,6 @@ namespace SubWindows
             // 
             // rdMetric
             // 
-            this.rdMetric.AutoSize = true;
             this.rdMetric.Location = new System.Drawing.Point(9, 64);
             this.rdMetric.Name = "rdMetric";
             this.rdMetric.Size = new System.Drawing.Size(298, 17);
@@ -604,7 +598,6 @@ namespace SubWindows
             // 
             // rdAISC
             // 
-            this.rdAISC.AutoSize = true;
             this.rdAISC.Location = new System.Drawing.Point(9, 86);
             this.rdAISC.Name = "rdAISC";
             this.rdAISC.Size = new System.Drawing.Size(298, 17);

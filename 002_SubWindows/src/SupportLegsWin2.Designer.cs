@@ -265,7 +265,6 @@ namespace SubWindows
             // 
             // chPinnedCenter
             // 
-            this.chPinnedCenter.AutoSize = true;
             this.chPinnedCenter.Location = new System.Drawing.Point(11, 194);
             this.chPinnedCenter.Name = "chPinnedCenter";
             this.chPinnedCenter.Size = new System.Drawing.Size(310, 17);
@@ -275,7 +274,6 @@ namespace SubWindows
             // 
             // rdFlatBar
             // 
-            this.rdFlatBar.AutoSize = true;
             this.rdFlatBar.Location = new System.Drawing.Point(9, 20);
             this.rdFlatBar.Name = "rdFlatBar";
             this.rdFlatBar.Size = new System.Drawing.Size(298, 17);
@@ -286,7 +284,6 @@ namespace SubWindows
             // 
             // rdEqualLegAngle
             // 
-            this.rdEqualLegAngle.AutoSize = true;
             this.rdEqualLegAngle.Location = new System.Drawing.Point(9, 42);
             this.rdEqualLegAngle.Name = "rdEqualLegAngle";
             this.rdEqualLegAngle.Size = new System.Drawing.Size(298, 17);
@@ -298,7 +295,6 @@ namespace SubWindows
             // 
             // rdIBeam
             // 
-            this.rdIBeam.AutoSize = true;
             this.rdIBeam.Location = new System.Drawing.Point(9, 64);
             this.rdIBeam.Name = "rdIBeam";
             this.rdIBeam.Size = new System.Drawing.Size(298, 17);
@@ -309,7 +305,6 @@ namespace SubWindows
             // 
             // rdTee
             // 
-            this.rdTee.AutoSize = true;
             this.rdTee.Location = new System.Drawing.Point(9, 86);
             this.rdTee.Name = "rdTee";
             this.rdTee.Size = new System.Drawing.Size(298, 17);
@@ -320,7 +315,6 @@ namespace SubWindows
             // 
             // rdChannel
             // 
-            this.rdChannel.AutoSize = true;
             this.rdChannel.Location = new System.Drawing.Point(9, 108);
             this.rdChannel.Name = "rdChannel";
             this.rdChannel.Size = new System.Drawing.Size(298, 17);
@@ -331,7 +325,6 @@ namespace SubWindows
             // 
             // rdUserDefined
             // 
-            this.rdUserDefined.AutoSize = true;
             this.rdUserDefined.Location = new System.Drawing.Point(9, 130);
             this.rdUserDefined.Name = "rdUserDefined";
             this.rdUserDefined.Size = new System.Drawing.Size(298, 17);
@@ -367,7 +360,6 @@ namespace SubWindows
             // 
             // rdBolted
             // 
-            this.rdBolted.AutoSize = true;
             this.rdBolted.Location = new System.Drawing.Point(9, 20);
             this.rdBolted.Name = "rdBolted";
             this.rdBolted.Size = new System.Drawing.Size(298, 17);
@@ -379,7 +371,6 @@ namespace SubWindows
             // 
             // rdWelded
             // 
-            this.rdWelded.AutoSize = true;
             this.rdWelded.Location = new System.Drawing.Point(9, 42);
             this.rdWelded.Name = "rdWelded";
             this.rdWelded.Size = new System.Drawing.Size(298, 17);
@@ -502,7 +493,6 @@ namespace SubWindows
             // 
             // rdSeries8
             // 
-            this.rdSeries8.AutoSize = true;
             this.rdSeries8.Location = new System.Drawing.Point(9, 124);
             this.rdSeries8.Name = "rdSeries8";
             this.rdSeries8.Size = new System.Drawing.Size(298, 17);
@@ -513,7 +503,6 @@ namespace SubWindows
             // 
             // rdCoarse
             // 
-            this.rdCoarse.AutoSize = true;
             this.rdCoarse.Location = new System.Drawing.Point(9, 146);
             this.rdCoarse.Name = "rdCoarse";
             this.rdCoarse.Size = new System.Drawing.Size(298, 17);
@@ -525,7 +514,6 @@ namespace SubWindows
             // 
             // rdMetric
             // 
-            this.rdMetric.AutoSize = true;
             this.rdMetric.Location = new System.Drawing.Point(9, 168);
             this.rdMetric.Name = "rdMetric";
             this.rdMetric.Size = new System.Drawing.Size(298, 17);
@@ -536,7 +524,6 @@ namespace SubWindows
             // 
             // rdAISC
             // 
-            this.rdAISC.AutoSize = true;
             this.rdAISC.Location = new System.Drawing.Point(9, 190);
             this.rdAISC.Name = "rdAISC";
             this.rdAISC.Size = new System.Drawing.Size(298, 17);

@@ -69,7 +69,6 @@ namespace SubWindows
             // 
             // rdEqualLegAngleIn
             // 
-            this.rdEqualLegAngleIn.AutoSize = true;
             this.rdEqualLegAngleIn.Location = new System.Drawing.Point(9, 20);
             this.rdEqualLegAngleIn.Name = "rdEqualLegAngleIn";
             this.rdEqualLegAngleIn.Size = new System.Drawing.Size(298, 17);
@@ -81,7 +80,6 @@ namespace SubWindows
             // 
             // rdEqualLegAngleOut
             // 
-            this.rdEqualLegAngleOut.AutoSize = true;
             this.rdEqualLegAngleOut.Location = new System.Drawing.Point(9, 42);
             this.rdEqualLegAngleOut.Name = "rdEqualLegAngleOut";
             this.rdEqualLegAngleOut.Size = new System.Drawing.Size(298, 17);
@@ -92,7 +90,6 @@ namespace SubWindows
             // 
             // rdWideFlgIn
             // 
-            this.rdWideFlgIn.AutoSize = true;
             this.rdWideFlgIn.Location = new System.Drawing.Point(9, 64);
             this.rdWideFlgIn.Name = "rdWideFlgIn";
             this.rdWideFlgIn.Size = new System.Drawing.Size(298, 17);
@@ -103,7 +100,6 @@ namespace SubWindows
             // 
             // rdWideFlgOut
             // 
-            this.rdWideFlgOut.AutoSize = true;
             this.rdWideFlgOut.Location = new System.Drawing.Point(9, 86);
             this.rdWideFlgOut.Name = "rdWideFlgOut";
             this.rdWideFlgOut.Size = new System.Drawing.Size(298, 17);
@@ -114,7 +110,6 @@ namespace SubWindows
             // 
             // rdPipe
             // 
-            this.rdPipe.AutoSize = true;
             this.rdPipe.Location = new System.Drawing.Point(9, 108);
             this.rdPipe.Name = "rdPipe";
             this.rdPipe.Size = new System.Drawing.Size(298, 17);
@@ -125,7 +120,6 @@ namespace SubWindows
             // 
             // rdUserDefined
             // 
-            this.rdUserDefined.AutoSize = true;
             this.rdUserDefined.Location = new System.Drawing.Point(9, 130);
             this.rdUserDefined.Name = "rdUserDefined";
             this.rdUserDefined.Size = new System.Drawing.Size(298, 17);
@@ -161,7 +155,6 @@ namespace SubWindows
             // 
             // chHasPad
             // 
-            this.chHasPad.AutoSize = true;
             this.chHasPad.Location = new System.Drawing.Point(341, 12);
             this.chHasPad.Name = "chHasPad";
             this.chHasPad.Size = new System.Drawing.Size(310, 17);

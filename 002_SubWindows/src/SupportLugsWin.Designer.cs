@@ -592,7 +592,6 @@ namespace SubWindows
             // 
             // chUseMAWP
             // 
-            this.chUseMAWP.AutoSize = true;
             this.chUseMAWP.Location = new System.Drawing.Point(331, 90);
             this.chUseMAWP.Name = "chUseMAWP";
             this.chUseMAWP.Size = new System.Drawing.Size(300, 17);
@@ -602,7 +601,6 @@ namespace SubWindows
             // 
             // chUserDefinedLoad
             // 
-            this.chUserDefinedLoad.AutoSize = true;
             this.chUserDefinedLoad.Location = new System.Drawing.Point(331, 112);
             this.chUserDefinedLoad.Name = "chUserDefinedLoad";
             this.chUserDefinedLoad.Size = new System.Drawing.Size(300, 17);
@@ -612,7 +610,6 @@ namespace SubWindows
             // 
             // chGirderSupport
             // 
-            this.chGirderSupport.AutoSize = true;
             this.chGirderSupport.Location = new System.Drawing.Point(331, 134);
             this.chGirderSupport.Name = "chGirderSupport";
             this.chGirderSupport.Size = new System.Drawing.Size(300, 17);
@@ -622,7 +619,6 @@ namespace SubWindows
             // 
             // chHasPad
             // 
-            this.chHasPad.AutoSize = true;
             this.chHasPad.Location = new System.Drawing.Point(331, 156);
             this.chHasPad.Name = "chHasPad";
             this.chHasPad.Size = new System.Drawing.Size(300, 17);

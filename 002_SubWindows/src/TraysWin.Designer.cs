@@ -277,7 +277,6 @@ namespace SubWindows
             // 
             // rdOnePass
             // 
-            this.rdOnePass.AutoSize = true;
             this.rdOnePass.Location = new System.Drawing.Point(9, 20);
             this.rdOnePass.Name = "rdOnePass";
             this.rdOnePass.Size = new System.Drawing.Size(298, 17);
@@ -288,7 +287,6 @@ namespace SubWindows
             // 
             // rdTwoPasses
             // 
-            this.rdTwoPasses.AutoSize = true;
             this.rdTwoPasses.Location = new System.Drawing.Point(9, 42);
             this.rdTwoPasses.Name = "rdTwoPasses";
             this.rdTwoPasses.Size = new System.Drawing.Size(298, 17);
@@ -307,7 +305,6 @@ namespace SubWindows
             // 
             // chEmpty
             // 
-            this.chEmpty.AutoSize = true;
             this.chEmpty.Location = new System.Drawing.Point(11, 320);
             this.chEmpty.Name = "chEmpty";
             this.chEmpty.Size = new System.Drawing.Size(310, 17);
@@ -318,7 +315,6 @@ namespace SubWindows
             // 
             // chHydrotest
             // 
-            this.chHydrotest.AutoSize = true;
             this.chHydrotest.Location = new System.Drawing.Point(11, 342);
             this.chHydrotest.Name = "chHydrotest";
             this.chHydrotest.Size = new System.Drawing.Size(310, 17);
@@ -329,7 +325,6 @@ namespace SubWindows
             // 
             // chLiftWeight
             // 
-            this.chLiftWeight.AutoSize = true;
             this.chLiftWeight.Location = new System.Drawing.Point(11, 364);
             this.chLiftWeight.Name = "chLiftWeight";
             this.chLiftWeight.Size = new System.Drawing.Size(310, 17);

@@ -192,7 +192,6 @@ namespace SubWindows
             // 
             // rdFixedPlt
             // 
-            this.rdFixedPlt.AutoSize = true;
             this.rdFixedPlt.Location = new System.Drawing.Point(9, 20);
             this.rdFixedPlt.Name = "rdFixedPlt";
             this.rdFixedPlt.Size = new System.Drawing.Size(298, 17);
@@ -203,7 +202,6 @@ namespace SubWindows
             // 
             // rdTurningPlt
             // 
-            this.rdTurningPlt.AutoSize = true;
             this.rdTurningPlt.Location = new System.Drawing.Point(9, 42);
             this.rdTurningPlt.Name = "rdTurningPlt";
             this.rdTurningPlt.Size = new System.Drawing.Size(298, 17);
@@ -562,7 +560,6 @@ namespace SubWindows
             // 
             // chHasCollar
             // 
-            this.chHasCollar.AutoSize = true;
             this.chHasCollar.Location = new System.Drawing.Point(341, 142);
             this.chHasCollar.Name = "chHasCollar";
             this.chHasCollar.Size = new System.Drawing.Size(310, 17);
@@ -573,7 +570,6 @@ namespace SubWindows
             // 
             // chIsHollowBar
             // 
-            this.chIsHollowBar.AutoSize = true;
             this.chIsHollowBar.Location = new System.Drawing.Point(341, 164);
             this.chIsHollowBar.Name = "chIsHollowBar";
             this.chIsHollowBar.Size = new System.Drawing.Size(310, 17);
@@ -667,7 +663,6 @@ namespace SubWindows
             // 
             // chHasPad
             // 
-            this.chHasPad.AutoSize = true;
             this.chHasPad.Location = new System.Drawing.Point(341, 264);
             this.chHasPad.Name = "chHasPad";
             this.chHasPad.Size = new System.Drawing.Size(310, 17);

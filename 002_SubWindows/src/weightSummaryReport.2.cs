@@ -50,7 +50,7 @@ namespace SubWindows
                             // temperature text and the selected material id. The combo box must
                             // have a selection, or the cast of SelectedItem fails.
                             MaterialProperties m = new MaterialProperties((currentPart as ASMECylinder).frmCylinder.txtInternal_T.Text,
-                                                                      (int)((Common.ComboboxItem)((currentPart as ASMECylinder).frmCylinder.cmbMaterial.SelectedItem).Value),
+                                                                      (int)((Common.ComboboxItem)(currentPart as ASMECylinder).frmCylinder.cmbMaterial.SelectedItem).Value,
                                                                       uc1.materialTable,
                                                                       uc1
                                                                      );
@@ -248,7 +248,7 @@ namespace SubWindows
                         double overAllHeadDia = 2 * xEllipsoidalTol;
                         double straightFlangedia = overAllHeadDia + 2 * (currentPart as Ellipsoid).Straightflangethickness;
                         MaterialProperties m = new MaterialProperties((currentPart as Ellipsoid).frmEllipsoidal.txtInternal_T.Text,
-                                                                      (int)((Common.ComboboxItem)((currentPart as Ellipsoid).frmEllipsoidal.cmbMaterial.SelectedItem).Value),
+                                                                      (int)((Common.ComboboxItem)(currentPart as Ellipsoid).frmEllipsoidal.cmbMaterial.SelectedItem).Value,
                                                                       uc1.materialTable,
                                                                       uc1
                                                                      );
@@ -640,7 +640,7 @@ namespace SubWindows
                         Z1 = (currentPart as FlangeDishedHeadASME).existingElevation;
 
                         MaterialProperties m = new MaterialProperties((currentPart as FlangeDishedHeadASME).frmEllipsoidal.txtInternal_T.Text,
-                                                                      (int)((Common.ComboboxItem)((currentPart as FlangeDishedHeadASME).frmEllipsoidal.cmbMaterial.SelectedItem).Value),
+                                                                      (int)((Common.ComboboxItem)(currentPart as FlangeDishedHeadASME).frmEllipsoidal.cmbMaterial.SelectedItem).Value,
                                                                       uc1.materialTable,
                                                                       uc1
                                                                      );
@@ -1148,7 +1148,7 @@ namespace SubWindows
 
                         // The skirt density is looked up at the vacuum design temperature text.
                         MaterialProperties mProp1 = new MaterialProperties((currentPart as SkirtASME).frmSkirtSupportWin.txtVacDesignTemperature_T.Text,
-                                                                           (int)((Common.ComboboxItem)((currentPart as SkirtASME).frmSkirtSupportWin.cmbMaterial.SelectedItem).Value),
+                                                                           (int)((Common.ComboboxItem)(currentPart as SkirtASME).frmSkirtSupportWin.cmbMaterial.SelectedItem).Value,
                                                                            uc1.materialTable,
                                                                            uc1
                                                                           );
@@ -1223,7 +1223,7 @@ namespace SubWindows
                         var conTotarea = dArea - sArea;
                        
                         MaterialProperties m = new MaterialProperties((currentPart as TransitionASME).frmTransitionWin.txtInternal_T.Text,
-                                                                      (int)((Common.ComboboxItem)((currentPart as TransitionASME).frmTransitionWin.cmbMaterial.SelectedItem).Value),
+                                                                      (int)((Common.ComboboxItem)(currentPart as TransitionASME).frmTransitionWin.cmbMaterial.SelectedItem).Value,
                                                                       uc1.materialTable,
                                                                       uc1
                                                                       );
