@@ -6,16 +6,6 @@ namespace Common
     /// </summary>
     public class DeflectionEnd
     {
-        /// <summary>
-        /// The same for one section on its own: the results start from zero.
-        /// </summary>
-        public DeflectionEnd(double moment, double shear, double sectionLength, double E, double I, out double deflectionEnd, out double slopeEnd)
-        {
-            deflectionEnd = 0;
-            slopeEnd = 0;
-            new DeflectionEnd(moment, shear, sectionLength, E, I, ref deflectionEnd, ref slopeEnd);
-        }
-
         public DeflectionEnd(double moment, double shear, double sectionLength, double E, double I, ref double deflectionEnd, ref double slopeEnd)
         {
             //Moment deflections

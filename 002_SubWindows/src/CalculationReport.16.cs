@@ -653,7 +653,7 @@ namespace SubWindows
 		/// <param name="html"></param>
 		/// <param name="cs"> remark the remove report and copy report </param>
 		/// <returns></returns>
-		private string TransferDataHtml(object lstDataObject, string html, string cs)
+		private string TransferDataHtml(object lstDataObject, string html, object cs = null)
 		{
 			// Placeholders take the form %Name% followed by the cs suffix, so the same object can
 			// fill differently suffixed copies of a section. Only double and string properties are

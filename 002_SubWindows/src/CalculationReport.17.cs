@@ -25,7 +25,7 @@ namespace SubWindows
         /// name can be filled from several objects. Only double and string properties, or their
         /// nullable forms, are handled; other types leave their tokens in place.
         /// </summary>
-        private string TransferDataHtml_1(object lstDataObject, string html, string cs)
+        private string TransferDataHtml_1(object lstDataObject, string html, object cs = null)
         {
             foreach (var p in lstDataObject.GetType().GetProperties())
             {

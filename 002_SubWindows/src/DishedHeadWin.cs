@@ -20,6 +20,20 @@ namespace SubWindows
         public Appendix2FlangeTypeWin RefToAppendix2FlangeTypeWin;
         public bool dontRunHandler;
 
+        /// <summary>
+        /// The flange corrosion boxes under the names DishedHeadWinData and the dished cover
+        /// report give them: bore (inside) and outside corrosion of the flange ring.
+        /// </summary>
+        public TextBox txtBoreCor_L
+        {
+            get { return txtFlgInnerCor_L; }
+        }
+
+        public TextBox txtFlgCor_L
+        {
+            get { return txtFlgOuterCor_L; }
+        }
+
         bool isLoaded;
         int selectedMaterialValue = -1;
         Translate2English objTranslate2English;

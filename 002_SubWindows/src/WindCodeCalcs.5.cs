@@ -379,14 +379,14 @@ namespace SubWindows
                         // the same everywhere so the deflections stay comparable. deflectionEnd
                         // and slopeEnd are shared fields that are overwritten on each call.
                         DeflectionEnd dflEnd = new DeflectionEnd(((TransitionASME)item).bottomWindMoment * 12, ((TransitionASME)item).bottomWindShear, 
-                                                                sectionLength, elasticityOp, Icor, out deflectionEnd, out slopeEnd);
+                                                                sectionLength, elasticityOp, Icor, ref deflectionEnd, ref slopeEnd);
                         objWindCodeData.CorOperDeflectionTop = deflectionEnd.ToString("F4");
                         objWindCodeData.CorEmptyDeflectionTop = deflectionEnd.ToString("F4");
                         objWindCodeData.CorVcmDeflectionTop = deflectionEnd.ToString("F4");
                         // The field-test deflection pairs the test-temperature modulus with the
                         // uncorroded inertia Inew.
                         DeflectionEnd dflEndField = new DeflectionEnd(((TransitionASME)item).bottomWindMoment * 12, ((TransitionASME)item).bottomWindShear, 
-                                                                sectionLength, elasticityField, Inew, out deflectionEndField, out slopeEndField);
+                                                                sectionLength, elasticityField, Inew, ref deflectionEndField, ref slopeEndField);
                         objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         objWindCodeData.Elevation = uc1.ud.frmWindCodeWinData.txtUSElevation_L;
                         objWindCodeData.IncreaseEffectiveOD = uc1.ud.frmWindCodeWinData.txtUSEffectOD_L;
@@ -482,12 +482,12 @@ namespace SubWindows
                             objWindCodeData.FieldHydroNewBendingMomentBtm = ((Ellipsoid)item).bottomWindMoment.ToString("#,#0");
                             I = (Math.PI / 64) * (System.Math.Pow((2 * ((Ellipsoid)item).YLength + (2 * ((Ellipsoid)item).Headthickness)), 4) - System.Math.Pow((2 * ((Ellipsoid)item).YLength), 4));
                             DeflectionEnd dflEnd = new DeflectionEnd(((Ellipsoid)item).bottomWindMoment * 12, ((Ellipsoid)item).bottomWindShear, 
-                                                                    sectionLength, elasticityOp, I, out deflectionEnd, out slopeEnd);
+                                                                    sectionLength, elasticityOp, I, ref deflectionEnd, ref slopeEnd);
                             objWindCodeData.CorOperDeflectionTop = deflectionEnd.ToString("F4");
                             objWindCodeData.CorEmptyDeflectionTop = deflectionEnd.ToString("F4");
                             objWindCodeData.CorVcmDeflectionTop = deflectionEnd.ToString("F4");
                             DeflectionEnd dflEndField = new DeflectionEnd(((Ellipsoid)item).bottomWindMoment * 12, ((Ellipsoid)item).bottomWindShear,
-                                                                    sectionLength, elasticityField, I, out deflectionEndField, out slopeEndField);
+                                                                    sectionLength, elasticityField, I, ref deflectionEndField, ref slopeEndField);
                             objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         }
                         if (item is Ellipsoid && ((Ellipsoid)item).headName == "secondSealHead")
@@ -525,12 +525,12 @@ namespace SubWindows
                                 objWindCodeData.FieldHydroNewPltWindShear = "--";
                             }
                             DeflectionEnd dflEnd = new DeflectionEnd(((Ellipsoid)item).bottomWindMoment * 12, ((Ellipsoid)item).bottomWindShear, 
-                                                                    sectionLength, elasticityOp, I, out deflectionEnd, out slopeEnd);
+                                                                    sectionLength, elasticityOp, I, ref deflectionEnd, ref slopeEnd);
                             objWindCodeData.CorOperDeflectionTop = deflectionEnd.ToString("F4");
                             objWindCodeData.CorEmptyDeflectionTop = deflectionEnd.ToString("F4");
                             objWindCodeData.CorVcmDeflectionTop = deflectionEnd.ToString("F4");
                             DeflectionEnd dflEndField = new DeflectionEnd(((Ellipsoid)item).bottomWindMoment * 12, ((Ellipsoid)item).bottomWindShear,
-                                                            sectionLength, elasticityField, I, out deflectionEndField, out slopeEndField);
+                                                            sectionLength, elasticityField, I, ref deflectionEndField, ref slopeEndField);
                             objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         }
                         WindPressureUS();
