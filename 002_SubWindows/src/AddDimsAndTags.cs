@@ -16,7 +16,7 @@ namespace SubWindows
     /// </summary>
     public class AddDimsAndTags
     {
-        public void DimExtention(UserControl1 uc, double ExtenLine, double ExtenLinePosition, bool isRotated90Degree)
+        public void DimExtention(UserControl1 uc, double ExtenLine, double ExtenLinePosition, bool isRotated90Degree = false)
         {
 
             string heightString = " To Ref.";

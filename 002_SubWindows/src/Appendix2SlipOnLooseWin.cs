@@ -79,7 +79,7 @@ namespace SubWindows
 
 		private double noBolts;
 
-		private double tn;
+		public double tn;
 
 		private double tnd;
 

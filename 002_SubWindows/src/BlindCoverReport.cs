@@ -151,7 +151,7 @@ namespace SubWindows
             Samb = frmFlatHeadWin.allowableStressAmbt;
             Sext = frmFlatHeadWin.allowableStressExt;
             // E comes from the value of the selected seam item, not from its text.
-            E = ((ComboboxItem)frmBoltedCoverWin.cmbLongRT.SelectedItem).Value;
+            E = Convert.ToDouble(((ComboboxItem)frmBoltedCoverWin.cmbLongRT.SelectedItem).Value);
             tn_len = Convert.ToDouble(frmFlatHeadWin.txtHeadThk_L.Text);
             // C stays 0 when no sketch button is checked, which makes MAWP and MAP divide by zero
             // and yield infinity or NaN.

@@ -17,6 +17,7 @@ namespace SubWindows
             tgEllipsoidalHeadWin.cmbLongRT.SelectedIndex = srEllipsoidalHeadWin.cmbLongRT.SelectedIndex;
             tgEllipsoidalHeadWin.cmbCircRT.SelectedIndex = srEllipsoidalHeadWin.cmbCircRT.SelectedIndex;
             tgEllipsoidalHeadWin.btnImpact.Text = srEllipsoidalHeadWin.btnImpact.Text;
+            tgEllipsoidalHeadWin.headType = srEllipsoidalHeadWin.headType;
         }
     }
 }

@@ -396,7 +396,11 @@ namespace SubWindows
             }
             uc2.DisplayDimsTags();
 
-            PressurePartDesign.CloseAfterOK(uc2, this);
+            // A form filled by the importer was never shown and is left as it is.
+            if (!isLoadingFromFile)
+            {
+                PressurePartDesign.CloseAfterOK(uc2, this);
+            }
             frmCylinderResults?.Close();
         }
 

@@ -1521,7 +1521,7 @@ namespace SubWindows
             // value for the current case.
             NozzleAssembly3D(boreDiameter, flangeOD, flangeThickness, flangeLength, hubDiameter, hubDiameterTop,
                              raisedFaceOD, raisedFaceHeight, holeNumber, boltCircleDiameter, holeDiameter,
-                             pipeLength, datum: datumType, itemAttachedTo: itemAttachedTo, currentOrian: currentOrian,
+                             pipeLength, datumType: datumType, itemAttachedTo: itemAttachedTo, nozzleOrianType: currentOrian,
                              nozzleOffset: nozzleOffset, nutReliefDia: nutReliefDia, nutReliefLength: nutReliefLength,
                              nutStopDia: nutStopDia, isHeavyBarrel: isHeavyBarrel, barrelOD: barrelOD);
 

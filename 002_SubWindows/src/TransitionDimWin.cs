@@ -374,7 +374,11 @@ namespace SubWindows
             }
             uc.DisplayDimsTags();
 
-            PressurePartDesign.CloseAfterOK(uc, this);
+            // A form filled by the importer was never shown and is left as it is.
+            if (!isLoadingFromFile)
+            {
+                PressurePartDesign.CloseAfterOK(uc, this);
+            }
             frmTransitionResults?.Close();
         }
 

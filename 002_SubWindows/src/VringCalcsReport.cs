@@ -135,7 +135,7 @@ namespace SubWindows
             ExternalDesignTemperature = Convert.ToDouble(infAttachedTo.frmCylinderWin.txtExternal_T.Text);
             ts = Convert.ToDouble(infAttachedTo.frmCylinderDimensionsWin.txtShellThk_L.Text);
             VesselCA = Convert.ToDouble(infAttachedTo.frmCylinderWin.txtInnerCor_L.Text) + Convert.ToDouble(infAttachedTo.frmCylinderWin.txtOuterCor_L.Text);
-            string sShellMaterialIndex = infAttachedTo.shellMaterialIndex;
+            int sShellMaterialIndex = infAttachedTo.shellMaterialIndex;
             MaterialProperties mp = new MaterialProperties(infAttachedTo.frmCylinderWin.txtExternal_T.Text, sShellMaterialIndex, uc1.materialTable, uc1);
             double dElasticity = mp.elasticity;
             // The chart table named by vChart is reduced to its Temperature, A and B columns for
@@ -326,7 +326,7 @@ namespace SubWindows
             ts = Convert.ToDouble(infAttachedTo.frmCylinderDimensionsWin.txtShellThk_L.Text);
             VesselCA = Convert.ToDouble(infAttachedTo.frmCylinderWin.txtInnerCor_L.Text) + Convert.ToDouble(infAttachedTo.frmCylinderWin.txtOuterCor_L.Text);
             vChart = infAttachedTo.frmCylinderDimensionsWin.vChart;
-            string sShellMaterialIndex = infAttachedTo.shellMaterialIndex;
+            int sShellMaterialIndex = infAttachedTo.shellMaterialIndex;
             MaterialProperties mp = new MaterialProperties(infAttachedTo.frmCylinderWin.txtExternal_T.Text, sShellMaterialIndex, uc1.materialTable, uc1);
             double dElasticity = mp.elasticity;
             DataTable dt = uc1.ds.Tables[vChart].DefaultView.ToTable(false, new string[] { "Temperature", "A", "B" });

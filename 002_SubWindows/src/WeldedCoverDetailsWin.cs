@@ -362,7 +362,11 @@ namespace SubWindows
 
             PressurePartDesign.AcceptChamberPressures(uc2, MAWP, MAP, RefToWeldedCoverWin.txtIdentifier.Text);
             uc2.DisplayDimsTags();
-            PressurePartDesign.CloseAfterOK(uc2, this);
+            // A form filled by the importer was never shown and is left as it is.
+            if (!isLoadingFromFile)
+            {
+                PressurePartDesign.CloseAfterOK(uc2, this);
+            }
         }
 
         private void btnPrevious_Click(object sender, EventArgs e)

@@ -119,7 +119,6 @@ namespace SubWindows
                 MessageBox.Show(uc1.ud.isChineseUI ? "请选择材料!" : "Select a material!");
                 return;
             }
-            DataRow row = PressurePartDesign.MaterialRow(uc1, cmbMaterial);
             int materialIndex = (int)((ComboboxItem)cmbMaterial.SelectedItem).Value;
             MaterialProperties matPropInternal = new MaterialProperties(txtInternal_T.Text, materialIndex, uc1.materialTable, uc1);
             MaterialProperties matPropTest = new MaterialProperties(txtTestTemp_T.Text, materialIndex, uc1.materialTable, uc1);
