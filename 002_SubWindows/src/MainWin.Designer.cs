@@ -38,6 +38,29 @@ namespace SubWindows
             this.mnuChineseReport = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuParts = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCylinder = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuEllipsoidalHead = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHemisphericalHead = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuFDHead = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPipeCap = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTransition = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuWeldedCover = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDishedCover = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNozzle = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAppendix2Flange = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBodyFlange = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSaddles = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSkirt = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSupportLegs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSupportLugs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLiftingLugs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuEarLugs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTrunnions = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuVacuumRings = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTrays = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPackedBed = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPlatforms = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSeismic = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
             this.lbStatus = new System.Windows.Forms.ToolStripLabel();
@@ -221,8 +244,170 @@ namespace SubWindows
             // 
             // mnuParts
             // 
+            this.mnuParts.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCylinder,
+            this.mnuEllipsoidalHead,
+            this.mnuHemisphericalHead,
+            this.mnuFDHead,
+            this.mnuPipeCap,
+            this.mnuTransition,
+            this.mnuWeldedCover,
+            this.mnuDishedCover,
+            this.mnuNozzle,
+            this.mnuAppendix2Flange,
+            this.mnuBodyFlange,
+            this.mnuSaddles,
+            this.mnuSkirt,
+            this.mnuSupportLegs,
+            this.mnuSupportLugs,
+            this.mnuLiftingLugs,
+            this.mnuEarLugs,
+            this.mnuTrunnions,
+            this.mnuVacuumRings,
+            this.mnuTrays,
+            this.mnuPackedBed,
+            this.mnuPlatforms,
+            this.mnuSeismic});
             this.mnuParts.Name = "mnuParts";
             this.mnuParts.Text = "&Parts";
+            // 
+            // mnuCylinder
+            // 
+            this.mnuCylinder.Name = "mnuCylinder";
+            this.mnuCylinder.Text = "Cylinder...";
+            this.mnuCylinder.Click += new System.EventHandler(this.mnuCylinder_Click);
+            // 
+            // mnuEllipsoidalHead
+            // 
+            this.mnuEllipsoidalHead.Name = "mnuEllipsoidalHead";
+            this.mnuEllipsoidalHead.Text = "Ellipsoidal head...";
+            this.mnuEllipsoidalHead.Click += new System.EventHandler(this.mnuEllipsoidalHead_Click);
+            // 
+            // mnuHemisphericalHead
+            // 
+            this.mnuHemisphericalHead.Name = "mnuHemisphericalHead";
+            this.mnuHemisphericalHead.Text = "Hemispherical head...";
+            this.mnuHemisphericalHead.Click += new System.EventHandler(this.mnuHemisphericalHead_Click);
+            // 
+            // mnuFDHead
+            // 
+            this.mnuFDHead.Name = "mnuFDHead";
+            this.mnuFDHead.Text = "F&&D head...";
+            this.mnuFDHead.Click += new System.EventHandler(this.mnuFDHead_Click);
+            // 
+            // mnuPipeCap
+            // 
+            this.mnuPipeCap.Name = "mnuPipeCap";
+            this.mnuPipeCap.Text = "B16.9 pipe cap...";
+            this.mnuPipeCap.Click += new System.EventHandler(this.mnuPipeCap_Click);
+            // 
+            // mnuTransition
+            // 
+            this.mnuTransition.Name = "mnuTransition";
+            this.mnuTransition.Text = "Transition (cone)...";
+            this.mnuTransition.Click += new System.EventHandler(this.mnuTransition_Click);
+            // 
+            // mnuWeldedCover
+            // 
+            this.mnuWeldedCover.Name = "mnuWeldedCover";
+            this.mnuWeldedCover.Text = "Welded cover...";
+            this.mnuWeldedCover.Click += new System.EventHandler(this.mnuWeldedCover_Click);
+            // 
+            // mnuDishedCover
+            // 
+            this.mnuDishedCover.Name = "mnuDishedCover";
+            this.mnuDishedCover.Text = "Dished cover...";
+            this.mnuDishedCover.Click += new System.EventHandler(this.mnuDishedCover_Click);
+            // 
+            // mnuNozzle
+            // 
+            this.mnuNozzle.Name = "mnuNozzle";
+            this.mnuNozzle.Text = "Nozzle...";
+            this.mnuNozzle.Click += new System.EventHandler(this.mnuNozzle_Click);
+            // 
+            // mnuAppendix2Flange
+            // 
+            this.mnuAppendix2Flange.Name = "mnuAppendix2Flange";
+            this.mnuAppendix2Flange.Text = "Appendix 2 flange...";
+            this.mnuAppendix2Flange.Click += new System.EventHandler(this.mnuAppendix2Flange_Click);
+            // 
+            // mnuBodyFlange
+            // 
+            this.mnuBodyFlange.Name = "mnuBodyFlange";
+            this.mnuBodyFlange.Text = "Standard body flange...";
+            this.mnuBodyFlange.Click += new System.EventHandler(this.mnuBodyFlange_Click);
+            // 
+            // mnuSaddles
+            // 
+            this.mnuSaddles.Name = "mnuSaddles";
+            this.mnuSaddles.Text = "Saddles...";
+            this.mnuSaddles.Click += new System.EventHandler(this.mnuSaddles_Click);
+            // 
+            // mnuSkirt
+            // 
+            this.mnuSkirt.Name = "mnuSkirt";
+            this.mnuSkirt.Text = "Skirt and base ring...";
+            this.mnuSkirt.Click += new System.EventHandler(this.mnuSkirt_Click);
+            // 
+            // mnuSupportLegs
+            // 
+            this.mnuSupportLegs.Name = "mnuSupportLegs";
+            this.mnuSupportLegs.Text = "Support legs...";
+            this.mnuSupportLegs.Click += new System.EventHandler(this.mnuSupportLegs_Click);
+            // 
+            // mnuSupportLugs
+            // 
+            this.mnuSupportLugs.Name = "mnuSupportLugs";
+            this.mnuSupportLugs.Text = "Support lugs...";
+            this.mnuSupportLugs.Click += new System.EventHandler(this.mnuSupportLugs_Click);
+            // 
+            // mnuLiftingLugs
+            // 
+            this.mnuLiftingLugs.Name = "mnuLiftingLugs";
+            this.mnuLiftingLugs.Text = "Lifting lugs...";
+            this.mnuLiftingLugs.Click += new System.EventHandler(this.mnuLiftingLugs_Click);
+            // 
+            // mnuEarLugs
+            // 
+            this.mnuEarLugs.Name = "mnuEarLugs";
+            this.mnuEarLugs.Text = "Ear lifting lugs...";
+            this.mnuEarLugs.Click += new System.EventHandler(this.mnuEarLugs_Click);
+            // 
+            // mnuTrunnions
+            // 
+            this.mnuTrunnions.Name = "mnuTrunnions";
+            this.mnuTrunnions.Text = "Trunnions...";
+            this.mnuTrunnions.Click += new System.EventHandler(this.mnuTrunnions_Click);
+            // 
+            // mnuVacuumRings
+            // 
+            this.mnuVacuumRings.Name = "mnuVacuumRings";
+            this.mnuVacuumRings.Text = "Vacuum / stiffener rings...";
+            this.mnuVacuumRings.Click += new System.EventHandler(this.mnuVacuumRings_Click);
+            // 
+            // mnuTrays
+            // 
+            this.mnuTrays.Name = "mnuTrays";
+            this.mnuTrays.Text = "Trays...";
+            this.mnuTrays.Click += new System.EventHandler(this.mnuTrays_Click);
+            // 
+            // mnuPackedBed
+            // 
+            this.mnuPackedBed.Name = "mnuPackedBed";
+            this.mnuPackedBed.Text = "Packed bed...";
+            this.mnuPackedBed.Click += new System.EventHandler(this.mnuPackedBed_Click);
+            // 
+            // mnuPlatforms
+            // 
+            this.mnuPlatforms.Name = "mnuPlatforms";
+            this.mnuPlatforms.Text = "Ladders and platforms...";
+            this.mnuPlatforms.Click += new System.EventHandler(this.mnuPlatforms_Click);
+            // 
+            // mnuSeismic
+            // 
+            this.mnuSeismic.Name = "mnuSeismic";
+            this.mnuSeismic.Text = "Seismic code...";
+            this.mnuSeismic.Click += new System.EventHandler(this.mnuSeismic_Click);
             // 
             // statusStrip
             // 
@@ -315,6 +500,29 @@ namespace SubWindows
         private System.Windows.Forms.ToolStripMenuItem mnuChineseReport;
         private System.Windows.Forms.ToolStripMenuItem mnuReport;
         private System.Windows.Forms.ToolStripMenuItem mnuParts;
+        private System.Windows.Forms.ToolStripMenuItem mnuCylinder;
+        private System.Windows.Forms.ToolStripMenuItem mnuEllipsoidalHead;
+        private System.Windows.Forms.ToolStripMenuItem mnuHemisphericalHead;
+        private System.Windows.Forms.ToolStripMenuItem mnuFDHead;
+        private System.Windows.Forms.ToolStripMenuItem mnuPipeCap;
+        private System.Windows.Forms.ToolStripMenuItem mnuTransition;
+        private System.Windows.Forms.ToolStripMenuItem mnuWeldedCover;
+        private System.Windows.Forms.ToolStripMenuItem mnuDishedCover;
+        private System.Windows.Forms.ToolStripMenuItem mnuNozzle;
+        private System.Windows.Forms.ToolStripMenuItem mnuAppendix2Flange;
+        private System.Windows.Forms.ToolStripMenuItem mnuBodyFlange;
+        private System.Windows.Forms.ToolStripMenuItem mnuSaddles;
+        private System.Windows.Forms.ToolStripMenuItem mnuSkirt;
+        private System.Windows.Forms.ToolStripMenuItem mnuSupportLegs;
+        private System.Windows.Forms.ToolStripMenuItem mnuSupportLugs;
+        private System.Windows.Forms.ToolStripMenuItem mnuLiftingLugs;
+        private System.Windows.Forms.ToolStripMenuItem mnuEarLugs;
+        private System.Windows.Forms.ToolStripMenuItem mnuTrunnions;
+        private System.Windows.Forms.ToolStripMenuItem mnuVacuumRings;
+        private System.Windows.Forms.ToolStripMenuItem mnuTrays;
+        private System.Windows.Forms.ToolStripMenuItem mnuPackedBed;
+        private System.Windows.Forms.ToolStripMenuItem mnuPlatforms;
+        private System.Windows.Forms.ToolStripMenuItem mnuSeismic;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripProgressBar progressBar;
         private System.Windows.Forms.ToolStripLabel lbStatus;

@@ -214,5 +214,129 @@ namespace SubWindows
             frmCalculationReport.uc1 = uc;
             frmCalculationReport.Show();
         }
+
+        /// <summary>
+        /// Opens a part's window over the canvas; its OK adds the part to SolidModels.
+        /// </summary>
+        private void ShowPartWindow(Form frm)
+        {
+            frm.ShowDialog();
+            frm.Dispose();
+        }
+
+        private void mnuCylinder_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new CylinderWin { uc1 = uc });
+        }
+
+        private void mnuEllipsoidalHead_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new EllipsoidalHeadWin { uc1 = uc, headType = "Ellipsoidal Head" });
+        }
+
+        private void mnuHemisphericalHead_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new EllipsoidalHeadWin { uc1 = uc, headType = "Hemispherical Head" });
+        }
+
+        private void mnuFDHead_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new EllipsoidalHeadWin { uc1 = uc, headType = "F & D Head" });
+        }
+
+        private void mnuPipeCap_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new EllipsoidalHeadWin { uc1 = uc, headType = "ASME B16.9 Pipe Cap" });
+        }
+
+        private void mnuTransition_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new TransitionWin { uc1 = uc });
+        }
+
+        private void mnuWeldedCover_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new WeldedCoverWin { uc1 = uc });
+        }
+
+        private void mnuDishedCover_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new DishedHeadWin { uc1 = uc });
+        }
+
+        private void mnuNozzle_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new NozzleTypesWin { uc1 = uc, currentCode = uc.ud.currentCode });
+        }
+
+        private void mnuAppendix2Flange_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new Appendix2FlangeWin { uc1 = uc });
+        }
+
+        private void mnuBodyFlange_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new ASMEB16XFlangeWin { uc2 = uc, isBodyFlange = true });
+        }
+
+        private void mnuSaddles_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SaddleDesignWin { uc1 = uc });
+        }
+
+        private void mnuSkirt_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SkirtSupportWin { uc1 = uc });
+        }
+
+        private void mnuSupportLegs_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SupportLegsWin1 { uc1 = uc });
+        }
+
+        private void mnuSupportLugs_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SupportLugsWin { uc1 = uc });
+        }
+
+        private void mnuLiftingLugs_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new LiftingLugsWin { uc = uc });
+        }
+
+        private void mnuEarLugs_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new EarTypeLiftLugs { uc = uc });
+        }
+
+        private void mnuTrunnions_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new TrunnionLiftLugs { uc = uc });
+        }
+
+        private void mnuVacuumRings_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new StiffinerRingWin { uc1 = uc });
+        }
+
+        private void mnuTrays_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new TraysWin { uc1 = uc });
+        }
+
+        private void mnuPackedBed_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new PackedBedWin { uc1 = uc });
+        }
+
+        private void mnuPlatforms_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new LadderAndPlatformWin { uc1 = uc });
+        }
+
+        private void mnuSeismic_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SeismicCodeWin { uc1 = uc });
+        }
     }
 }
