@@ -55,7 +55,7 @@ namespace Common
             double C24 = (C1 * C7 * C14 + C2 * C10 * C3 + C5 * C8 * C2 - (C3 * C7 * C5 + C8 * C10 * C1 + C2 * C2 * C14)) / C16;
             double C25 = (C1 * C7 * C15 + C2 * C11 * C3 + C6 * C8 * C2 - (C3 * C7 * C6 + C8 * C11 * C1 + C2 * C2 * C15)) / C16;
             double C26 = -Math.Pow(C / 4, 0.25);
-            double C27 = C20 - C17 - 5.0 / 12 - C17 * C26;
+            double C27 = C20 - C17 - 5.0 / 12 + C17 * C26;
             double C28 = C22 - C19 - 1.0 / 12 + C19 * C26;
             double C29 = -Math.Pow(C / 4, 0.5);
             double C30 = -Math.Pow(C / 4, 0.75);
@@ -63,7 +63,7 @@ namespace Common
             double C32 = 1.0 / 2 - C19 * C30;
             double C33 = 0.5 * C26 * C32 + C28 * C31 * C29 - (0.5 * C30 * C28 + C32 * C27 * C29);
             double C34 = 1.0 / 12 + C18 - C21 - C18 * C26;
-            double C35 = C18 * Math.Pow(C / 4, 0.75);
+            double C35 = -C18 * Math.Pow(C / 4, 0.75);
             double C36 = (C28 * C35 * C29 - C32 * C34 * C29) / C33;
             double C37 = (0.5 * C26 * C35 + C34 * C31 * C29 - (0.5 * C30 * C34 + C35 * C27 * C29)) / C33;
             double E1 = C17 * C36 + C18 + C19 * C37;

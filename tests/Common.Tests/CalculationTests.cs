@@ -272,3 +272,35 @@ namespace Common.Tests
         }
     }
 }
+
+namespace Common.Tests
+{
+    public class CylinderAndFlangeRuleTests
+    {
+        [Fact]
+        public void CylinderUsesUG27BelowTheThinLimitAndAppendix1_2Above()
+        {
+            var shell = new CylinderASME();
+            double t = shell.RequiredThicknessToCircStress(100, 30, 20000, 1, true);
+            Assert.Equal(Math.Ceiling(100 * 30 / (20000 - 60.0) * 10000) / 10000, t, 9);
+            Assert.True(shell.CylinderMAWPToCircStress(t, 30, 20000, 1, true, 100) >= 100);
+
+            // P > 0.385 S E: the thick-wall formula R (sqrt(Z) - 1) with Z = (SE + P) / (SE - P).
+            double Z = (20000 + 10000) / (20000 - 10000.0);
+            Assert.Equal(Math.Ceiling(30 * (Math.Sqrt(Z) - 1) * 10000) / 10000, shell.RequiredThicknessToCircStress(10000, 30, 20000, 1, true), 9);
+        }
+
+        [Fact]
+        public void FlangeShapeAndHubFactorsFollowAppendix2()
+        {
+            var factors = new Appendix2FlangeFactors(20, 10, 1.0, 0.5);
+            Assert.Equal(2, factors.K, 12);
+            Assert.Equal(5.0 / 3, factors.Z, 9);
+            Assert.Equal(0.66845 + 5.71690 * 4 * Math.Log10(2) / 3, factors.Y, 9);
+            // A hub of uniform thickness (g1/g0 = 1) gives the Figure 2-7.2 / 2-7.3 end values.
+            Assert.Equal(0.908920, factors.F, 3);
+            Assert.Equal(0.550103, factors.V, 3);
+            Assert.Equal(1.0, factors.f, 6);
+        }
+    }
+}
