@@ -98,8 +98,13 @@ namespace SubWindows
             }
             StressRing = (A > 0 ? T / A : 0.0) + (I > 0 ? Mr * cRing / I : 0.0);
             StressShell = (A > 0 ? T / A : 0.0) + (I > 0 ? Mr * cShell / I : 0.0) + (t > 0 ? P * R / t : 0.0);
-            RingStatus = LiftingLugCalcsReport.Status(Math.Abs(StressRing), AllowableRing, chinese);
-            ShellStatus = LiftingLugCalcsReport.Status(Math.Abs(StressShell), AllowableShell, chinese);
+            RingStatus = Status(Math.Abs(StressRing) <= AllowableRing, chinese);
+            ShellStatus = Status(Math.Abs(StressShell) <= AllowableShell, chinese);
+        }
+
+        private static string Status(bool ok, bool chinese)
+        {
+            return chinese ? (ok ? "可以接受" : "不可接受") : (ok ? "Acceptable" : "Not acceptable");
         }
     }
 }
