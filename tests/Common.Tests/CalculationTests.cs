@@ -304,3 +304,18 @@ namespace Common.Tests
         }
     }
 }
+
+namespace Common.Tests
+{
+    public class Appendix2ThicknessTests
+    {
+        [Fact]
+        public void LooseRingFlangeIsSizedByItsTangentialStress()
+        {
+            // A ring flange without hub: ST = Y Mo / (t^2 B) governs when J does not (stiff material).
+            var flange = new Appendix2ThckRequried(false) { Y = 3, B = 20, K = 1.5, Mo = 100000, Sfo = 20000, Eo = 1e12, Sfv = 20000, Ev = 1e12, Sfa = 20000, Est = 1e12 };
+            double t = flange.Appendix2MinThkRequired(1, 0.0001, 2);
+            Assert.Equal(Math.Sqrt(3 * 100000 / (20 * 20000.0)), t, 3);
+        }
+    }
+}
