@@ -319,3 +319,30 @@ namespace Common.Tests
         }
     }
 }
+
+namespace Common.Tests
+{
+    public class RingAndHeadGeometryTests
+    {
+        [Fact]
+        public void StiffenerRingInertiaTakesTheUG29ShellWidth()
+        {
+            double Do = 100, ts = 0.5, As = 2, Iring = 3, c = 2;
+            var ring = new CompositeVringInertia(Do, ts, As, Iring, c, 4);
+            double width = 1.10 * Math.Sqrt(Do * ts), shellArea = width * ts, yRing = ts / 2 + c;
+            double centroid = As * yRing / (As + shellArea);
+            Assert.Equal(centroid, ring.h_c, 9);
+            Assert.Equal(Iring + As * Math.Pow(yRing - centroid, 2) + width * Math.Pow(ts, 3) / 12 + shellArea * centroid * centroid, ring.I, 9);
+        }
+
+        [Fact]
+        public void TorisphericalDishOfEqualRadiiIsAHemisphere()
+        {
+            double D = 60;
+            Assert.Equal(D / 2, TorisVolumnWeight.DishDepth(D, D / 2, D / 2), 9);
+            Assert.Equal(Math.PI * D * D * D / 12, TorisVolumnWeight.DishVolume(D, D / 2, D / 2), 3);
+            // A standard F&D head (L = D, r = 0.06 D) holds less than a 2:1 ellipsoid of the same D.
+            Assert.True(TorisVolumnWeight.DishVolume(D, D, 0.06 * D) < Math.PI * D * D * D / 24);
+        }
+    }
+}

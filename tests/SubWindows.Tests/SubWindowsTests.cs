@@ -105,3 +105,57 @@ namespace SubWindows.Tests
         }
     }
 }
+
+namespace SubWindows.Tests
+{
+    public class HeadVolumeAndStressTests
+    {
+        [Fact]
+        public void TwoToOneHeadHoldsPiDCubedOver24PlusItsStraightFlange()
+        {
+            var head = new EllipsoidalVolumnWeight(60, 0, 0, 2, 2, 0.5, 0.5, 0.283);
+            Assert.Equal(Math.PI * 60 * 60 * 60 / 24 + Math.PI / 4 * 60 * 60 * 2, head.capacityNew, 6);
+            var corroded = new EllipsoidalVolumnWeight(60, 0.125, 0, 2, 2, 0.5, 0.5, 0.283);
+            Assert.True(corroded.capacityCor > head.capacityNew);
+            Assert.True(corroded.weightCor < head.weightNew);
+        }
+
+        [Fact]
+        public void HoopStressIsTheInverseOfUG27()
+        {
+            var stress = new PressurePartStress();
+            Assert.Equal(100 * (30 + 0.6 * 0.5) / 0.5, stress.CylinderHoopStress(60, 0.5, 100, 1), 9);
+            Assert.Equal(100 * (60 + 0.2 * 0.5) / (2 * 0.5), stress.EllipsoidalHead(60, 0.5, 100, 1, 2), 9);
+        }
+    }
+}
+
+namespace SubWindows.Tests
+{
+    public class ConeReinforcementTests
+    {
+        [Fact]
+        public void LargeEndAreaFollowsAppendix1_5()
+        {
+            double alpha = 30 * Math.PI / 180;
+            var end = new ConeEndReinforcement
+            {
+                isLargeEnd = true, isWind = true, isInternal = true, R = 30, P = 100, S = 20000, E = 1, k = 1,
+                delta = 10 * Math.PI / 180, alpha = alpha, ts = 0.5, tsd = 0.1, tc_len = 0.5, tr = 0.2, As = 0
+            };
+            end.ConeEndReinforceCalculations();
+            double Q = 100 * 30 / 2.0;
+            Assert.Equal(Q, end.Q, 9);
+            Assert.Equal("Yes", end.isCheckRequired);
+            Assert.Equal(Q * 30 * Math.Tan(alpha) / 20000 * (1 - 10.0 / 30), end.Ar, 9);
+            Assert.Equal(0.4 * Math.Sqrt(15) + 0.3 * Math.Sqrt(30 * 0.5 / Math.Cos(alpha)), end.Ae, 9);
+            Assert.Equal("Adequate", end.AreaStatus);
+
+            // A cone whose half-apex angle is within the table's delta needs no reinforcement.
+            end.delta = alpha;
+            end.ConeEndReinforceCalculations();
+            Assert.Equal("No", end.isCheckRequired);
+            Assert.Equal(0, end.Ar);
+        }
+    }
+}
