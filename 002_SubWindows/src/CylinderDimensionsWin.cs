@@ -376,6 +376,7 @@ namespace SubWindows
                     cyl.BackMaterial = uc2.cylinderMaterial;
                     SetResults(cyl, frmCylinder, frmDims);
                     uc2.SolidModels.Children.Add(cyl);
+                    new SelfWeightUpdate(cyl, uc2);
                     uc2.cylinder = cyl;
                     uc2.ud.z1 = cyl.Z2;
                     uc2.ud.cylinderCount++;
