@@ -8,7 +8,7 @@ runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9
 status=0
 passed=0; failed=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
-  out=$(MONO_IOMAP=all xvfb-run -a mono "$runner" "$dll" -noshadow 2>&1) || status=1
+  out=$(MONO_IOMAP=all xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none 2>&1) || status=1
   echo "$out"
   line=$(echo "$out" | grep -E "Total: [0-9]+" | tail -1)
   total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
