@@ -199,6 +199,7 @@ namespace SubWindows
                 BoltedCoverWin boltedFlg = new BoltedCoverWin();
                 boltedFlg.RefToAppendix2FlangeWin = RefToAppendix2FlangeWin;
                 boltedFlg.RefToAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
+                boltedFlg.RefToAppendix2RingTypeIntegralWin = this;
                 boltedFlg.currentCode = RefToAppendix2FlangeWin.currentCode;
                 boltedFlg.m = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorM.Text);
                 boltedFlg.y = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorY_P.Text);

@@ -240,6 +240,7 @@ namespace SubWindows
 				BoltedCoverWin boltedCoverWin = new BoltedCoverWin();
 				boltedCoverWin.RefToAppendix2FlangeWin = RefToAppendix2FlangeWin;
 				boltedCoverWin.RefToAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
+				boltedCoverWin.RefToAppendix2SlipOnLooseWin = this;
 				boltedCoverWin.m = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorM.Text);
 				boltedCoverWin.y = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorY_P.Text);
 				boltedCoverWin.Sa = Sa;

@@ -223,6 +223,7 @@ namespace SubWindows
                 BoltedCoverWin frmBoltedCover = new BoltedCoverWin();
                 frmBoltedCover.RefToAppendix2FlangeWin = RefToAppendix2FlangeWin;
                 frmBoltedCover.RefToAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
+                frmBoltedCover.RefToAppendix2SplitLooseWin = this;
 
                 frmBoltedCover.m = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorM.Text);
                 frmBoltedCover.y = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorY_P.Text);

@@ -174,6 +174,7 @@ namespace SubWindows
                 BoltedCoverWin fAppendix2BoltedCover = new BoltedCoverWin();
                 fAppendix2BoltedCover.RefToAppendix2FlangeWin = RefToAppendix2FlangeWin;
                 fAppendix2BoltedCover.RefToAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
+                fAppendix2BoltedCover.RefToAppendix2WeldNeckIntegralWin = this;
                 fAppendix2BoltedCover.m = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorM.Text);
                 fAppendix2BoltedCover.y = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketFactorY_P.Text);
                 fAppendix2BoltedCover.isAppendix2Flg = true;

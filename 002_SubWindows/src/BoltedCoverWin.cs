@@ -26,6 +26,10 @@ namespace SubWindows
         public Appendix2RingTypeLooseWin RefToAppendix2RingTypeLooseWin;
         public Appendix2SlipOnFullGasketWin RefToAppendix2SlipOnFullGasketWin;
         public Appendix2SlipOnIntegralWin RefToAppendix2SlipOnIntegralWin;
+        public Appendix2RingTypeIntegralWin RefToAppendix2RingTypeIntegralWin;
+        public Appendix2WeldNeckIntegralWin RefToAppendix2WeldNeckIntegralWin;
+        public Appendix2SlipOnLooseWin RefToAppendix2SlipOnLooseWin;
+        public Appendix2SplitLooseWin RefToAppendix2SplitLooseWin;
 
         /// <summary>
         /// The flat head form kept when the user went back with Previous.
@@ -153,7 +157,9 @@ namespace SubWindows
             return (Form)RefToAppendix2RingTypeLooseWin ?? (Form)RefToAppendix2RingTypeFullGasketWin ??
                 (Form)RefToAppendix2SlipOnFullGasketWin ?? (Form)RefToAppendix2SlipOnIntegralWin ??
                 (Form)RefToAppendix2LapJointLooseWin ?? (Form)RefToAppendix2ReverseIntegralWin ??
-                (Form)RefToAppendix2ReverseLooseWin;
+                (Form)RefToAppendix2ReverseLooseWin ?? (Form)RefToAppendix2RingTypeIntegralWin ??
+                (Form)RefToAppendix2WeldNeckIntegralWin ?? (Form)RefToAppendix2SlipOnLooseWin ??
+                (Form)RefToAppendix2SplitLooseWin;
         }
 
         /// <summary>

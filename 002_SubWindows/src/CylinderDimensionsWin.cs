@@ -480,7 +480,9 @@ namespace SubWindows
 
         private void rdInnerDiameter_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            // A copy filled in code (saving, importing, further courses) is never loaded: it has
+            // no results window and is not recalculated here.
+            if (dontRunHandler || frmCylinderResults == null) return;
             RadioButton rdb = sender as RadioButton;
             if (rdb.Checked)
             {
@@ -503,7 +505,7 @@ namespace SubWindows
         {
             txtTrial_L.Visible = chTrialLength.Checked;
             lbTrialLength.Visible = chTrialLength.Checked;
-            if (dontRunHandler) return;
+            if (dontRunHandler || frmCylinderResults == null) return;
             if (!chTrialLength.Checked)
             {
                 le = 0;
@@ -513,7 +515,7 @@ namespace SubWindows
 
         private void chExmtUG16b2_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            if (dontRunHandler || frmCylinderResults == null) return;
             RefreshDesign();
         }
         #endregion

@@ -428,7 +428,9 @@ namespace SubWindows
 
         private void rdInnerDiameter_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            // The design form and the Recall classes set the diameter basis before this form is
+            // loaded; it has no results window yet and is not recalculated until Load.
+            if (dontRunHandler || frmEllipsoidalResults == null) return;
             RadioButton rdb = sender as RadioButton;
             if (rdb.Checked)
             {

@@ -362,6 +362,10 @@ namespace SubWindows
             flg.frmAppendix2RingTypeLooseWin = w.RefToAppendix2RingTypeLooseWin;
             flg.frmAppendix2SlipOnFullGasketWin = w.RefToAppendix2SlipOnFullGasketWin;
             flg.frmAppendix2SlipOnIntegralWin = w.RefToAppendix2SlipOnIntegralWin;
+            flg.frmAppendix2RingTypeIntegralWin = w.RefToAppendix2RingTypeIntegralWin;
+            flg.frmAppendix2WeldNeckIntegralWin = w.RefToAppendix2WeldNeckIntegralWin;
+            flg.frmAppendix2SlipOnLooseWin = w.RefToAppendix2SlipOnLooseWin;
+            flg.frmAppendix2SplitLooseWin = w.RefToAppendix2SplitLooseWin;
             flg.frmBoltedCoverWin = w;
             flg.frmFlatHeadWin = this;
             // The flange window rated the flange; its MAWP and MAP fields are taken over.
@@ -375,6 +379,11 @@ namespace SubWindows
             flg.hG = hG;
             flg.tr_cover = tr;
             flg.t_op_cover = t_op;
+            // An edited flange of the model is replaced, not doubled.
+            if (uc5.hitTested && uc5.testedAppendix2Flg != null)
+            {
+                uc5.SolidModels.Children.Remove(uc5.testedAppendix2Flg);
+            }
             uc5.SolidModels.Children.Add(flg);
         }
 

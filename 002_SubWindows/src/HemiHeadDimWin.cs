@@ -356,7 +356,9 @@ namespace SubWindows
 
         private void rdInnerDiameter_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            // Saving and importing fill a copy that is never loaded: no results window, no
+            // recalculation.
+            if (dontRunHandler || frmHemiHeadResults == null) return;
             RadioButton rdb = sender as RadioButton;
             if (rdb.Checked)
             {

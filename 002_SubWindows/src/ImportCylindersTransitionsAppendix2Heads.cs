@@ -156,7 +156,9 @@ namespace SubWindows
 
             Appendix2FlangeWin frmFlangeWin = new Appendix2FlangeWin { uc1 = uc };
             new Common.LoadCircSeamRTList(frmFlangeWin.cmbCircRT);
-            new Common.LoadFlangeMaterialsToCombox(frmFlangeWin.cmbMaterial, uc.flangeMaterials);
+            // The same Section II list the window and CopyAppendix2FlangeWin use, so the saved
+            // index and the calculations' material number (Value + 1) hold.
+            new Common.LoadFlangeMaterialsToCombox(uc.materialTable, frmFlangeWin.cmbMaterial);
             frmFlangeWin.currentCode = uc.ud.currentCode;
             Common.PVPUtility.ObjectToFormProperties(objectItem.frmAppendix2FlangeWinData, frmFlangeWin);
             if (objectItem.frmAppendix2FlangeWinData.btnImpact != null)

@@ -37,6 +37,7 @@ namespace SubWindows
                     RefToEllipticalHeadWin = ehw
                 };
                 dim.cmbAttachedTo.Items.AddRange(attachTags);
+                data.cmbAttachedTo = AttachIndex(data.cmbAttachedTo, attachTags);
                 Common.PVPUtility.ObjectToFormProperties(data, dim);
                 dim.vChart = data.vChart;
                 dim.allowableStress = data.allowableStress;
@@ -68,6 +69,7 @@ namespace SubWindows
                     RefToHemiHeadWin = ehw
                 };
                 dim.cmbAttachedTo.Items.AddRange(attachTags);
+                data.cmbAttachedTo = AttachIndex(data.cmbAttachedTo, attachTags);
                 Common.PVPUtility.ObjectToFormProperties(data, dim);
                 dim.allowableStress = data.allowableStress;
                 dim.allowableStressAmbt = data.allowableStressAmbt;
@@ -114,6 +116,15 @@ namespace SubWindows
                     head.liningDensity = objectItem.liningDensity;
                 }
             }
+        }
+
+        /// <summary>
+        /// The bottom head is imported before the shells it was attached to, so its list may be
+        /// shorter than when it was saved; an index past its end selects nothing.
+        /// </summary>
+        private static int AttachIndex(int index, string[] attachTags)
+        {
+            return index < attachTags.Length ? index : -1;
         }
     }
 }

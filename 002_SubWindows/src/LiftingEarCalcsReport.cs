@@ -148,6 +148,7 @@ namespace SubWindows
         {
             LoadShareFraction = LiftingLugCalcsReport.LoadShare(DistanceToDatum, secondLugOffset, COG);
             F = (ImpactFactor > 0 ? ImpactFactor : 1.0) * W * LoadShareFraction / EarsAtElevation;
+            if (uc1.ud.units == "SI") F = Common.UnitsConverter.kgToN(F);   // SI weights are kg
             teff = t + 2.0 * tc;
             double net = (DLug - Dh) * t + (tc > 0 ? 2.0 * tc * Math.Max(Dc - Dh, 0.0) : 0.0);
             StressTensile = net > 0 ? F / net : 0.0;

@@ -150,6 +150,7 @@ namespace SubWindows
             double lugsHere = Math.Abs(LugOffset - secondLugOffset) < 1e-9 ? Math.Max(lugsNo, 1) : Math.Max(lugsNo / 2.0, 1);
             LoadShareFraction = LoadShare(LugOffset, secondLugOffset, COG);
             Fv = (ImpactFactor > 0 ? ImpactFactor : 1.0) * W * LoadShareFraction / lugsHere;
+            if (uc1.ud.units == "SI") Fv = Common.UnitsConverter.kgToN(Fv);   // SI weights are kg
             double th = Theta * Math.PI / 180.0;
             Fr = Fv / Math.Cos(th);
             Fa = Fr * Math.Cos(th);

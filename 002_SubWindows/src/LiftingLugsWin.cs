@@ -228,6 +228,12 @@ namespace SubWindows
         public void btnOK_Click(object sender, EventArgs e)
         {
             uc.isModelRevised = !(sender == null && e == null);
+            // The model file holds a matched pair as two lugs of one window: the import builds the
+            // pair from the first and skips the second.
+            if (sender == null && e == null && chAddMatchingLug.Checked && uc.SolidModels.Children.OfType<LiftingLug>().Any(l => IsSameLug(l.frmLiftingLugsWin)))
+            {
+                return;
+            }
             UpdateVesselData();
             if (st == 0)
             {
@@ -256,6 +262,15 @@ namespace SubWindows
                 uc.SolidModels.Children.Add(NewLug(angle + 180, elevation));
             }
             this.Close();
+        }
+
+        private bool IsSameLug(LiftingLugsWin other)
+        {
+            return other != null && other.chAddMatchingLug.Checked
+                && other.txtIdentifier.Text == txtIdentifier.Text
+                && other.txtOffset_L.Text == txtOffset_L.Text
+                && other.txtLugAngularPosition.Text == txtLugAngularPosition.Text
+                && other.cmbComponentAttachedTo.SelectedIndex == cmbComponentAttachedTo.SelectedIndex;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

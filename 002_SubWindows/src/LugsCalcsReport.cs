@@ -77,6 +77,7 @@ namespace SubWindows
             bool cn = uc1.ud.isChineseReport;
             bool si = uc1.ud.units == "SI";
             double momentFactor = si ? 1000.0 : 12.0;   // N-m to N-mm, ft-lbf to in-lbf
+            double gw = si ? UnitsConverter.kgToN(1.0) : 1.0;   // SI weights are kg
 
             PartIdentifier = frm.txtIdentifier.Text;
             LugMaterial = frm.txtLugMaterial.Text;
@@ -130,7 +131,7 @@ namespace SubWindows
             string[] windCases = cn
                 ? new[] { "运行，腐蚀", "运行，新", "空的，新", "试验，新", "真空" }
                 : new[] { "Operating, corroded", "Operating, new", "Empty, new", "Test, new", "Vacuum" };
-            double[] windWeights = { oprWeightCor, oprWeightNew, emptyWeightNew, testWeightNew, vacuumWeight };
+            double[] windWeights = { gw * oprWeightCor, gw * oprWeightNew, gw * emptyWeightNew, gw * testWeightNew, gw * vacuumWeight };
             double[] pressures = { DesignPressure, DesignPressure, 0.0, TestPressure, -ExternalPressure };
             double[] thicknesses = { tCor, ShellThk, ShellThk, ShellThk, tCor };
             double tRingTop = ToDouble(frm.txtTopPlateThk_L.Text);
@@ -149,7 +150,7 @@ namespace SubWindows
 
             // Anchor bolt uplift with the empty vessel.
             double Mmax = Math.Max(Math.Abs(WindMoment), Math.Abs(SeismicMoment));
-            R = n > 0 && Dl > 0 ? 4.0 * Mmax / (n * Dl) - emptyWeightNew / n : 0.0;
+            R = n > 0 && Dl > 0 ? 4.0 * Mmax / (n * Dl) - gw * emptyWeightNew / n : 0.0;
             BoltAllowable = ToDouble(frm.txtBoltAllwStr_P.Text);
             BoltArea = frm.boltArea > 0 ? frm.boltArea : item.boltArea;
             BoltAreaRequired = R > 0 && BoltAllowable > 0 ? R / BoltAllowable : 0.0;
@@ -157,7 +158,7 @@ namespace SubWindows
             BoltStatus = LiftingLugCalcsReport.Status(BoltStress, BoltAllowable, cn);
 
             // The heaviest lug load over the cases, for the lug itself and the shell local stress.
-            double[] allWeights = { oprWeightCor, oprWeightNew, emptyWeightNew, testWeightNew, vacuumWeight };
+            double[] allWeights = { gw * oprWeightCor, gw * oprWeightNew, gw * emptyWeightNew, gw * testWeightNew, gw * vacuumWeight };
             foreach (double W in allWeights)
             {
                 Qmax = Math.Max(Qmax, n > 0 ? W / n + 4.0 * Math.Abs(Mgov) / (n * Dl) : 0.0);

@@ -216,12 +216,13 @@ namespace SubWindows
         }
 
         /// <summary>
-        /// Opens a part's window over the canvas; its OK adds the part to SolidModels.
+        /// Opens a part's window over the canvas; its OK adds the part to SolidModels. The window
+        /// is not disposed: the part keeps it (frmNozzleTypesWin, frmAppendix2FlangeWin, ...) and
+        /// disposing a shown form empties its combo boxes.
         /// </summary>
         private void ShowPartWindow(Form frm)
         {
             frm.ShowDialog();
-            frm.Dispose();
         }
 
         private void mnuCylinder_Click(object sender, EventArgs e)

@@ -246,7 +246,7 @@ namespace SubWindows
             }
             uc2.DisplayDimsTags();
 
-            if (uc2.ud.isPVPUI && uc2.frmTabs != null)
+            if (uc2.ud.isPVPUI && uc2.frmTabs != null && !TopLevel)
             {
                 uc2.frmTabs.Close();
             }

@@ -23,12 +23,12 @@ namespace SubWindows
             hitTested = true; // so we can still drag model in layout
 
             // The window reads the part through uc1.hitTested and uc1.testedNozzle; the lines after
-            // ShowDialog run once it is closed.
+            // ShowDialog run once it is closed. The window is not disposed: the rebuilt nozzle keeps
+            // it as its frmNozzleTypesWin.
             NozzleTypesWin clickedMess = new NozzleTypesWin();
             clickedMess.uc1 = uc1;
             clickedMess.minimumNozzleProjection = currentNozzleProjection;
             clickedMess.ShowDialog();
-            clickedMess.Dispose();
 
             hitTested = false; // so we can still drag model in layout
             testedNozzle.Material = tempHitColour;

@@ -58,6 +58,8 @@ namespace SubWindows
                     frmStiffenerRings = new StiffenerRingsWin();
                     frmStiffenerRings.uc = uc2;
                     new LoadMaterialsToCombox(frmStiffenerRings.cmbMaterials, uc2.cmbPadMaterial);
+                    // The copied values are already in the model's units.
+                    frmStiffenerRings.isSI = uc2.ud.units == "SI";
                     new CopyStiffenerRingsWin(frmStiffenerRings, uc2.testedSaddles.frmStiffenerRingsWin);
                 }
             }

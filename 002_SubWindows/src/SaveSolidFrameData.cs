@@ -649,6 +649,9 @@ namespace SubWindows
                     new CopyTransitionDimWin(frmTransitionDimWin, ((TransitionASME)v1).frmTransitionDimWin);
                     d.frmTransitionDimWinData = new TransitionDimWinData();
                     Common.PVPUtility.FormPropertiesToObject(frmTransitionDimWin, d.frmTransitionDimWinData);
+                    // CopyTransitionDimWin copies only the captions of the diameter buttons.
+                    d.frmTransitionDimWinData.rdInnerDiameter = ((TransitionASME)v1).frmTransitionDimWin.rdInnerDiameter.Checked;
+                    d.frmTransitionDimWinData.rdOuterDiameter = ((TransitionASME)v1).frmTransitionDimWin.rdOuterDiameter.Checked;
                     d.frmTransitionDimWinData.MAWP = ((TransitionASME)v1).frmTransitionDimWin.chamberMAWP;
                     d.frmTransitionDimWinData.MAP = ((TransitionASME)v1).frmTransitionDimWin.chamberMAP;
                     d.frmTransitionDimWinData.MAEP = ((TransitionASME)v1).frmTransitionDimWin.chamberMAEP;

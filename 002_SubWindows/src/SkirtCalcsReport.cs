@@ -80,6 +80,8 @@ namespace SubWindows
             SkirtSupportWin frm = item.frmSkirtSupportWin;
             bool cn = uc1.ud.isChineseReport;
             double momentFactor = uc1.ud.units == "SI" ? 1000.0 : 12.0;
+            // SI weights are kg (SkirtBaseRingCalcs converts them the same way).
+            forcePerWeight = uc1.ud.units == "SI" ? UnitsConverter.kgToN(1.0) : 1.0;
             Code = currentCode;
             PartIdentifier = frm.txtIdentifier.Text;
             Material = frm.cmbMaterial.Text;
@@ -169,16 +171,18 @@ namespace SubWindows
             tRequired = need + CorrosionInside + CorrosionOutside;
         }
 
+        private double forcePerWeight = 1.0;
+
         private double Tension(double M, double W, double Dm, double weightFactor)
         {
             if (Dm <= 0 || tc <= 0) return 0.0;
-            return 4.0 * Math.Abs(M) / (Math.PI * Dm * Dm * tc) - weightFactor * W / (Math.PI * Dm * tc);
+            return 4.0 * Math.Abs(M) / (Math.PI * Dm * Dm * tc) - weightFactor * W * forcePerWeight / (Math.PI * Dm * tc);
         }
 
         private double Compression(double M, double W, double Dm, double weightFactor)
         {
             if (Dm <= 0 || tc <= 0) return 0.0;
-            return 4.0 * Math.Abs(M) / (Math.PI * Dm * Dm * tc) + weightFactor * W / (Math.PI * Dm * tc);
+            return 4.0 * Math.Abs(M) / (Math.PI * Dm * Dm * tc) + weightFactor * W * forcePerWeight / (Math.PI * Dm * tc);
         }
 
         private static double ToDouble(string text)

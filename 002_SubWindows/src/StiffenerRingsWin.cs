@@ -14,7 +14,8 @@ namespace SubWindows
         public UserControl1 uc;
         private Translate2English objTranslate2English;
         private int textBoxClickNumber = 0;
-        private bool isSI;
+        // True once the boxes hold SI values; a window filled from a saved or shown one already does.
+        public bool isSI;
 
         public StiffenerRingsWin()
         {

@@ -448,7 +448,9 @@ namespace SubWindows
 
         private void rdInnerDiameter_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            // Saving and importing fill a copy that is never loaded (no results window, no design
+            // form on the save copy); it is not recalculated.
+            if (dontRunHandler || frmTransitionResults == null) return;
             RadioButton rdb = sender as RadioButton;
             if (rdb.Checked)
             {
@@ -462,20 +464,20 @@ namespace SubWindows
         private void chHasKnuckle_CheckedChanged(object sender, EventArgs e)
         {
             EnableKnuckleFlare();
-            if (dontRunHandler) return;
+            if (dontRunHandler || frmTransitionResults == null) return;
             RefreshDesign();
         }
 
         private void chHasFlare_CheckedChanged(object sender, EventArgs e)
         {
             EnableKnuckleFlare();
-            if (dontRunHandler) return;
+            if (dontRunHandler || frmTransitionResults == null) return;
             RefreshDesign();
         }
 
         private void chOption_CheckedChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler) return;
+            if (dontRunHandler || frmTransitionResults == null) return;
             RefreshDesign();
         }
         #endregion

@@ -144,6 +144,7 @@ namespace SubWindows
             if (ShellOD <= 0) ShellOD = frm.shellOD;
             LoadShareFraction = LiftingLugCalcsReport.LoadShare(TrunnionOffset, secondLugOffset, COG);
             F = (ImpactFactor > 0 ? ImpactFactor : 1.0) * W * LoadShareFraction / TrunnionsAtElevation;
+            if (uc1.ud.units == "SI") F = Common.UnitsConverter.kgToN(F);   // SI weights are kg
             // The sling acts at the centre line distance from the shell, offset by e.
             M = F * (Lc + e);
             A = Math.PI / 4.0 * (Do * Do - Di * Di);
