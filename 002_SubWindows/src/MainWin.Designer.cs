@@ -31,6 +31,12 @@ namespace SubWindows
             this.mnuPanMouseDown = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHideCylinders = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTransparent = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDisplayAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDisplayDimsOnly = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDisplayTagsOnly = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDisplayNone = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDimNavigated = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTabbedWindows = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuDesign = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSettings = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUnits = new System.Windows.Forms.ToolStripMenuItem();
@@ -154,7 +160,13 @@ namespace SubWindows
             this.mnuRotateAroundMouseDown,
             this.mnuPanMouseDown,
             this.mnuHideCylinders,
-            this.mnuTransparent});
+            this.mnuTransparent,
+            this.mnuDisplayAll,
+            this.mnuDisplayDimsOnly,
+            this.mnuDisplayTagsOnly,
+            this.mnuDisplayNone,
+            this.mnuDimNavigated,
+            this.mnuTabbedWindows});
             this.mnuView.Name = "mnuView";
             this.mnuView.Text = "&View";
             // 
@@ -198,6 +210,50 @@ namespace SubWindows
             this.mnuTransparent.Name = "mnuTransparent";
             this.mnuTransparent.Text = "Transparent";
             this.mnuTransparent.Click += new System.EventHandler(this.mnuTransparent_Click);
+            // 
+            // mnuDisplayAll
+            // 
+            this.mnuDisplayAll.CheckOnClick = true;
+            this.mnuDisplayAll.Name = "mnuDisplayAll";
+            this.mnuDisplayAll.Text = "Dimensions and tags";
+            this.mnuDisplayAll.Click += new System.EventHandler(this.mnuDisplay_Click);
+            // 
+            // mnuDisplayDimsOnly
+            // 
+            this.mnuDisplayDimsOnly.CheckOnClick = true;
+            this.mnuDisplayDimsOnly.Name = "mnuDisplayDimsOnly";
+            this.mnuDisplayDimsOnly.Text = "Dimensions only";
+            this.mnuDisplayDimsOnly.Click += new System.EventHandler(this.mnuDisplay_Click);
+            // 
+            // mnuDisplayTagsOnly
+            // 
+            this.mnuDisplayTagsOnly.CheckOnClick = true;
+            this.mnuDisplayTagsOnly.Name = "mnuDisplayTagsOnly";
+            this.mnuDisplayTagsOnly.Text = "Tags only";
+            this.mnuDisplayTagsOnly.Click += new System.EventHandler(this.mnuDisplay_Click);
+            // 
+            // mnuDisplayNone
+            // 
+            this.mnuDisplayNone.CheckOnClick = true;
+            this.mnuDisplayNone.Name = "mnuDisplayNone";
+            this.mnuDisplayNone.Text = "No dimensions or tags";
+            this.mnuDisplayNone.Click += new System.EventHandler(this.mnuDisplay_Click);
+            // 
+            // mnuDimNavigated
+            // 
+            this.mnuDimNavigated.CheckOnClick = true;
+            this.mnuDimNavigated.Name = "mnuDimNavigated";
+            this.mnuDimNavigated.Text = "Navigate part locations";
+            this.mnuDimNavigated.Click += new System.EventHandler(this.mnuDimNavigated_Click);
+            // 
+            // mnuTabbedWindows
+            // 
+            this.mnuTabbedWindows.CheckOnClick = true;
+            this.mnuTabbedWindows.Name = "mnuTabbedWindows";
+            this.mnuTabbedWindows.Text = "Tabbed part windows";
+            this.mnuTabbedWindows.Click += new System.EventHandler(this.mnuTabbedWindows_Click);
+            this.mnuDisplayAll.Checked = true;
+            this.mnuTabbedWindows.Checked = true;
             // 
             // mnuDesign
             // 
@@ -493,6 +549,12 @@ namespace SubWindows
         private System.Windows.Forms.ToolStripMenuItem mnuPanMouseDown;
         private System.Windows.Forms.ToolStripMenuItem mnuHideCylinders;
         private System.Windows.Forms.ToolStripMenuItem mnuTransparent;
+        private System.Windows.Forms.ToolStripMenuItem mnuDisplayAll;
+        private System.Windows.Forms.ToolStripMenuItem mnuDisplayDimsOnly;
+        private System.Windows.Forms.ToolStripMenuItem mnuDisplayTagsOnly;
+        private System.Windows.Forms.ToolStripMenuItem mnuDisplayNone;
+        private System.Windows.Forms.ToolStripMenuItem mnuDimNavigated;
+        private System.Windows.Forms.ToolStripMenuItem mnuTabbedWindows;
         private System.Windows.Forms.ToolStripMenuItem mnuDesign;
         private System.Windows.Forms.ToolStripMenuItem mnuSettings;
         private System.Windows.Forms.ToolStripMenuItem mnuUnits;

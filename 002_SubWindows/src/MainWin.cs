@@ -161,6 +161,32 @@ namespace SubWindows
             if (mnuTransparent.Checked) uc.Transparancy(); else uc.MaterialBack();
         }
 
+        /// <summary>
+        /// One of the four display choices the canvas reads in DisplayDimsTags.
+        /// </summary>
+        private void mnuDisplay_Click(object sender, EventArgs e)
+        {
+            mnuDisplayAll.Checked = uc.ud.displayAll = sender == mnuDisplayAll;
+            mnuDisplayDimsOnly.Checked = uc.ud.displayDimsOnly = sender == mnuDisplayDimsOnly;
+            mnuDisplayTagsOnly.Checked = uc.ud.displayTagsOnly = sender == mnuDisplayTagsOnly;
+            mnuDisplayNone.Checked = uc.ud.displayNone = sender == mnuDisplayNone;
+            uc.DisplayDimsTags();
+        }
+
+        /// <summary>
+        /// With navigation on, the canvas shows PartLocation for the part it dimensions.
+        /// </summary>
+        private void mnuDimNavigated_Click(object sender, EventArgs e)
+        {
+            uc.ud.dimNavigated = mnuDimNavigated.Checked;
+            uc.DisplayDimsTags();
+        }
+
+        private void mnuTabbedWindows_Click(object sender, EventArgs e)
+        {
+            uc.ud.isPVPUI = mnuTabbedWindows.Checked;
+        }
+
         private void mnuSettings_Click(object sender, EventArgs e)
         {
             SetDesignModeWin frmSetDesignModeWin = new SetDesignModeWin();
