@@ -116,8 +116,58 @@ namespace Common.Tests
         }
     }
 
+    public class BoltAndFlangeSizeLoaderTests
+    {
+        [Fact]
+        public void OnlyBoltingRowsAreListedWithTheirSizeAndSpec()
+        {
+            var dt = new DataTable("VIII_1_2013");
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Product Form1", typeof(double));
+            foreach (var c in new[] { "Spec No", "Type/Grade", "Alloy Desig/UNS No", "Class/Cond/Temper", "Size/Thickness" }) dt.Columns.Add(c, typeof(string));
+            dt.Rows.Add(7, 8.0, "SA-516", "70", "K02700", "", "");
+            dt.Rows.Add(90, 262144.0, "SA-193", "B7", "G41400", "", "<= 2 1/2");
+            var cmb = new ComboBox();
+            new LoadBoltMaterialsToCombox(cmb, dt);
+            var bolt = (ComboboxItem)Assert.Single(cmb.Items);
+            Assert.Equal("SA-193 B7  Bolting <= 2 1/2", bolt.Text);
+            Assert.Equal(90, bolt.Value);
+            Assert.Equal("<= 2 1/2", bolt.Size);
+            Assert.Null(bolt.materialClass);
+        }
+
+        [Fact]
+        public void FlangeSizesAreListedAsNps()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Nominal Size", typeof(double));
+            dt.Rows.Add(3, 2.5);
+            var cmb = new ComboBox();
+            new LoadFlangeSizeCombox(cmb, dt);
+            Assert.Equal("NPS 2.5", ((ComboboxItem)cmb.Items[0]).Text);
+            Assert.Equal(3, ((ComboboxItem)cmb.Items[0]).Value);
+        }
+    }
+
     public class TranslationTests
     {
+        public class ReportRow
+        {
+            public string Status { get; set; }
+            public string Case { get; set; }
+            public double Value { get; set; }
+        }
+
+        [Fact]
+        public void ReportWordsBecomeChinese()
+        {
+            var row = new ReportRow { Status = "Yes", Case = "operating, corroded", Value = 1 };
+            new TranslationToChinese(row);
+            Assert.Equal("是", row.Status);
+            Assert.Equal("操作, 腐蚀", row.Case);
+        }
+
         [Fact]
         public void ChineseCaptionsOfAWindowTreeBecomeEnglish()
         {
