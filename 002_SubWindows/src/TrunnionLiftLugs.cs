@@ -109,24 +109,8 @@ namespace SubWindows
         {
             if (cmbComponentAttachedTo.SelectedItem == null)
                 return;
-            FindPart2Tag found = new FindPart2Tag(uc.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
-            allowableStressAmbt = found.Svambt;
-            if (found.cylinderFound != null)
-            {
-                shellOD = 2 * found.cylinderFound.OutsideRadius;
-                shellThickness = Convert.ToDouble(found.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
-                vesselYieldStress = found.cylinderFound.frmCylinderDimensions.Sy;
-            }
-            else if (found.TransitionFound != null)
-            {
-                shellOD = found.TransitionFound.LargeEndID + 2 * found.TransitionFound.ConeThickness;
-                shellThickness = found.TransitionFound.ConeThickness;
-            }
-            else if (found.ellipsoidalHeadFound != null)
-            {
-                shellOD = 2 * (found.ellipsoidalHeadFound.XLength + found.ellipsoidalHeadFound.Headthickness);
-                shellThickness = found.ellipsoidalHeadFound.Headthickness;
-            }
+            LugAttachedPart.ReadShell(uc, cmbComponentAttachedTo.SelectedItem.ToString(), ref allowableStressAmbt, ref shellOD,
+                ref shellThickness, ref vesselYieldStress);
             tpad = chHasPad.Checked ? Convert.ToDouble(txtPadThk_L.Text) : 0;
         }
 
@@ -180,17 +164,7 @@ namespace SubWindows
         /// </summary>
         private double LugElevation(double offset)
         {
-            if (cmbComponentAttachedTo.SelectedItem != null && cmbFrom.SelectedIndex != 2)
-            {
-                FindPart2Tag found = new FindPart2Tag(uc.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
-                if (found.cylinderFound != null)
-                    return cmbFrom.SelectedIndex == 0 ? found.cylinderFound.Z1 + offset : found.cylinderFound.Z2 - offset;
-                if (found.TransitionFound != null)
-                    return cmbFrom.SelectedIndex == 0 ? found.TransitionFound.Z1 + offset : found.TransitionFound.Z2 - offset;
-                if (found.ellipsoidalHeadFound != null)
-                    return found.ellipsoidalHeadFound.existingEllipsoidalElevation + offset;
-            }
-            return offset;
+            return LugAttachedPart.Elevation(uc, cmbComponentAttachedTo.SelectedItem, cmbFrom.SelectedIndex, offset);
         }
 
         public void btnOK_Click(object sender, EventArgs e)
