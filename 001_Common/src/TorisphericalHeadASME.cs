@@ -12,7 +12,7 @@ namespace Common
         /// <summary>
         /// M = (3 + sqrt(L/r)) / 4.
         /// </summary>
-        public double M(double L, double r)
+        private double M(double L, double r)
         {
             return (3 + Math.Sqrt(L / r)) / 4;
         }
@@ -59,7 +59,7 @@ namespace Common
         /// Appendix 1-4(f)(1): the lesser of the knuckle buckling pressure Pck/1.5 and the crown
         /// pressure 2SEt/(LM + 0.2t).
         /// </summary>
-        public double AllowablePressure1_4f(double t, double L, double D, double Et, double Sy, double S, double E, double r)
+        private double AllowablePressure1_4f(double t, double L, double D, double Et, double Sy, double S, double E, double r)
         {
             double beta = Math.Acos((0.5 * D - r) / (L - r));
             double phi = Math.Sqrt(L * t) / r;
