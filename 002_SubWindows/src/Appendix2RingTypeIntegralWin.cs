@@ -1249,26 +1249,6 @@ namespace SubWindows
         {
             new HighLightTextBox(sender, e, ref textBoxClickNumber);
         }
-        private void txtFlgLength_Leave(object sender, EventArgs e)
-        {
-
-        }
-        private void txtHubLength_Leave(object sender, EventArgs e)
-        {
-
-        }
-        private void txtFlgThk_Leave(object sender, EventArgs e)
-        {
-
-        }
-        private void txtThkG0_Leave(object sender, EventArgs e)
-        {
-
-        }
-        private void txtThkG1_Leave(object sender, EventArgs e)
-        {
-
-        }
 
         #endregion
 

@@ -1109,26 +1109,6 @@ namespace SubWindows
 			new HighLightTextBox(sender, e, ref textBoxClickNumber);
 		}
 
-		private void txtFlgLength_Leave(object sender, EventArgs e)
-		{
-		}
-
-		private void txtHubLength_Leave(object sender, EventArgs e)
-		{
-		}
-
-		private void txtFlgThk_Leave(object sender, EventArgs e)
-		{
-		}
-
-		private void txtThkG0_Leave(object sender, EventArgs e)
-		{
-		}
-
-		private void txtThkG1_Leave(object sender, EventArgs e)
-		{
-		}
-
 		private void rdbSketch_CheckedChanged(object sender, EventArgs e)
 		{
 			// CheckedChanged fires for both the button being cleared and the one being set, and

@@ -1267,32 +1267,6 @@ namespace SubWindows
             Common.HighLightTextBox highLightTextBox = new Common.HighLightTextBox(sender, e, ref textBoxClickNumber);
         }
 
-
-        private void txtFlgLength_Leave(object sender, EventArgs e)
-        {
-
-        }
-
-        private void txtHubLength_Leave(object sender, EventArgs e)
-        {
-
-        }
-
-        private void txtFlgThk_Leave(object sender, EventArgs e)
-        {
-
-        }
-
-        private void txtThkG0_Leave(object sender, EventArgs e)
-        {
-
-        }
-
-        private void txtThkG1_Leave(object sender, EventArgs e)
-        {
-
-        }
-
         private void rdbSketch_CheckedChanged(object sender, EventArgs e)
         {
             System.Windows.Forms.RadioButton selectedRadioButton = sender as System.Windows.Forms.RadioButton;
@@ -1301,16 +1275,6 @@ namespace SubWindows
                 DimensionCorrection();
                 ClearAndRedrawing();
             }
-        }
-
-        private void btnClear_Click(object sender, EventArgs e)
-        {
-            ClearAndRedrawing();
-        }
-
-        private void btnRegen_Click(object sender, EventArgs e)
-        {
-            ClearAndRedrawing();
         }
 
         private void btnBoltLookUp_TextChanged(object sender, EventArgs e)

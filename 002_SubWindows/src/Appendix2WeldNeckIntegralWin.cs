@@ -310,7 +310,7 @@ namespace SubWindows
             // The shell thickness and inside diameter from the attached cylinder are needed before
             // the default sizes are looked up.
             FindCylinder cyls = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            if (cyls != null)
+            if (cyls.cylinderFound != null)
             {
                 tn = Convert.ToDouble(cyls.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
                 currentShellID = cyls.cylinderFound.InnerDiameter;
@@ -819,25 +819,6 @@ namespace SubWindows
             HighLightTextBox obj = new HighLightTextBox(sender, e, ref textBoxClickNumber);
         }
 
-        private void txtFlgLength_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void txtHubLength_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void txtFlgThk_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void txtThkG0_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void txtThkG1_Leave(object sender, EventArgs e)
-        {
-        }
         private void DimensionCorrection()
         {
             this.lbThkG0_L.Text = tn.ToString(txtDataFmt) + objUnitStrings.unitL;
@@ -944,15 +925,6 @@ namespace SubWindows
                 }
             }
 
-
-        }
-
-        private void rdbSketch_CheckedChanged(object sender, EventArgs e)
-        {
-
-        }
-        private void displayAllLables()
-        {
 
         }
 
