@@ -80,17 +80,6 @@ namespace SubWindows
             this.Close();
         }
 
-        private void txtBoxFormula_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            new TxtBoxFormulaKeyPress(sender, e);
-        }
-
-        private void txtBoxFormula_Leave(object sender, EventArgs e)
-        {
-            new TxtBoxFormulaLeave(sender, e, uc1.ud.units);
-            textBoxClickNumber = 0;
-        }
-
         private void txtBox_KeyDown(object sender, KeyEventArgs e)
         {
             new EnterAsTabKeyDown(sender, e);
@@ -104,17 +93,6 @@ namespace SubWindows
         private void txtBox_Leave(object sender, EventArgs e)
         {
             new TxtBoxLeave(sender, e);
-            textBoxClickNumber = 0;
-        }
-
-        private void txtSignBox_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            new TxtSignBoxKeyPress(sender, e);
-        }
-
-        private void txtBoxSign_Leave(object sender, EventArgs e)
-        {
-            new TxtBoxSignLeave(sender, e);
             textBoxClickNumber = 0;
         }
 

@@ -76,17 +76,6 @@ namespace SubWindows
             this.Close();
         }
 
-        private void txtBoxFormula_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            new TxtBoxFormulaKeyPress(sender, e);
-        }
-
-        private void txtBoxFormula_Leave(object sender, EventArgs e)
-        {
-            new TxtBoxFormulaLeave(sender, e, uc1.ud.units);
-            textBoxClickNumber = 0;
-        }
-
         private void txtBox_KeyDown(object sender, KeyEventArgs e)
         {
             new EnterAsTabKeyDown(sender, e);
