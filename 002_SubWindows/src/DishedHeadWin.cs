@@ -161,51 +161,7 @@ namespace SubWindows
 
         private void cmbHeadMaterial_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler)
-            {
-                return;
-            }
-            if (cmbHeadMaterial.SelectedIndex == 0 || cmbHeadMaterial.SelectedIndex == 1)
-            {
-                Cursor = Cursors.WaitCursor;
-                if (cmbHeadMaterial.SelectedIndex == 1)
-                {
-                    ASMEMaterialsWin frmASME = new ASMEMaterialsWin();
-                    frmASME.uc = uc1;
-                    frmASME.currentCode = currentCode;
-                    frmASME.ShowDialog();
-                    frmASME.Dispose();
-                }
-                else
-                {
-                    UserDefinedMaterialWin frmUserDefined = new UserDefinedMaterialWin();
-                    frmUserDefined.RefToPreviousForm = this;
-                    frmUserDefined.uc = uc1;
-                    frmUserDefined.ShowDialog();
-                    frmUserDefined.Dispose();
-                }
-                Cursor = Cursors.Default;
-                dontRunHandler = true;
-                cmbHeadMaterial.Items.Clear();
-                cmbHeadMaterial.Items.AddRange(uc1.cmbPadMaterial.Items.Cast<ComboboxItem>().ToArray());
-                for (int i = 2; i < cmbHeadMaterial.Items.Count; i++)
-                {
-                    if (Convert.ToInt32(((ComboboxItem)cmbHeadMaterial.Items[i]).Value) == selectedMaterialValue)
-                    {
-                        cmbHeadMaterial.SelectedIndex = i;
-                        break;
-                    }
-                }
-                if (cmbHeadMaterial.SelectedIndex < 2 && cmbHeadMaterial.Items.Count > 2)
-                {
-                    cmbHeadMaterial.SelectedIndex = 2;
-                }
-                dontRunHandler = false;
-            }
-            if (cmbHeadMaterial.SelectedIndex >= 2)
-            {
-                selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbHeadMaterial.SelectedItem).Value);
-            }
+            selectedMaterialValue = PVPUtility.MaterialSelected(this, cmbHeadMaterial, uc1, currentCode, selectedMaterialValue, ref dontRunHandler);
         }
 
         #region Event handler for TextBoxes

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Media.Media3D;
 using System.Reflection;
 using System.Windows.Forms;
@@ -536,6 +537,61 @@ namespace SubWindows
             lookupStart = tempstring.IndexOf(checkitem);
             string outstring = tempstring.Substring(lookupStart + 1);
             return outstring;
+        }
+
+        /// <summary>
+        /// Index 0 of a material list opens a user defined material, index 1 the material
+        /// database; both reload the list from the main control and reselect the last material.
+        /// Returns the value of the material now selected.
+        /// </summary>
+        public static int MaterialSelected(Form form, ComboBox cmbMaterial, UserControl1 uc, string currentCode, int selectedMaterialValue, ref bool dontRunHandler)
+        {
+            if (dontRunHandler)
+            {
+                return selectedMaterialValue;
+            }
+            if (cmbMaterial.SelectedIndex == 0 || cmbMaterial.SelectedIndex == 1)
+            {
+                form.Cursor = Cursors.WaitCursor;
+                if (cmbMaterial.SelectedIndex == 1)
+                {
+                    ASMEMaterialsWin frmASME = new ASMEMaterialsWin();
+                    frmASME.uc = uc;
+                    frmASME.currentCode = currentCode;
+                    frmASME.ShowDialog();
+                    frmASME.Dispose();
+                }
+                else
+                {
+                    UserDefinedMaterialWin frmUserDefined = new UserDefinedMaterialWin();
+                    frmUserDefined.RefToPreviousForm = form;
+                    frmUserDefined.uc = uc;
+                    frmUserDefined.ShowDialog();
+                    frmUserDefined.Dispose();
+                }
+                form.Cursor = Cursors.Default;
+                dontRunHandler = true;
+                cmbMaterial.Items.Clear();
+                cmbMaterial.Items.AddRange(uc.cmbPadMaterial.Items.Cast<ComboboxItem>().ToArray());
+                for (int i = 2; i < cmbMaterial.Items.Count; i++)
+                {
+                    if (Convert.ToInt32(((ComboboxItem)cmbMaterial.Items[i]).Value) == selectedMaterialValue)
+                    {
+                        cmbMaterial.SelectedIndex = i;
+                        break;
+                    }
+                }
+                if (cmbMaterial.SelectedIndex < 2 && cmbMaterial.Items.Count > 2)
+                {
+                    cmbMaterial.SelectedIndex = 2;
+                }
+                dontRunHandler = false;
+            }
+            if (cmbMaterial.SelectedIndex >= 2)
+            {
+                selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
+            }
+            return selectedMaterialValue;
         }
     }
 }

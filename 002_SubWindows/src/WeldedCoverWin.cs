@@ -226,51 +226,7 @@ namespace SubWindows
 
         private void cmbMaterial_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (dontRunHandler)
-            {
-                return;
-            }
-            if (cmbMaterial.SelectedIndex == 0 || cmbMaterial.SelectedIndex == 1)
-            {
-                Cursor = Cursors.WaitCursor;
-                if (cmbMaterial.SelectedIndex == 1)
-                {
-                    ASMEMaterialsWin frmASME = new ASMEMaterialsWin();
-                    frmASME.uc = uc1;
-                    frmASME.currentCode = currentCode;
-                    frmASME.ShowDialog();
-                    frmASME.Dispose();
-                }
-                else
-                {
-                    UserDefinedMaterialWin frmUserDefined = new UserDefinedMaterialWin();
-                    frmUserDefined.RefToPreviousForm = this;
-                    frmUserDefined.uc = uc1;
-                    frmUserDefined.ShowDialog();
-                    frmUserDefined.Dispose();
-                }
-                Cursor = Cursors.Default;
-                dontRunHandler = true;
-                cmbMaterial.Items.Clear();
-                cmbMaterial.Items.AddRange(uc1.cmbPadMaterial.Items.Cast<ComboboxItem>().ToArray());
-                for (int i = 2; i < cmbMaterial.Items.Count; i++)
-                {
-                    if (Convert.ToInt32(((ComboboxItem)cmbMaterial.Items[i]).Value) == selectedMaterialValue)
-                    {
-                        cmbMaterial.SelectedIndex = i;
-                        break;
-                    }
-                }
-                if (cmbMaterial.SelectedIndex < 2 && cmbMaterial.Items.Count > 2)
-                {
-                    cmbMaterial.SelectedIndex = 2;
-                }
-                dontRunHandler = false;
-            }
-            if (cmbMaterial.SelectedIndex >= 2)
-            {
-                selectedMaterialValue = Convert.ToInt32(((ComboboxItem)cmbMaterial.SelectedItem).Value);
-            }
+            selectedMaterialValue = PVPUtility.MaterialSelected(this, cmbMaterial, uc1, currentCode, selectedMaterialValue, ref dontRunHandler);
         }
 
         #region Event handler for TextBoxes
