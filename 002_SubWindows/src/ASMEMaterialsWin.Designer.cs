@@ -17,64 +17,23 @@ namespace SubWindows
 
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
-            this.txtFilter = new System.Windows.Forms.TextBox();
             this.dgvMaterials = new System.Windows.Forms.DataGridView();
-            this.label2 = new System.Windows.Forms.Label();
-            this.lbCount = new System.Windows.Forms.Label();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMaterials)).BeginInit();
             this.SuspendLayout();
             // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 15);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 13);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "材料名称";
-            // 
-            // txtFilter
-            // 
-            this.txtFilter.Location = new System.Drawing.Point(100, 12);
-            this.txtFilter.Name = "txtFilter";
-            this.txtFilter.Size = new System.Drawing.Size(200, 20);
-            this.txtFilter.TabIndex = 2;
-            this.txtFilter.Text = "";
-            this.txtFilter.TextChanged += new System.EventHandler(this.txtFilter_TextChanged);
-            // 
             // dgvMaterials
             // 
-            this.dgvMaterials.Location = new System.Drawing.Point(12, 40);
+            this.dgvMaterials.Location = new System.Drawing.Point(12, 12);
             this.dgvMaterials.Name = "dgvMaterials";
-            this.dgvMaterials.Size = new System.Drawing.Size(660, 380);
+            this.dgvMaterials.Size = new System.Drawing.Size(660, 408);
             this.dgvMaterials.TabIndex = 3;
             this.dgvMaterials.AllowUserToAddRows = false;
             this.dgvMaterials.AllowUserToDeleteRows = false;
             this.dgvMaterials.RowHeadersVisible = false;
             this.dgvMaterials.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
-            this.dgvMaterials.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMaterials_CellValueChanged);
             this.dgvMaterials.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvMaterials_CurrentCellDirtyStateChanged);
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 433);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(60, 13);
-            this.label2.TabIndex = 4;
-            this.label2.Text = "所选材料的数量=";
-            // 
-            // lbCount
-            // 
-            this.lbCount.AutoSize = true;
-            this.lbCount.Location = new System.Drawing.Point(130, 433);
-            this.lbCount.Name = "lbCount";
-            this.lbCount.Size = new System.Drawing.Size(60, 13);
-            this.lbCount.TabIndex = 5;
-            this.lbCount.Text = "0";
             // 
             // btnOK
             // 
@@ -102,11 +61,7 @@ namespace SubWindows
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(684, 462);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.txtFilter);
             this.Controls.Add(this.dgvMaterials);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.lbCount);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
@@ -124,11 +79,7 @@ namespace SubWindows
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtFilter;
         private System.Windows.Forms.DataGridView dgvMaterials;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lbCount;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
     }

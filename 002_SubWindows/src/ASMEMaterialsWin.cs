@@ -55,26 +55,6 @@ namespace SubWindows
             {
                 dgvMaterials.Columns["Row"].Visible = false;
             }
-            CountSelected();
-        }
-
-        private void CountSelected()
-        {
-            int n = 0;
-            foreach (DataRow row in materials.Rows)
-            {
-                if ((bool)row["Selected"])
-                {
-                    n++;
-                }
-            }
-            lbCount.Text = n.ToString();
-        }
-
-        private void txtFilter_TextChanged(object sender, EventArgs e)
-        {
-            string text = txtFilter.Text.Replace("'", "''");
-            materials.DefaultView.RowFilter = text.Length == 0 ? "" : "[Spec No] LIKE '%" + text + "%'";
         }
 
         private void dgvMaterials_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -82,14 +62,6 @@ namespace SubWindows
             if (dgvMaterials.IsCurrentCellDirty)
             {
                 dgvMaterials.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            }
-        }
-
-        private void dgvMaterials_CellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (materials != null)
-            {
-                CountSelected();
             }
         }
 

@@ -51,10 +51,6 @@ namespace SubWindows
             Units = uc1.ud.units;
             DesignPressure = uc1.ud.designPressure;
             ExternalPressure = uc1.ud.extDesignPressure;
-            if (d == null)
-            {
-                return;
-            }
             Orientation = d.rdHorizonal ? (cn ? "水平" : "Horizontal") : (cn ? "垂直" : "Vertical");
             CalculateMAWP = d.chCalculateMAWP ? yes : no;
             CalculateMAP = d.chCalculateMAP ? yes : no;
@@ -62,9 +58,9 @@ namespace SubWindows
             string[] nozzleModes = cn
                 ? new[] { "MAP 或 MAWP 中较大者", "仅设计压力", "腔室 MAWP" }
                 : new[] { "The greater of MAP or MAWP", "Design pressure only", "Chamber MAWP" };
-            DesignNozzlesFor = d.cmbDesignNozzleFor >= 0 && d.cmbDesignNozzleFor < nozzleModes.Length ? nozzleModes[d.cmbDesignNozzleFor] : "";
-            ShopTest = d.cmbShopPneuHydrotest >= 0 && d.cmbShopPneuHydrotest < testMethods.Length ? testMethods[d.cmbShopPneuHydrotest] : "";
-            FieldTest = d.cmbFieldHydrotestNew >= 0 && d.cmbFieldHydrotestNew < testMethods.Length ? testMethods[d.cmbFieldHydrotestNew] : "";
+            DesignNozzlesFor = nozzleModes[d.cmbDesignNozzleFor];
+            ShopTest = testMethods[d.cmbShopPneuHydrotest];
+            FieldTest = testMethods[d.cmbFieldHydrotestNew];
             FieldTestNew = d.chFieldTestNew ? yes : no;
             TestTemperature = d.txtTestTemperature_T;
             TestLiquidSG = d.txtTestLiquidSG;

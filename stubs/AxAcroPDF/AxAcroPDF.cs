@@ -1,6 +1,6 @@
 // Stand-in for AxAcroPDFLib.AxAcroPDF, the WinForms wrapper of Adobe's ActiveX PDF viewer, which no
-// package registry serves. It is a plain control that keeps the file it was given, the view and
-// the page it was asked for; it does not render the PDF.
+// package registry serves. It is a plain control that keeps the file it was given; it does not
+// render the PDF.
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -15,16 +15,6 @@ namespace AxAcroPDFLib
         public string src { get; set; }
 
         /// <summary>
-        /// The view mode last passed to setView, such as "Fit".
-        /// </summary>
-        public string View { get; private set; }
-
-        /// <summary>
-        /// The page last passed to setCurrentPage, counted from 1.
-        /// </summary>
-        public int CurrentPage { get; private set; }
-
-        /// <summary>
         /// Keeps the path; true when the file exists.
         /// </summary>
         public bool LoadFile(string fileName)
@@ -35,12 +25,10 @@ namespace AxAcroPDFLib
 
         public void setView(string viewMode)
         {
-            View = viewMode;
         }
 
         public void setCurrentPage(int n)
         {
-            CurrentPage = n;
         }
 
         public void BeginInit()

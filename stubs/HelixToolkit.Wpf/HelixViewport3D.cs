@@ -147,7 +147,7 @@ namespace HelixToolkit.Wpf
 
         /// <summary>
         /// Saves the view to a file whose extension picks the format: a picture (.png, .jpg,
-        /// .jpeg, .bmp, .tif, .tiff, .gif) of the control as shown, the scene as XAML (.xaml), or
+        /// .jpeg) of the control as shown, the scene as XAML (.xaml), or
         /// its meshes as OBJ with an MTL file beside it (.obj).
         /// </summary>
         public void Export(string fileName)
@@ -161,16 +161,6 @@ namespace HelixToolkit.Wpf
                 case ".jpg":
                 case ".jpeg":
                     ExportPicture(fileName, new JpegBitmapEncoder());
-                    break;
-                case ".bmp":
-                    ExportPicture(fileName, new BmpBitmapEncoder());
-                    break;
-                case ".tif":
-                case ".tiff":
-                    ExportPicture(fileName, new TiffBitmapEncoder());
-                    break;
-                case ".gif":
-                    ExportPicture(fileName, new GifBitmapEncoder());
                     break;
                 case ".xaml":
                     using (var stream = File.Create(fileName))

@@ -1,5 +1,5 @@
 // Stand-in for HelixToolkit.Wpf, which no package registry serves: a truncated cone standing on
-// Origin along Normal, from BaseRadius up to TopRadius over Height, with optional end caps.
+// Origin along Z, from BaseRadius up to TopRadius over Height, with optional end caps.
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media.Media3D;
@@ -17,14 +17,8 @@ namespace HelixToolkit.Wpf
         public static readonly DependencyProperty HeightProperty = DependencyProperty.Register(
             "Height", typeof(double), typeof(TruncatedConeVisual3D), new UIPropertyMetadata(2.0, GeometryChanged));
 
-        public static readonly DependencyProperty NormalProperty = DependencyProperty.Register(
-            "Normal", typeof(Vector3D), typeof(TruncatedConeVisual3D), new UIPropertyMetadata(new Vector3D(0, 0, 1), GeometryChanged));
-
         public static readonly DependencyProperty OriginProperty = DependencyProperty.Register(
             "Origin", typeof(Point3D), typeof(TruncatedConeVisual3D), new UIPropertyMetadata(new Point3D(0, 0, 0), GeometryChanged));
-
-        public static readonly DependencyProperty ThetaDivProperty = DependencyProperty.Register(
-            "ThetaDiv", typeof(int), typeof(TruncatedConeVisual3D), new UIPropertyMetadata(35, GeometryChanged));
 
         public static readonly DependencyProperty TopCapProperty = DependencyProperty.Register(
             "TopCap", typeof(bool), typeof(TruncatedConeVisual3D), new UIPropertyMetadata(true, GeometryChanged));
@@ -50,22 +44,10 @@ namespace HelixToolkit.Wpf
             set { SetValue(HeightProperty, value); }
         }
 
-        public Vector3D Normal
-        {
-            get { return (Vector3D)GetValue(NormalProperty); }
-            set { SetValue(NormalProperty, value); }
-        }
-
         public Point3D Origin
         {
             get { return (Point3D)GetValue(OriginProperty); }
             set { SetValue(OriginProperty, value); }
-        }
-
-        public int ThetaDiv
-        {
-            get { return (int)GetValue(ThetaDivProperty); }
-            set { SetValue(ThetaDivProperty, value); }
         }
 
         public bool TopCap
@@ -100,7 +82,7 @@ namespace HelixToolkit.Wpf
             }
 
             var builder = new MeshBuilder();
-            builder.AddRevolvedGeometry(profile, null, Origin, Normal, ThetaDiv);
+            builder.AddRevolvedGeometry(profile, null, Origin, new Vector3D(0, 0, 1), 35);
             return builder.ToMesh();
         }
     }

@@ -6,39 +6,19 @@ using System.IO;
 
 namespace Microsoft.Reporting.WinForms
 {
-    public class ReportDataSource
-    {
-        public ReportDataSource() { }
-        public ReportDataSource(string name, object value) { Name = name; Value = value; }
-        public string Name { get; set; }
-        public object Value { get; set; }
-    }
+    public class ReportDataSource { }
 
-    public class ReportParameter
-    {
-        public ReportParameter() { }
-        public ReportParameter(string name, string value) { Name = name; Values.Add(value); }
-        public string Name { get; set; }
-        public List<string> Values { get; } = new List<string>();
-    }
+    public class ReportParameter { }
 
-    public class Warning
-    {
-        public string Message { get; set; }
-    }
+    public class Warning { }
 
     public class LocalReport
     {
-        readonly List<ReportParameter> parameters = new List<ReportParameter>();
-
         public string ReportPath { get; set; }
         public bool EnableExternalImages { get; set; }
         public IList<ReportDataSource> DataSources { get; } = new List<ReportDataSource>();
 
-        public void SetParameters(IEnumerable<ReportParameter> reportParameters)
-        {
-            parameters.AddRange(reportParameters);
-        }
+        public void SetParameters(IEnumerable<ReportParameter> reportParameters) { }
 
         public byte[] Render(string format, string deviceInfo, out string mimeType, out string encoding,
             out string fileNameExtension, out string[] streams, out Warning[] warnings)

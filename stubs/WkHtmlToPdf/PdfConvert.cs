@@ -35,11 +35,6 @@ namespace Codaxy.WkHtmlToPdf
         public static void ConvertHtmlToPdf(PdfDocument document, PdfOutput output, PdfDocument coverPage, bool inChineseReport)
         {
             string target = Path.GetFullPath(output.OutputFilePath);
-            if (coverPage == null)
-            {
-                Render(document.Html, target);
-                return;
-            }
             string cover = target + ".cover.pdf", body = target + ".body.pdf";
             Render(coverPage.Html, cover);
             Render(document.Html, body);
