@@ -244,11 +244,14 @@ namespace SubWindows
         /// <summary>
         /// Opens a part's window over the canvas; its OK adds the part to SolidModels. The window
         /// is not disposed: the part keeps it (frmNozzleTypesWin, frmAppendix2FlangeWin, ...) and
-        /// disposing a shown form empties its combo boxes.
+        /// disposing a shown form empties its combo boxes. The window is a plain dialog, so
+        /// ud.isPVPUI is false while it is open and follows the tabbed-windows command again after.
         /// </summary>
         private void ShowPartWindow(Form frm)
         {
+            uc.ud.isPVPUI = false;
             frm.ShowDialog();
+            uc.ud.isPVPUI = mnuTabbedWindows.Checked;
         }
 
         private void mnuCylinder_Click(object sender, EventArgs e)

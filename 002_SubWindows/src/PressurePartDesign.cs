@@ -410,8 +410,8 @@ namespace SubWindows
 
         /// <summary>
         /// Closes a part's forms once its OK has been applied: the tab dialog in the tabbed UI,
-        /// otherwise the form itself. isPVPUI is on by default and uc.frmTabs keeps the last tab
-        /// dialog after it closed, so only a form set inside a tab page (not TopLevel) closes it.
+        /// otherwise the form itself. Only a form set inside a tab page (not TopLevel) closes the
+        /// tab dialog.
         /// </summary>
         internal static void CloseAfterOK(UserControl1 uc, Form frm)
         {

@@ -178,6 +178,7 @@ namespace SubWindows
             frmTabs.ShowDialog();
 
             frmTabs.Dispose();
+            uc.frmTabs = null;
         }
         private void tb2_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -220,6 +220,7 @@ namespace SubWindows
             // it. Dispose only runs after closing.
             frmTabs.ShowDialog();
             frmTabs.Dispose();
+            uc.frmTabs = null;
 
             #endregion
 

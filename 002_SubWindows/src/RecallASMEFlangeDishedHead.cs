@@ -152,6 +152,7 @@ namespace SubWindows
             // this returns.
             this.frmTabs.ShowDialog();
             this.frmTabs.Dispose();
+            this.uc.frmTabs = null;
         }
 
         private void tb2_SelectedIndexChanged(object sender, EventArgs e)

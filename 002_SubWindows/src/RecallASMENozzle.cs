@@ -24,11 +24,14 @@ namespace SubWindows
 
             // The window reads the part through uc1.hitTested and uc1.testedNozzle; the lines after
             // ShowDialog run once it is closed. The window is not disposed: the rebuilt nozzle keeps
-            // it as its frmNozzleTypesWin.
+            // it as its frmNozzleTypesWin. It is a plain dialog, so ud.isPVPUI is false while it is open.
             NozzleTypesWin clickedMess = new NozzleTypesWin();
             clickedMess.uc1 = uc1;
             clickedMess.minimumNozzleProjection = currentNozzleProjection;
+            bool isPVPUI = uc1.ud.isPVPUI;
+            uc1.ud.isPVPUI = false;
             clickedMess.ShowDialog();
+            uc1.ud.isPVPUI = isPVPUI;
 
             hitTested = false; // so we can still drag model in layout
             testedNozzle.Material = tempHitColour;

@@ -298,6 +298,30 @@ namespace SubWindows
         }
 
         /// <summary>
+        /// While the left button is held on a nozzle, the nozzle under the mouse becomes
+        /// testedNozzle (the part PartLocation acts on) and follows the hit point.
+        /// </summary>
+        private void ViewPort_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            if (e.LeftButton != System.Windows.Input.MouseButtonState.Pressed)
+            {
+                return;
+            }
+            Point point = e.GetPosition((UIElement)sender);
+            VisualTreeHelper.HitTest(ViewPort, null, delegate (HitTestResult result)
+            {
+                RayMeshGeometry3DHitTestResult rayMeshResult = result as RayMeshGeometry3DHitTestResult;
+                if (rayMeshResult != null && rayMeshResult.VisualHit.GetType() == typeof(NozzleASME))
+                {
+                    testedNozzle = (NozzleASME)rayMeshResult.VisualHit;
+                    MoveNozzle(testedNozzle, rayMeshResult.PointHit, this);
+                    return HitTestResultBehavior.Stop;
+                }
+                return HitTestResultBehavior.Continue;
+            }, new PointHitTestParameters(point));
+        }
+
+        /// <summary>
         /// Shows or refreshes the floating location dialog while dimension navigation is on, and
         /// closes it when navigation is off. LocationType is matched as exact literal text, so
         /// callers must pass one of the strings below verbatim.
