@@ -249,7 +249,7 @@ namespace SubWindows
             double Do = ID + 2 * tn - 2 * outerCor;
             double leUsed = le > 0 ? le : L;
             chamberMAEP = PressurePartDesign.CylinderMAEP(leUsed, Do, tn - totalCor_len, selectedMaterialIndex,
-                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress, Sy, uc2);
+                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress, uc2.ud.units == "SI" ? Sy : Sy * 1000.0, uc2);
         }
 
         /// <summary>

@@ -108,9 +108,7 @@ namespace SubWindows
             Samb = new MaterialProperties(hw.txtTestTemp_T.Text, headIndex, uc3.materialTable, uc3).allowableStress;
             if (hw.cmbFlangeMaterial.SelectedItem is ComboboxItem flangeItem)
             {
-                // As the Appendix 2 calculations do: the material row of a flange material is its
-                // value plus one.
-                int flangeIndex = Convert.ToInt32(flangeItem.Value) + 1;
+                int flangeIndex = Convert.ToInt32(flangeItem.Value);
                 Sf = new MaterialProperties(hw.txtInternal_T.Text, flangeIndex, uc3.materialTable, uc3).allowableStress;
                 Sfamb = new MaterialProperties(hw.txtTestTemp_T.Text, flangeIndex, uc3.materialTable, uc3).allowableStress;
             }

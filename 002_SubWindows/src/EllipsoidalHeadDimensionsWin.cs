@@ -213,7 +213,8 @@ namespace SubWindows
                 ID + 2 * innerCor, headRatio, exDesignTemp, bDt, E, uc2);
             double Do = ID + 2 * tsf - 2 * outerCor;
             sfMAEP = PressurePartDesign.CylinderMAEP(le, Do, tsf - totalCor_len, selectedMaterialIndex,
-                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress, 0, uc2);
+                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress,
+                uc2.ud.units == "SI" ? UnitsConverter.psiToMPa(1000.0 * Sy) : 1000.0 * Sy, uc2);
             if (Pe == 0)
             {
                 tre = tde = tresf = tdesf = 0;

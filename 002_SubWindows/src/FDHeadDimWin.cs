@@ -238,7 +238,8 @@ namespace SubWindows
             chamberMAEP = objRatedHeadMAEP.ratedFDHeadMAEP(Pe, tn - totalCor_len, Ro, exDesignTemp, bDt, E, uc2);
             double Do = ID + 2 * tsf - 2 * outerCor;
             sfMAEP = PressurePartDesign.CylinderMAEP(le, Do, tsf - totalCor_len, selectedMaterialIndex,
-                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress, 0, uc2);
+                exDesignTemp, designTemp, coldTemp, bDt, E, allowableStress,
+                uc2.ud.units == "SI" ? UnitsConverter.psiToMPa(1000.0 * Sy) : 1000.0 * Sy, uc2);
             if (Pe == 0)
             {
                 tre = tde = tresf = tdesf = 0;
@@ -439,7 +440,7 @@ namespace SubWindows
                     zTop = attached.TransitionFound.Z2;
                     zBottom = attached.TransitionFound.Z1;
                 }
-                head.headName = "innerHead";
+                head.headName = "internalHead";
                 uc2.hasThirdHead = true;
                 if (rdTopEnd.Checked)
                 {

@@ -64,7 +64,7 @@ namespace SubWindows
         {
             if (dontRunHandler || uc == null) return;
             if (!double.TryParse(txtShellID_L.Text, out double shellID) || !double.TryParse(txtHubThk_L.Text, out double hub)) return;
-            // The Bolts table is in inches.
+            // The Bolts table is in inches, its metric rows (Thread Type 3) in mm and mm².
             double k = IsSI ? 25.4 : 1.0;
             shellID /= k;
             hub /= k;
@@ -77,13 +77,14 @@ namespace SubWindows
             layouts.Columns.Add("Flange OD A" + unit, typeof(double));
             layouts.Columns.Add("Bolt Area Ab" + (IsSI ? " (mm²)" : " (in²)"), typeof(double));
             string thread = (cmbBoltType.SelectedIndex + 1).ToString();
+            double m = thread == "3" ? 25.4 : 1.0;
             foreach (DataRow bolt in uc.ds.Tables["Bolts"].Rows.Cast<DataRow>().Where(r => r["Thread Type"].ToString() == thread))
             {
-                double size = Convert.ToDouble(bolt["Nominal Size"]);
-                double spacing = Convert.ToDouble(bolt["Bolt Spacing"]);
-                double radial = Convert.ToDouble(bolt["Radial Distance h"]);
-                double edge = Convert.ToDouble(bolt["Edge Distance"]);
-                double root = Convert.ToDouble(bolt["Bolt Root Area"]);
+                double size = Convert.ToDouble(bolt["Nominal Size"]) / m;
+                double spacing = Convert.ToDouble(bolt["Bolt Spacing"]) / m;
+                double radial = Convert.ToDouble(bolt["Radial Distance h"]) / m;
+                double edge = Convert.ToDouble(bolt["Edge Distance"]) / m;
+                double root = Convert.ToDouble(bolt["Bolt Root Area"]) / (m * m);
                 double c = shellID + 2 * hub + 2 * radial;
                 int n = 4 * (int)Math.Floor(Math.PI * c / spacing / 4);
                 if (n < 4) continue;

@@ -4,9 +4,9 @@ using System.Data;
 namespace SubWindows
 {
     /// <summary>
-    /// Root area of one bolt (in²) from the reference Bolts table (inch values): the row of the
-    /// chosen thread series ("Thread Type" 1 Series 8, 2 Coarse, 3 Metric, as BoltLookUpWin
-    /// reads it) whose nominal size is the bolt diameter in inches.
+    /// Root area of one bolt (in²) from the reference Bolts table (inch values, the metric rows in
+    /// mm and mm²): the row of the chosen thread series ("Thread Type" 1 Series 8, 2 Coarse,
+    /// 3 Metric, as BoltLookUpWin reads it) whose nominal size is the bolt diameter in inches.
     /// </summary>
     public class GetBoltArea
     {
@@ -23,17 +23,18 @@ namespace SubWindows
                 threadType = "2";
 
             DataTable bolts = uc.ds.Tables["Bolts"];
+            double m = threadType == "3" ? 25.4 : 1.0;
             double nearest = double.MaxValue;
             foreach (DataRow row in bolts.Rows)
             {
                 if (row["Thread Type"].ToString() != threadType)
                     continue;
-                double size = Convert.ToDouble(row["Nominal Size"]);
+                double size = Convert.ToDouble(row["Nominal Size"]) / m;
                 double gap = Math.Abs(size - boltDiameter);
                 if (gap < nearest)
                 {
                     nearest = gap;
-                    Ab_each = Convert.ToDouble(row["Bolt Root Area"]);
+                    Ab_each = Convert.ToDouble(row["Bolt Root Area"]) / (m * m);
                 }
             }
         }

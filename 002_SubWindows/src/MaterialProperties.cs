@@ -126,8 +126,8 @@ namespace SubWindows
         }
 
         /// <summary>
-        /// Modulus of elasticity in psi at tF from the material's external pressure chart in ds
-        /// (columns Temperature, A, B): E = 2B/A at the smallest A of each temperature curve,
+        /// Modulus of elasticity in psi at tF from the material's external pressure chart in ds,
+        /// the table PressurePartDesign.BTable reads (columns Temperature, A, B): E = 2B/A at the smallest A of each temperature curve,
         /// linear between curves and held at the first and last curve. 0 when the chart is not
         /// in ds.
         /// </summary>
@@ -135,7 +135,8 @@ namespace SubWindows
         {
             if (ds == null || !row.Table.Columns.Contains("External Pressure Chart"))
                 return 0;
-            DataTable chart = ds.Tables[row["External Pressure Chart"].ToString()];
+            DataTable chart = PressurePartDesign.ChartTable(ds, row["External Pressure Chart"].ToString(),
+                row["Alloy Desig/UNS No"].ToString(), row["Class/Cond/Temper"].ToString(), CellValue(row, "Min Yield Strength"));
             if (chart == null || chart.Rows.Count == 0)
                 return 0;
             return ChartElasticity(chart, tF);

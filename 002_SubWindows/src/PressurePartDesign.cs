@@ -38,6 +38,19 @@ namespace SubWindows
         /// </summary>
         internal static DataTable BTable(UserControl1 uc, string vChart, string alloyDesig, string class_con, double Sy)
         {
+            DataTable chart = ChartTable(uc.ds, vChart, alloyDesig, class_con, Sy);
+            if (chart == null)
+            {
+                return null;
+            }
+            return chart.DefaultView.ToTable(false, "Temperature", "A", "B");
+        }
+
+        /// <summary>
+        /// The chart table BTable reads, as held in ds; null when ds has no such chart.
+        /// </summary>
+        internal static DataTable ChartTable(DataSet ds, string vChart, string alloyDesig, string class_con, double Sy)
+        {
             string tableName = vChart;
             if (alloyDesig == "A95083")
             {
@@ -54,12 +67,7 @@ namespace SubWindows
                     tableName = vChart + " Sy " + Sy.ToString("F0") + ",000";
                 }
             }
-            DataTable chart = uc.ds.Tables[tableName] ?? uc.ds.Tables[vChart];
-            if (chart == null)
-            {
-                return null;
-            }
-            return chart.DefaultView.ToTable(false, "Temperature", "A", "B");
+            return ds.Tables[tableName] ?? ds.Tables[vChart];
         }
 
         /// <summary>
@@ -326,7 +334,7 @@ namespace SubWindows
                     zTop = attached.TransitionFound.Z2;
                     zBottom = attached.TransitionFound.Z1;
                 }
-                head.headName = "innerHead";
+                head.headName = "internalHead";
                 uc.hasThirdHead = true;
                 if (atTopEnd)
                 {

@@ -206,7 +206,8 @@ namespace SubWindows
             }
             else if (rdSketchC.Checked)
             {
-                C = 0.3;
+                double r = Convert.ToDouble(txtRadius_L.Text);
+                C = r > 3 * td ? (Convert.ToDouble(txtFlgLength_L.Text) > Y ? 0.13 : 0.2) : 0.3;
             }
             else if (rdSketchD.Checked)
             {
