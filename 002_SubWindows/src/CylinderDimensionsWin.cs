@@ -362,7 +362,7 @@ namespace SubWindows
                         frmDims.txtNumberAdd.Text = "1";
                         CopyFieldsTo(frmDims);
                     }
-                    else
+                    else if (!isLoadingFromFile)
                     {
                         frmCylinder.cylinderNumber = uc2.ud.cylinderCount;
                     }
@@ -379,7 +379,10 @@ namespace SubWindows
                     new SelfWeightUpdate(cyl, uc2);
                     uc2.cylinder = cyl;
                     uc2.ud.z1 = cyl.Z2;
-                    uc2.ud.cylinderCount++;
+                    if (!isLoadingFromFile)
+                    {
+                        uc2.ud.cylinderCount++;
+                    }
                     if (!uc2.hasSecondHead)
                     {
                         uc2.ud.topestRightestZ = uc2.ud.z1;

@@ -253,6 +253,7 @@ namespace SubWindows
             this.mnuTabbedWindows.Text = "Tabbed part windows";
             this.mnuTabbedWindows.Click += new System.EventHandler(this.mnuTabbedWindows_Click);
             this.mnuDisplayAll.Checked = true;
+            this.mnuHorizontal.Checked = true;
             this.mnuTabbedWindows.Checked = true;
             // 
             // mnuDesign

@@ -67,13 +67,24 @@ namespace SubWindows
         private void LoadReferenceData()
         {
             uc.ds = AccessDbLoader.LoadFromFile("BoltMaterials.mdb");
+            uc.dsWRC = uc.ds;
+            LoadEditionTables(uc);
+            new LoadGasketToCombox(uc.cmbGasketMaterial, new TextBox(), new TextBox());
+            lbStatus.Text = "Ready";
+        }
+
+        /// <summary>
+        /// The tables of the edition in ud.currentCode and the material combos filled from them;
+        /// PreloadDataBase appends to lstMaterialIndex, so it starts empty.
+        /// </summary>
+        public static void LoadEditionTables(UserControl1 uc)
+        {
+            uc.ud.lstMaterialIndex.Clear();
             new PreloadDataBase(uc);
             new LoadMaterialsToCombox(uc.cmbPadMaterial, uc.materialTable, uc.ud.lstMaterialIndex);
             new LoadMaterialsToCombox(uc.cmbNozzleMaterial, uc.materialTable, uc.ud.lstMaterialIndex);
             new LoadFlangeMaterialsToCombox(uc.cmbFlgMaterial, uc.flangeMaterials);
             new LoadBoltMaterialsToCombox(uc.cmbBoltMaterial, uc.boltMaterials);
-            new LoadGasketToCombox(uc.cmbGasketMaterial, new TextBox(), new TextBox());
-            lbStatus.Text = "Ready";
         }
 
         private string AskFile(FileDialog dlg, string filter)
@@ -85,6 +96,20 @@ namespace SubWindows
         private void mnuNew_Click(object sender, EventArgs e)
         {
             uc.DeleteAlls();
+            UserControl1Data old = uc.ud;
+            uc.ud = new UserControl1Data();
+            uc.ud.units = old.units;
+            uc.ud.currentCode = old.currentCode;
+            uc.ud.lstMaterialIndex = old.lstMaterialIndex;
+            uc.ud.isChineseUI = old.isChineseUI;
+            uc.ud.isChineseReport = old.isChineseReport;
+            uc.ud.isPVPUI = old.isPVPUI;
+            uc.ud.isHorVessel = old.isHorVessel;
+            uc.ud.displayAll = old.displayAll;
+            uc.ud.displayDimsOnly = old.displayDimsOnly;
+            uc.ud.displayTagsOnly = old.displayTagsOnly;
+            uc.ud.displayNone = old.displayNone;
+            uc.ud.dimNavigated = old.dimNavigated;
             uc.fileName = null;
         }
 
@@ -97,6 +122,9 @@ namespace SubWindows
             {
                 uc.ud = (UserControl1Data)new BinaryFormatter().Deserialize(stream);
             }
+            mnuChineseUI.Checked = uc.isChineseUI = uc.ud.isChineseUI;
+            mnuChineseReport.Checked = uc.isChineseReport = uc.ud.isChineseReport;
+            LoadEditionTables(uc);
             uc.fileName = file;
             uc.ImportSolids();
             uc.PositionImported();

@@ -72,6 +72,10 @@ namespace SubWindows
             // Stored even when no component window is open.
             uc.ud.frmSetDesignModeWinData.txtImpactTestTemp_T = txtImpactTestTemp_T.Text;
 
+            // The chosen edition's tables replace those loaded at start.
+            uc.ud.currentCode = cmbASMECode.Text;
+            MainWin.LoadEditionTables(uc);
+
             // Menu items 0, 1 and 2 must stay in the order US Customary, SI, MKS. PerformClick
             // runs the menu handler as if the user chose it. If no button is checked, units are
             // left unchanged.
@@ -347,6 +351,8 @@ namespace SubWindows
             {
                 PVPUtility.ObjectToFormProperties(uc.ud.frmSetDesignModeWinData, this);
             }
+            // The edition list shows the edition in force.
+            cmbASMECode.SelectedItem = uc.ud.currentCode;
             // Runs after the saved values are loaded, so the converted boxes include them.
             if (uc.ud.units == "SI")
             {

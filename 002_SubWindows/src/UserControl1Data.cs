@@ -21,7 +21,7 @@ namespace SubWindows
         // True while the part windows are shown as tab pages of one window (the Recall* classes set
         // it); false shows each window as its own dialog.
         public bool isPVPUI = true;
-        public bool isHorVessel;
+        public bool isHorVessel = true;
         // Which dimensions and tags the canvas shows; exactly one is true.
         public bool displayAll = true;
         public bool displayDimsOnly;
