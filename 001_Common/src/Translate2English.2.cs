@@ -2201,6 +2201,8 @@ namespace Common
             ((System.Windows.Forms.CheckBox)ctrl).Text = "Present When Operating";
           else if (itemText == "在3D草图中使用标识符作为标签")
             ((System.Windows.Forms.CheckBox)ctrl).Text = "Use Identifier as Label in 3D Sketch";
+          else if (itemText == "在3D草图中标注液位")
+            ((System.Windows.Forms.CheckBox)ctrl).Text = "Label Liquid Level in 3D Sketch";
           else if (itemText == "尺寸使用公制单位")
             ((System.Windows.Forms.CheckBox)ctrl).Text = "Dimensions use Metric Units";
           else if (itemText == "表1A")

@@ -67,6 +67,9 @@ namespace SubWindows
             this.mnuPackedBed = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPlatforms = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSeismic = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuWindCode = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLiquidLevel = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSetDatum = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
             this.lbStatus = new System.Windows.Forms.ToolStripLabel();
@@ -323,7 +326,10 @@ namespace SubWindows
             this.mnuTrays,
             this.mnuPackedBed,
             this.mnuPlatforms,
-            this.mnuSeismic});
+            this.mnuSeismic,
+            this.mnuWindCode,
+            this.mnuLiquidLevel,
+            this.mnuSetDatum});
             this.mnuParts.Name = "mnuParts";
             this.mnuParts.Text = "&Parts";
             // 
@@ -465,6 +471,24 @@ namespace SubWindows
             this.mnuSeismic.Text = "Seismic code...";
             this.mnuSeismic.Click += new System.EventHandler(this.mnuSeismic_Click);
             // 
+            // mnuWindCode
+            // 
+            this.mnuWindCode.Name = "mnuWindCode";
+            this.mnuWindCode.Text = "Wind code...";
+            this.mnuWindCode.Click += new System.EventHandler(this.mnuWindCode_Click);
+            // 
+            // mnuLiquidLevel
+            // 
+            this.mnuLiquidLevel.Name = "mnuLiquidLevel";
+            this.mnuLiquidLevel.Text = "Liquid level...";
+            this.mnuLiquidLevel.Click += new System.EventHandler(this.mnuLiquidLevel_Click);
+            // 
+            // mnuSetDatum
+            // 
+            this.mnuSetDatum.Name = "mnuSetDatum";
+            this.mnuSetDatum.Text = "Datum...";
+            this.mnuSetDatum.Click += new System.EventHandler(this.mnuSetDatum_Click);
+            // 
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -585,6 +609,9 @@ namespace SubWindows
         private System.Windows.Forms.ToolStripMenuItem mnuPackedBed;
         private System.Windows.Forms.ToolStripMenuItem mnuPlatforms;
         private System.Windows.Forms.ToolStripMenuItem mnuSeismic;
+        private System.Windows.Forms.ToolStripMenuItem mnuWindCode;
+        private System.Windows.Forms.ToolStripMenuItem mnuLiquidLevel;
+        private System.Windows.Forms.ToolStripMenuItem mnuSetDatum;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripProgressBar progressBar;
         private System.Windows.Forms.ToolStripLabel lbStatus;

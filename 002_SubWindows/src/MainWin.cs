@@ -365,5 +365,20 @@ namespace SubWindows
         {
             ShowPartWindow(new SeismicCodeWin { uc1 = uc });
         }
+
+        private void mnuWindCode_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new WindCodeWin { uc1 = uc });
+        }
+
+        private void mnuLiquidLevel_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new LiquidLevelWin { uc1 = uc });
+        }
+
+        private void mnuSetDatum_Click(object sender, EventArgs e)
+        {
+            ShowPartWindow(new SetDatumWin { uc1 = uc });
+        }
     }
 }
