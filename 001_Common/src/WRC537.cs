@@ -227,7 +227,7 @@ namespace Common
                 // U is the nondimensional attachment parameter ro / sqrt(Rms * Ts). It is the
                 // variable of the rational curve fits evaluated in YU, so it must be set before
                 // any YU call.
-                U = ro / Math.Sqrt(Rms / Ts);
+                U = ro / Math.Sqrt(Rms * Ts);
                 Tao = rm / t;
                 Lou = Ts / t;
             }
@@ -236,7 +236,7 @@ namespace Common
                 // A square attachment is mapped to an equivalent round one by dividing the side
                 // dimension c1 by 0.875. This reads c1 from the cylinder section, so c1 must be
                 // set even for a sphere.
-                U = c1 / 0.875 / Math.Sqrt(Rms / Ts);
+                U = c1 / 0.875 / Math.Sqrt(Rms * Ts);
                 Tao = rm / t / 0.875;
                 Lou = Ts / t;
             }

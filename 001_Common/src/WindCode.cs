@@ -74,10 +74,10 @@ namespace Common
             d = c1 * Math.Pow((33 / z_Height), (1.0 / 6.0));
 
             /*Longitudinal Turbulence Intensity*/
-            Lz = l * Math.Pow(z_Height / 33.0, Math.E);
+            Lz = l * Math.Pow(z_Height / 33.0, e1);
 
             /*Background Response Factor*/
-            Q = Math.Sqrt(1.0 / (1.0 + 0.63 * (Math.Pow((b1 + this.h) / Lz, e1))));
+            Q = Math.Sqrt(1.0 / (1.0 + 0.63 * (Math.Pow((b1 + this.h) / Lz, 0.63))));
 
             /*Gust Effect Factor*/
             G = 0.925 * (1 + 1.7 * gQ * d * Q) / (1 + 1.7 * gv * d);

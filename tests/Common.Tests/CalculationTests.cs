@@ -211,6 +211,8 @@ namespace Common.Tests
                 I = 1, P = 2, Ri = 500, T = 10
             };
             wrc.WRC537SphericalShell();
+            // U = ro / sqrt(Rm T) = 50 / sqrt(500 * 10).
+            Assert.Equal(0.7071067812, wrc.U, 9);
             double sNP = 0.3 * 1000 / 100, sMP = 0.4 * 6 * 1000 / 100;
             Assert.Equal(100, wrc.Sc, 9);
             Assert.Equal(50, wrc.SL, 9);
@@ -236,6 +238,17 @@ namespace Common.Tests
             open.WindPressure();
             Assert.True(storm.Wp > 16);
             Assert.True(open.Wp > storm.Wp);
+        }
+
+        [Fact]
+        public void WindPressureTakesTheAsce7GustFactor()
+        {
+            // Exposure B, h = 440: z = 264, d = 0.30 (33/264)^(1/6) = 0.2121320, Lz = 320 (8)^(1/3) = 640,
+            // Q = sqrt(1 / (1 + 0.63 (440.45/640)^0.63)) = 0.8170813, G = 0.8318067;
+            // Kz = 2.01 at Z = zg, so Wp = 0.6 * 0.00256 * 2.01 * 100^2 * G = 25.680866.
+            var wind = new WindCode { h = 440, Kzt = 1, Kd = 1, V = 100, Cf = 1, Z = 1200, cmbExposureSelectedItem = "B" };
+            wind.WindPressure();
+            Assert.Equal(25.680866, wind.Wp, 5);
         }
 
         [Fact]
