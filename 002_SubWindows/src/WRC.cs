@@ -96,6 +96,10 @@ namespace SubWindows
                 {
                     Sl_max = saUser;
                 }
+                if (frmLoads.chUserDefinedSIF.Checked && double.TryParse(frmLoads.txtNozzleSIF.Text, out double sifUser))
+                {
+                    I = sifUser;
+                }
             }
             Smax = 3.0 * S;
 
@@ -134,7 +138,7 @@ namespace SubWindows
                 Mc = v[3];
                 ML = v[4];
                 Mt = v[5];
-                WRC537Attachment(uc, onSphere, ns.Ri + ns.t / 2.0, Tshell, ns.Ri, rAttach, 0, 0, ns.tn);
+                WRC537Attachment(uc, onSphere, ns.Ri + Tshell / 2.0, Tshell, ns.Ri, rAttach, 0, 0, ns.tn);
                 if (governing == null || WRC537obj.Pl_Pb_Q > governing.Pl_Pb_Q)
                 {
                     governing = WRC537obj;
@@ -167,9 +171,7 @@ namespace SubWindows
             this.c1 = c1;
             this.c2 = c2;
             WRC537 w = new WRC537();
-            // The WRC 537 curve tables are read from uc.dsWRC, or from the reference data set
-            // when they were loaded with it.
-            w.dsWRC = uc.dsWRC != null && uc.dsWRC.Tables.Contains("F3C_orig") ? uc.dsWRC : uc.ds;
+            w.dsWRC = uc.dsWRC;
             w.I = I;
             w.P = P;
             w.Ri = Ri;
@@ -177,14 +179,6 @@ namespace SubWindows
             w.Pr = Pr;
             w.MT = Mt;
             bool round = isRoundAttch || c1 <= 0;
-            if (w.dsWRC == null || !w.dsWRC.Tables.Contains(onSphere ? (isHollowAttch ? "SP1" : "SR2") : (round ? "F3C_orig" : "Table7")))
-            {
-                // Without the curve tables there is nothing to evaluate; the check reports it.
-                WRC537obj = w;
-                curvesMissing = true;
-                Summarize();
-                return;
-            }
             if (onSphere)
             {
                 w.isRoundAttch = round;
@@ -243,8 +237,6 @@ namespace SubWindows
             Summarize();
         }
 
-        private bool curvesMissing;
-
         private void Summarize()
         {
             Pl_x = WRC537obj.Sxm_max;
@@ -253,7 +245,7 @@ namespace SubWindows
             Pl_Pb_Q = WRC537obj.Pl_Pb_Q;
             if (Sl_max <= 0) Sl_max = 1.5 * S;
             if (Smax <= 0) Smax = 3.0 * S;
-            IsOverStressed = curvesMissing ? "N/A" : ((Pl > Sl_max || Pl_Pb_Q > Smax) ? "Yes" : "No");
+            IsOverStressed = (Pl > Sl_max || Pl_Pb_Q > Smax) ? "Yes" : "No";
         }
 
         private static double MaxAbs(params double[] values)
