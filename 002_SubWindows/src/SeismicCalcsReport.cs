@@ -232,11 +232,10 @@ namespace SubWindows
             c.SD1 = 2.0 / 3.0 * c.SM1;
             double userSDS = Num(d.txtLine10, 0.0);
             if (userSDS > 0) c.SDS = userSDS;
-            // ASD weight factors: D + 0.7 Ev and the minimum weight less 0.7 Ev, Ev = (force
-            // multiplier) SDS D when vertical accelerations are considered.
-            double vertical = d.chConsiderVertAcc == true ? 0.7 * Num(d.txtForceMultiplier, 0.2) * c.SDS : 0.0;
-            c.FactorCompressiveSide = 1.0 + vertical;
-            c.FactorTensileSide = Num(d.txtMinimumWeightMultiplier, 0.6) - vertical;
+            // ASD weight factors: D + 0.7 Ev, Ev = (force multiplier) SDS D when vertical
+            // accelerations are considered, and 0.6 D less 0.7 (minimum weight multiplier) SDS D.
+            c.FactorCompressiveSide = 1.0 + (d.chConsiderVertAcc == true ? 0.7 * Num(d.txtForceMultiplier, 0.2) * c.SDS : 0.0);
+            c.FactorTensileSide = 0.6 - 0.7 * Num(d.txtMinimumWeightMultiplier, 0.2) * c.SDS;
             c.SDCS = Category(c.SDS, new[] { 0.167, 0.33, 0.50 }, c.S1, c.Ip);
             c.SDC1 = Category(c.SD1, new[] { 0.067, 0.133, 0.20 }, c.S1, c.Ip);
             c.SDC = string.CompareOrdinal(c.SDCS, c.SDC1) >= 0 ? c.SDCS : c.SDC1;

@@ -99,7 +99,7 @@ namespace SubWindows
             this.txtMinimumWeightMultiplier.Name = "txtMinimumWeightMultiplier";
             this.txtMinimumWeightMultiplier.Size = new System.Drawing.Size(90, 20);
             this.txtMinimumWeightMultiplier.TabIndex = 2;
-            this.txtMinimumWeightMultiplier.Text = "0.6";
+            this.txtMinimumWeightMultiplier.Text = "0.2";
             this.txtMinimumWeightMultiplier.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBox_KeyDown);
             this.txtMinimumWeightMultiplier.MouseCaptureChanged += new System.EventHandler(this.txtBox_MouseCaptureChanged);
             this.txtMinimumWeightMultiplier.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBox_KeyPress);
