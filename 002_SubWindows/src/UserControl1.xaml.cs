@@ -525,6 +525,9 @@ namespace SubWindows
             this.numberOfHead = 1;
             this.ud.cylinderCount = 1;
             this.ud.circPlatformCount = 1;
+            this.oprWeightNewBase = this.oprWeightNewTop = this.oprWeightCorBase = this.oprWeightCorTop = 0;
+            this.emptyWeightNewBase = this.emptyWeightNewTop = this.emptyWeightCorBase = this.emptyWeightCorTop = 0;
+            this.testWeightNewBase = this.testWeightNewTop = this.testWeightCorBase = this.testWeightCorTop = 0;
 
             this.hasFirstHead = false;
             this.hasSecondHead = false;
