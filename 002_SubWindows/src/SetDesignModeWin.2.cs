@@ -72,9 +72,12 @@ namespace SubWindows
             // Stored even when no component window is open.
             uc.ud.frmSetDesignModeWinData.txtImpactTestTemp_T = txtImpactTestTemp_T.Text;
 
-            // The chosen edition's tables replace those loaded at start.
-            uc.ud.currentCode = cmbASMECode.Text;
-            MainWin.LoadEditionTables(uc);
+            // A newly chosen edition's tables replace those loaded before.
+            if (cmbASMECode.Text != uc.ud.currentCode)
+            {
+                uc.ud.currentCode = cmbASMECode.Text;
+                MainWin.LoadEditionTables(uc);
+            }
 
             // Menu items 0, 1 and 2 must stay in the order US Customary, SI, MKS. PerformClick
             // runs the menu handler as if the user chose it. If no button is checked, units are

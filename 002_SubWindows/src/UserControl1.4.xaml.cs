@@ -297,28 +297,40 @@ namespace SubWindows
             DisplayDimsTags();
         }
 
+        private NozzleASME draggedNozzle;
+
         /// <summary>
-        /// While the left button is held on a nozzle, the nozzle under the mouse becomes
-        /// testedNozzle (the part PartLocation acts on) and follows the hit point.
+        /// A left press on a nozzle grabs it for ViewPort_MouseMove; the press is then not the
+        /// camera's, so the view does not turn while the nozzle is dragged.
+        /// </summary>
+        private void ViewPort_PreviewMouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            RayMeshGeometry3DHitTestResult hit = VisualTreeHelper.HitTest(ViewPort, e.GetPosition(ViewPort)) as RayMeshGeometry3DHitTestResult;
+            draggedNozzle = hit == null ? null : hit.VisualHit as NozzleASME;
+            e.Handled = draggedNozzle != null;
+        }
+
+        /// <summary>
+        /// While the left button holds a grabbed nozzle, it becomes testedNozzle (the part
+        /// PartLocation acts on) and moves to the point of the part under the mouse.
         /// </summary>
         private void ViewPort_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            if (e.LeftButton != System.Windows.Input.MouseButtonState.Pressed)
+            if (e.LeftButton != System.Windows.Input.MouseButtonState.Pressed || draggedNozzle == null)
             {
                 return;
             }
-            Point point = e.GetPosition((UIElement)sender);
             VisualTreeHelper.HitTest(ViewPort, null, delegate (HitTestResult result)
             {
                 RayMeshGeometry3DHitTestResult rayMeshResult = result as RayMeshGeometry3DHitTestResult;
-                if (rayMeshResult != null && rayMeshResult.VisualHit.GetType() == typeof(NozzleASME))
+                if (rayMeshResult == null || rayMeshResult.VisualHit == draggedNozzle)
                 {
-                    testedNozzle = (NozzleASME)rayMeshResult.VisualHit;
-                    MoveNozzle(testedNozzle, rayMeshResult.PointHit, this);
-                    return HitTestResultBehavior.Stop;
+                    return HitTestResultBehavior.Continue;
                 }
-                return HitTestResultBehavior.Continue;
-            }, new PointHitTestParameters(point));
+                testedNozzle = draggedNozzle;
+                MoveNozzle(testedNozzle, rayMeshResult.PointHit, this);
+                return HitTestResultBehavior.Stop;
+            }, new PointHitTestParameters(e.GetPosition(ViewPort)));
         }
 
         /// <summary>
