@@ -41,13 +41,7 @@ namespace SubWindows
                 uc1.ud.frmLiquidLevelWinData = new LiquidLevelWinData();
             }
             PVPUtility.FormPropertiesToObject(this, uc1.ud.frmLiquidLevelWinData);
-            foreach (var v in uc1.SolidModels.Children)
-            {
-                if (v.GetType() == typeof(ASMECylinder))
-                {
-                    new LiquidWeightsUpdate((ASMECylinder)v, uc1);
-                }
-            }
+            uc1.UpdateLiquidWeights();
             uc1.DisplayDimsTags();
             uc1.isModelRevised = true;
             this.Close();

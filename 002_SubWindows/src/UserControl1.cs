@@ -539,6 +539,14 @@ namespace SubWindows
             resetZoom();
             ViewPort.ZoomExtents(0);
 
+            UpdateLiquidWeights();
+        }
+
+        /// <summary>
+        /// Refreshes each cylinder's liquid weights for the present orientation and liquid level.
+        /// </summary>
+        public void UpdateLiquidWeights()
+        {
             foreach (var v in SolidModels.Children)
             {
                 // The exact type comparison skips classes derived from ASMECylinder.
