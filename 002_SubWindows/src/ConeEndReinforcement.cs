@@ -5,7 +5,7 @@ namespace SubWindows
     /// <summary>
     /// Reinforcement of a cone-to-cylinder junction without knuckle for one load case.
     /// ConeEndReinforceCalculations: the axial line load f at the end from weight W and moment M
-    /// (wind, or seismic with the 0.6 - 0.14 SDS / 1 + 0.14 SDS weight factors), Q = P R / 2 + f,
+    /// (wind, or seismic with the seismic window's weight factors), Q = P R / 2 + f,
     /// and the area check of Appendix 1-5(d)/(e) for internal pressure (reinforcement needed only
     /// when delta from Table 1-5.1 is below alpha) or 1-8(b)(1)/(c)(1) for external pressure.
     /// TransitionLargeEnd1_8b_3 / TransitionSmallEnd1_8c_3: the moment of inertia of the junction
@@ -35,6 +35,7 @@ namespace SubWindows
         public double D { get; set; }
         public double tc_len { get; set; }
         public double SDS { get; set; }
+        public SeismicCodeWinData seismic { get; set; }
         public double ts { get; set; }
         public double tsd { get; set; }
         public double tr { get; set; }
@@ -81,8 +82,8 @@ namespace SubWindows
             deltaDeg = delta * 180.0 / Math.PI;
             alphaDeg = alpha * 180.0 / Math.PI;
             double Mx = 12.0 * M;
-            double wTension = isWind ? 1.0 : 0.6 - 0.14 * SDS;
-            double wCompression = isWind ? 1.0 : 1.0 + 0.14 * SDS;
+            double wTension = isWind ? 1.0 : seismic.TensileFactor(SDS);
+            double wCompression = isWind ? 1.0 : seismic.CompressiveFactor(SDS);
             if (R > 0)
             {
                 // Internal pressure: tension positive, so the weight relieves the moment. External

@@ -464,7 +464,7 @@ namespace SubWindows
         /// the weight terms. For example, P = 100, R = 30, St = 20000, Ks = 1.2 and Ec = 0.85 give
         /// 3000/(40800 + 40) ≈ 0.0735.
         /// </summary>
-        private List<CylinderSubExtThickData> CylinderSubExtThick(string LoadCase, double P, double R, double SDS, double St, double Ec, double Rm, double W, double M, double t, bool IsWindCode, double Ks)
+        private List<CylinderSubExtThickData> CylinderSubExtThick(string LoadCase, double P, double R, double SDS, double St, double Ec, double Rm, double W, double M, double t, bool IsWindCode, double Ks, SeismicCodeWinData seismic)
         {
             CylinderSubExtThickData extThickData = new CylinderSubExtThickData();
             extThickData.LoadCase = LoadCase;
@@ -488,7 +488,7 @@ namespace SubWindows
             }
             else
             {
-                extThickData.tw = (0.6 - 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
+                extThickData.tw = seismic.TensileFactor(SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
             }
             // The tensile thickness sets weight against pressure plus moment. A negative result
             // means no net tension.
@@ -507,7 +507,7 @@ namespace SubWindows
             }
             else
             {
-                extThickData.twc = (1.0 + 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
+                extThickData.twc = seismic.CompressiveFactor(SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
             }
             // tc_len is an absolute value, so it is never negative. The label set below is
             // therefore "compressive" unless tc_len is exactly 0, and it replaces the label set
@@ -734,8 +734,8 @@ namespace SubWindows
                 {
                     // The seismic factors shift k by ±0.14·SDS. For example, SDS = 0.5 gives 1.07
                     // at the top and 0.53 at the bottom.
-                    CylinderSubBergman(1.0 + 0.14 * SDS, MseismicTop_mnt, totalWeightAbove, Rm, Do, Pe, Le, tc_len, vesselMAEP, false, isSeismic, uc1);
-                    CylinderSubBergman(0.6 - 0.14 * SDS, MseismicBtm_mnt, -totalWeightAbove, Rm, Do, Pe, Le, tc_len, vesselMAEP, true, isSeismic, uc1);
+                    CylinderSubBergman(uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS), MseismicTop_mnt, totalWeightAbove, Rm, Do, Pe, Le, tc_len, vesselMAEP, false, isSeismic, uc1);
+                    CylinderSubBergman(uc1.ud.frmSeismicCodeWinData.TensileFactor(SDS), MseismicBtm_mnt, -totalWeightAbove, Rm, Do, Pe, Le, tc_len, vesselMAEP, true, isSeismic, uc1);
                 }
             }
 

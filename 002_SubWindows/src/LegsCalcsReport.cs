@@ -623,7 +623,7 @@ namespace SubWindows
             double legSpacing = 360.0 / item.NumberOfLegs;
             // The vertical seismic factor 1 + 0.14·SDS scales the weight share. For example, SDS
             // 0.5 gives 1.07, so 40000 over 4 legs gives 10700 per leg.
-            double weightLoadPerLeg = (1.0 + 0.14 * item.SDS) * axialWeight / item.NumberOfLegs;
+            double weightLoadPerLeg = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(item.SDS) * axialWeight / item.NumberOfLegs;
             double momentLoadPerLeg = 0.0;
             // When Theta0 is a whole multiple of the spacing, a leg sits on the load axis and
             // takes 48·M/(N·D). Otherwise the expression reduces to cos(π/N)·48·M/(N·D). For 4
@@ -904,7 +904,7 @@ namespace SubWindows
                     }
                     else
                     {
-                        P1 = (1.0 + 0.14 * SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                        P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                     }
                 }
                 else if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
@@ -913,7 +913,7 @@ namespace SubWindows
                 }
                 else
                 {
-                    P1 = (1.0 + 0.14 * SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
+                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
                 }
             }
             else if (HasBrace == "Yes")
@@ -926,7 +926,7 @@ namespace SubWindows
                 }
                 else
                 {
-                    P1 = (1.0 + 0.14 * SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                 }
             }
             else if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
@@ -935,7 +935,7 @@ namespace SubWindows
             }
             else
             {
-                P1 = (1.0 + 0.14 * SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
+                P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
             }
             // Cc = sqrt(2π²E/Fy). For example, E 200000 and Fy 250 give sqrt(15791) = 125.7.
             Cc = Math.Sqrt(2.0 * Math.Pow(Math.PI, 2.0) * LegElasticModulus / LegYieldStress);

@@ -57,8 +57,8 @@ namespace SubWindows
             this.txtLiquidLevel.Text = "0.0";
             this.txtLiquidLevel.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtBox_KeyDown);
             this.txtLiquidLevel.MouseCaptureChanged += new System.EventHandler(this.txtBox_MouseCaptureChanged);
-            this.txtLiquidLevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBox_KeyPress);
-            this.txtLiquidLevel.Leave += new System.EventHandler(this.txtBox_Leave);
+            this.txtLiquidLevel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSignBox_KeyPress);
+            this.txtLiquidLevel.Leave += new System.EventHandler(this.txtBoxSign_Leave);
             // 
             // label2_L
             // 

@@ -68,6 +68,17 @@ namespace SubWindows
             textBoxClickNumber = 0;
         }
 
+        private void txtSignBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            new TxtSignBoxKeyPress(sender, e);
+        }
+
+        private void txtBoxSign_Leave(object sender, EventArgs e)
+        {
+            new TxtBoxSignLeave(sender, e);
+            textBoxClickNumber = 0;
+        }
+
         private void txtBox_MouseCaptureChanged(object sender, EventArgs e)
         {
             new HighLightTextBox(sender, e, ref textBoxClickNumber);

@@ -100,6 +100,7 @@ namespace SubWindows
             uc.ud = new UserControl1Data();
             uc.ud.units = old.units;
             uc.ud.currentCode = old.currentCode;
+            uc.ud.frmSetDesignModeWinData = old.frmSetDesignModeWinData;
             uc.ud.lstMaterialIndex = old.lstMaterialIndex;
             uc.ud.isChineseUI = old.isChineseUI;
             uc.ud.isChineseReport = old.isChineseReport;
@@ -124,6 +125,8 @@ namespace SubWindows
             }
             mnuChineseUI.Checked = uc.isChineseUI = uc.ud.isChineseUI;
             mnuChineseReport.Checked = uc.isChineseReport = uc.ud.isChineseReport;
+            mnuHorizontal.Checked = uc.isHorVessel = uc.ud.isHorVessel;
+            uc.hVessel.IsChecked = uc.ud.isHorVessel;
             LoadEditionTables(uc);
             uc.fileName = file;
             uc.ImportSolids();
@@ -324,6 +327,7 @@ namespace SubWindows
 
         private void mnuNozzle_Click(object sender, EventArgs e)
         {
+            uc.testedNozzle = null;
             ShowPartWindow(new NozzleTypesWin { uc1 = uc, currentCode = uc.ud.currentCode });
         }
 

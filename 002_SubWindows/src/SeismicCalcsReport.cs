@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Media.Media3D;
 using Common;
+using static SubWindows.SeismicCodeWinData;
 
 namespace SubWindows
 {
@@ -232,10 +233,8 @@ namespace SubWindows
             c.SD1 = 2.0 / 3.0 * c.SM1;
             double userSDS = Num(d.txtLine10, 0.0);
             if (userSDS > 0) c.SDS = userSDS;
-            // ASD weight factors: D + 0.7 Ev, Ev = (force multiplier) SDS D when vertical
-            // accelerations are considered, and 0.6 D less 0.7 (minimum weight multiplier) SDS D.
-            c.FactorCompressiveSide = 1.0 + (d.chConsiderVertAcc == true ? 0.7 * Num(d.txtForceMultiplier, 0.2) * c.SDS : 0.0);
-            c.FactorTensileSide = 0.6 - 0.7 * Num(d.txtMinimumWeightMultiplier, 0.2) * c.SDS;
+            c.FactorCompressiveSide = d.CompressiveFactor(c.SDS);
+            c.FactorTensileSide = d.TensileFactor(c.SDS);
             c.SDCS = Category(c.SDS, new[] { 0.167, 0.33, 0.50 }, c.S1, c.Ip);
             c.SDC1 = Category(c.SD1, new[] { 0.067, 0.133, 0.20 }, c.S1, c.Ip);
             c.SDC = string.CompareOrdinal(c.SDCS, c.SDC1) >= 0 ? c.SDCS : c.SDC1;
@@ -571,13 +570,6 @@ namespace SubWindows
             double s = 0;
             foreach (double d in v) s += d;
             return s;
-        }
-
-        private static double Num(string text, double fallback)
-        {
-            if (text != null && double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out double v)) return v;
-            if (text != null && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out v)) return v;
-            return fallback;
         }
     }
 }

@@ -116,6 +116,8 @@ namespace SubWindows
             // 
             // chConsiderVertAcc
             // 
+            this.chConsiderVertAcc.Checked = true;
+            this.chConsiderVertAcc.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chConsiderVertAcc.Location = new System.Drawing.Point(9, 20);
             this.chConsiderVertAcc.Name = "chConsiderVertAcc";
             this.chConsiderVertAcc.Size = new System.Drawing.Size(348, 17);

@@ -352,10 +352,10 @@ namespace SubWindows
                 W = UnitsConverter.kgToN(W);
                 // Seismic vertical effect reduces the resisting weight factor by 0.14·SDS. SDS is
                 // not set in this class and must be assigned before the call.
-                P = -(0.6 - 0.14 * SDS) * W / N + 4 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 4 * M / (N * BC);
             }
             else
-                P = -(0.6 - 0.14 * SDS) * W / N + 48 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 48 * M / (N * BC);
 
             if (P <= 0)
             {
@@ -476,12 +476,12 @@ namespace SubWindows
             if (uc.ud.units == "SI")
             {
                 W = UnitsConverter.kgToN(W);
-                P = -(0.6 - 0.14 * SDS) * W / N + 4 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 4 * M / (N * BC);
 
             }
             else
             {
-                P = -(0.6 - 0.14 * SDS) * W / N + 48 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 48 * M / (N * BC);
 
             }
 
@@ -643,10 +643,10 @@ namespace SubWindows
             if (uc.ud.units == "SI")
             {
                 W = UnitsConverter.kgToN(W);
-                P = -(0.6 - 0.14 * SDS) * W / N + 4 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 4 * M / (N * BC);
             }
             else
-                P = -(0.6 - 0.14 * SDS) * W / N + 48 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 48 * M / (N * BC);
 
             if (P <= 0)
             {
@@ -750,10 +750,10 @@ namespace SubWindows
             if (uc.ud.units == "SI")
             {
                 W = UnitsConverter.kgToN(W);
-                P = -(0.6 - 0.14 * SDS) * W / N + 4 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 4 * M / (N * BC);
             }
             else
-                P = -(0.6 - 0.14 * SDS) * W / N + 48 * M / (N * BC);
+                P = -uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W / N + 48 * M / (N * BC);
 
             if (P <= 0)
             {
@@ -990,9 +990,9 @@ namespace SubWindows
                 // scaling of M must stay consistent with the L1..L3 lengths, which are derived
                 // from d.
                 if (uc.ud.units == "SI")
-                    T = (M - (0.6 - 0.14 * SDS) * W * (L1 + L3)) / (L2 + L3);
+                    T = (M - uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W * (L1 + L3)) / (L2 + L3);
                 else
-                    T = (12*M - (0.6 - 0.14 * SDS) * W * (L1 + L3)) / (L2 + L3);
+                    T = (12*M - uc.ud.frmSeismicCodeWinData.TensileFactor(SDS) * W * (L1 + L3)) / (L2 + L3);
                     ts = N * Ab / Math.PI / d;
                     // Tension T is spread over an equivalent steel shell: thickness ts =
                     // N·Ab/(π·d), acting on a lever of d/2, scaled by K1i.
@@ -1002,7 +1002,7 @@ namespace SubWindows
                     fs_lrg = Math.Max(fs_actual, boltPreStress);
                     // The compressive resultant adds tension, the seismically factored weight (1 +
                     // 0.14·SDS)·W, and one bolt's Preload.
-                    Cc = T + (1 + 0.14 * SDS) * W + Preload;
+                    Cc = T + uc.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * W + Preload;
                     // Bearing uses the transformed section (tc_len - ts + n·ts). If that width or
                     // K2i reaches zero, fc becomes infinite or NaN.
                     fc = Cc / ((tc_len - ts + n * ts) * d / 2 * K2i);

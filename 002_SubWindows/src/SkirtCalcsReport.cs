@@ -151,7 +151,7 @@ namespace SubWindows
                 SeismicMomentOpr = item.Mtop * momentFactor;
                 SeismicMomentEmpty = item.Mtemp * momentFactor;
                 SeismicMomentVac = item.Mtva * momentFactor;
-                double ft = 0.6 - 0.14 * SDS, fc = 1.0 + 0.14 * SDS;
+                double ft = uc1.ud.frmSeismicCodeWinData.TensileFactor(SDS), fc = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS);
                 StSeismicOprBase = Tension(SeismicMomentOpr, WeightOprCorBase, DmBase, ft);
                 ScSeismicOprBase = Compression(SeismicMomentOpr, WeightOprCorBase, DmBase, fc);
                 StSeismicEmptyBase = Tension(SeismicMomentEmpty, WeightEmptyNewBase, DmBase, ft);

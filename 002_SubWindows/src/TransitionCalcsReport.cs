@@ -1175,7 +1175,8 @@ namespace SubWindows
             wLargeLmtInternal.alpha = alpha;                                    // 0.049290922       
             wLargeLmtInternal.D = DL;                                           // 35.521521        
             wLargeLmtInternal.tc_len = tc_len;                                  // 0.3175       
-            wLargeLmtInternal.SDS = SDS;                                        // 3     
+            wLargeLmtInternal.SDS = SDS;
+            wLargeLmtInternal.seismic = uc1.ud.frmSeismicCodeWinData;                                        // 3     
             wLargeLmtInternal.ts = tsl;                                         // 0.5        
             wLargeLmtInternal.tsd = t_large_67;                                 // 0.172142817        
             wLargeLmtInternal.tr = tr;                                          // 0.277925891      
@@ -1669,8 +1670,8 @@ namespace SubWindows
 
             // The seismic case scales both Pv and a by 1 + 0.14·SDS. For example, SDS = 3 gives
             // 1.42.
-            Pv_seismic = (1 + 0.14 * SDS) * Pv;                                                  //0.039289943
-            a_seismic = (1 + 0.14 * SDS) * a;                                                     //0.000147706
+            Pv_seismic = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Pv;                                                  //0.039289943
+            a_seismic = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * a;                                                     //0.000147706
             Peratio_seismic = (n * n - 1 + m + m * a_seismic) / (n * n - 1 + m);                                               //1.002054342
             adjustedPe_seismic = Peratio_seismic * EDP_prs;                                              //0.145459211
 

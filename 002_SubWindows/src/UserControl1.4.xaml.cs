@@ -2,6 +2,7 @@ using HelixToolkit.Wpf;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
@@ -303,7 +304,7 @@ namespace SubWindows
         /// A left press on a nozzle grabs it for ViewPort_MouseMove; the press is then not the
         /// camera's, so the view does not turn while the nozzle is dragged.
         /// </summary>
-        private void ViewPort_PreviewMouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        private void ViewPort_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             RayMeshGeometry3DHitTestResult hit = VisualTreeHelper.HitTest(ViewPort, e.GetPosition(ViewPort)) as RayMeshGeometry3DHitTestResult;
             draggedNozzle = hit == null ? null : hit.VisualHit as NozzleASME;
@@ -314,23 +315,30 @@ namespace SubWindows
         /// While the left button holds a grabbed nozzle, it becomes testedNozzle (the part
         /// PartLocation acts on) and moves to the point of the part under the mouse.
         /// </summary>
-        private void ViewPort_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
+        private void ViewPort_MouseMove(object sender, MouseEventArgs e)
         {
-            if (e.LeftButton != System.Windows.Input.MouseButtonState.Pressed || draggedNozzle == null)
+            if (e.LeftButton != MouseButtonState.Pressed || draggedNozzle == null)
             {
                 return;
             }
-            VisualTreeHelper.HitTest(ViewPort, null, delegate (HitTestResult result)
+            VisualTreeHelper.HitTest(ViewPort, null, new HitTestResultCallback(DragHitTestResult),
+                new PointHitTestParameters(e.GetPosition(ViewPort)));
+        }
+
+        /// <summary>
+        /// Hit-test callback for the drag: the first part under the mouse other than the dragged
+        /// nozzle gives the point the nozzle moves to.
+        /// </summary>
+        public HitTestResultBehavior DragHitTestResult(HitTestResult result)
+        {
+            RayMeshGeometry3DHitTestResult rayMeshResult = result as RayMeshGeometry3DHitTestResult;
+            if (rayMeshResult == null || rayMeshResult.VisualHit == draggedNozzle)
             {
-                RayMeshGeometry3DHitTestResult rayMeshResult = result as RayMeshGeometry3DHitTestResult;
-                if (rayMeshResult == null || rayMeshResult.VisualHit == draggedNozzle)
-                {
-                    return HitTestResultBehavior.Continue;
-                }
-                testedNozzle = draggedNozzle;
-                MoveNozzle(testedNozzle, rayMeshResult.PointHit, this);
-                return HitTestResultBehavior.Stop;
-            }, new PointHitTestParameters(e.GetPosition(ViewPort)));
+                return HitTestResultBehavior.Continue;
+            }
+            testedNozzle = draggedNozzle;
+            MoveNozzle(testedNozzle, rayMeshResult.PointHit, this);
+            return HitTestResultBehavior.Stop;
         }
 
         /// <summary>

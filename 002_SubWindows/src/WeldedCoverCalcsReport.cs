@@ -282,6 +282,7 @@ namespace SubWindows
             // / 4 for the sketches that set it below.
             tg = th;
             tsc = ts - totalCor;
+            td = frmWeldedCoverDetailsWin.tri + totalCor;
 
             if (frmWeldedCoverDetailsWin.rdSketchA.Checked == true)
             {
@@ -339,9 +340,6 @@ namespace SubWindows
             {
                 C = 0.3;
                 double tFlgLength = Convert.ToDouble(frmWeldedCoverDetailsWin.txtFlgLength_L.Text);
-                // This branch reads Y and td before DisplayDesignThickness assigns them. Y is only
-                // set by the sketch A branch, and td is set near the end of this method. Moving
-                // that assignment changes which C this branch picks.
                 if (tFlgLength > Y && Convert.ToDouble(frmWeldedCoverDetailsWin.txtRadius_L.Text) > 3 * td)
                 {
                     C = 0.13;
@@ -452,7 +450,6 @@ namespace SubWindows
 
             // This overwrites MAWP, MAP, MAEP and Samb with the same form values the constructor
             // already read, so this method must stay the last step.
-            td = frmWeldedCoverDetailsWin.tri + totalCor;
             MAWP = frmWeldedCoverDetailsWin.MAWP;
             Samb = frmWeldedCoverDetailsWin.allowableStressAmbt;
             MAP = frmWeldedCoverDetailsWin.MAP;

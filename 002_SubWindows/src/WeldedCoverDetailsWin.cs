@@ -274,6 +274,9 @@ namespace SubWindows
             DataInputs();
             FactorC();
             DesignThickness();
+            // Sketch (c) takes C from td: sized again, its C is the one of the td it sizes.
+            FactorC();
+            DesignThickness();
             lbMinThk_L.Text = td.ToString(txtDataFmt) + objUnitStrings.unitL;
             new RoundUpThicknessInTextBox(txtHeadThk_L, td, uc2.ud.units);
             th = Convert.ToDouble(txtHeadThk_L.Text);

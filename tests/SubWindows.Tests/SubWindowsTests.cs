@@ -157,5 +157,26 @@ namespace SubWindows.Tests
             Assert.Equal("No", end.isCheckRequired);
             Assert.Equal(0, end.Ar);
         }
+
+        [Fact]
+        public void SeismicCaseTakesTheSeismicWindowsWeightFactors()
+        {
+            // W spread over 2 pi R is 1 and M is 0, so f is the weight factor itself.
+            var seismic = new SeismicCodeWinData();
+            var end = new ConeEndReinforcement { isWind = false, isInternal = true, R = 10, W = 20 * Math.PI, SDS = 1.0, seismic = seismic };
+            end.ConeEndReinforceCalculations();
+            Assert.Equal(-0.46, end.f, 9);
+            end.isInternal = false;
+            end.ConeEndReinforceCalculations();
+            Assert.Equal(1.14, end.f, 9);
+
+            seismic.chConsiderVertAcc = false;
+            seismic.txtMinimumWeightMultiplier = "0.5";
+            end.ConeEndReinforceCalculations();
+            Assert.Equal(1.0, end.f, 9);
+            end.isInternal = true;
+            end.ConeEndReinforceCalculations();
+            Assert.Equal(-0.25, end.f, 9);
+        }
     }
 }
