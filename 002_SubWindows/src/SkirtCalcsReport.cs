@@ -11,7 +11,7 @@ namespace SubWindows
     /// of the seam at that end) are checked in tension against S E and in compression against the
     /// UG-23(b) allowable B (A = 0.125 / (Ro / t)), for wind (operating corroded, empty new, test
     /// new) and, when a seismic code is set, for seismic (operating, empty, vacuum) with the
-    /// 0.6 - 0.14 SDS and 1 + 0.14 SDS weight factors.
+    /// seismic window's weight factors (0.6 - 0.14 SDS and 1 + 0.14 SDS by default).
     /// </summary>
     public class SkirtCalcsReport
     {

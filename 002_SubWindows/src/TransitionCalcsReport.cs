@@ -1175,8 +1175,8 @@ namespace SubWindows
             wLargeLmtInternal.alpha = alpha;                                    // 0.049290922       
             wLargeLmtInternal.D = DL;                                           // 35.521521        
             wLargeLmtInternal.tc_len = tc_len;                                  // 0.3175       
-            wLargeLmtInternal.SDS = SDS;
-            wLargeLmtInternal.seismic = uc1.ud.frmSeismicCodeWinData;                                        // 3     
+            wLargeLmtInternal.SDS = SDS;                                        // 3     
+            wLargeLmtInternal.seismic = uc1.ud.frmSeismicCodeWinData;
             wLargeLmtInternal.ts = tsl;                                         // 0.5        
             wLargeLmtInternal.tsd = t_large_67;                                 // 0.172142817        
             wLargeLmtInternal.tr = tr;                                          // 0.277925891      
