@@ -272,9 +272,11 @@ namespace SubWindows
         {
             AttachedShell(false);
             DataInputs();
+            // Sketch (c) takes C from td: sized from td = 0 and then again, its C is the one of the
+            // td it sizes, whatever the previous refresh gave.
+            td = 0;
             FactorC();
             DesignThickness();
-            // Sketch (c) takes C from td: sized again, its C is the one of the td it sizes.
             FactorC();
             DesignThickness();
             lbMinThk_L.Text = td.ToString(txtDataFmt) + objUnitStrings.unitL;
