@@ -191,7 +191,7 @@ namespace Common
             {
                 MDMT_bolt = +(0);
             }
-            else if (boltMaterialSpec == "SA-354" && boltMaterialGrade == "BD")
+            else if (boltMaterialSpec == "SA-354" && boltMaterialGrade == "BD" && boltMaterialSize != "1/4  <  t  <= 2 1/2" && boltMaterialSize != "2 1/2  <  t  <= 4")
             {
                 MDMT_bolt = -20;
             }
