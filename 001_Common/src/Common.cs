@@ -31,7 +31,7 @@ namespace Common
                 K1 =arr2[i-1] - (arr1[i - 1] - headRatio) * (arr2[i - 1] - arr2[i]) / (arr1[i -1] - arr1[i]);
             }
             // Ratios outside the 1 to 3 table are clamped to its end values.
-            if (headRatio>3)
+            if (headRatio>=3)
             {
                 K1 = 1.36;
             }
@@ -71,7 +71,7 @@ namespace Common
                 K1 = arr2[i - 1] - (arr1[i - 1] - headRatio) * (arr2[i - 1] - arr2[i]) / (arr1[i - 1] - arr1[i]);
                 knuckleR = arr3[i - 1] + (arr1[i - 1] - headRatio) * (arr3[i] - arr3[i - 1]) / (arr1[i - 1] - arr1[i]);
             }
-            if (headRatio > 3)
+            if (headRatio >= 3)
             {
                 K1 = 1.36;
                 knuckleR = 0.1;
@@ -176,11 +176,11 @@ namespace Common
             double mawpHead;
             if (isInnerRadius)
             {
-                mawpHead = 2 * S * E * t * Math.Log(1 + t / R);
+                mawpHead = 2 * S * E * Math.Log(1 + t / R);
             }
             else
             {
-                mawpHead = 2 * S * E * t / Math.Log(R / (R + t));
+                mawpHead = 2 * S * E * Math.Log(R / (R - t));
             }
             return mawpHead;
         }
@@ -283,11 +283,11 @@ namespace Common
             double P2 = 0.78 * tc_len * Math.Pow(DL * tc_len, 0.5);
             double P3 = 0.78 * DL * Math.Pow(DL * tc_len, 0.5);
             double P5 = 0.28 * D1 * Math.Pow(D1 * ts, 0.5);
-            double Ain = 0.125 * Math.Pow(2 * r + D1, 2) * Math.Tan(alpha) - alpha * Math.PI * Math.Pow(r, 2) / 360;
+            double Ain = 0.125 * Math.Pow(2 * r + D1, 2) * Math.Tan(alpha) - alpha * Math.Pow(r, 2) / 2;
 
-            // Multiplying by 180/(alpha*pi) scales the result by alpha taken in degrees. The value
+            // Dividing by alpha*r, the knuckle arc length, takes alpha in radians. The value
             // is rounded up to 0.0001.
-            return Math.Ceiling(180 / alpha / Math.PI / r * (P * (Ain + P5 + P3) / 1.5 / S / E - P2 - P1) * 10000) / 10000;
+            return Math.Ceiling(1 / alpha / r * (P * (Ain + P5 + P3) / 1.5 / S / E - P2 - P1) * 10000) / 10000;
         }
 
         private double AreaRequiredLargeEnd(double P, double k, double Ql, double Rl, double Ss, double El, double alpha)
@@ -319,7 +319,7 @@ namespace Common
             // The table is in degrees, but alpha is in radians, so the angle is converted before
             // the ratio is taken.
             Corr_To_All_Formulas *= Math.PI / 180;
-            return k * Ql * Rl / Ss * El * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
+            return k * Ql * Rl / (Ss * El) * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
         }
 
         private double AreaExcessLargeEnd(double ts, double t, double Rl, double tc_len, double tr, double alpha)
@@ -355,7 +355,7 @@ namespace Common
             }
 
             Corr_To_All_Formulas *= Math.PI / 180;
-            return k * Qs * Rs / Ss * El * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
+            return k * Qs * Rs / (Ss * El) * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
         }
 
         private double AreaExcessSmallEnd(double ts, double t, double Rs, double tc_len, double tr, double alpha)
