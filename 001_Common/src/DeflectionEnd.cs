@@ -8,6 +8,8 @@ namespace Common
     {
         public DeflectionEnd(double moment, double shear, double sectionLength, double E, double I, ref double deflectionEnd, ref double slopeEnd)
         {
+            double slopeStart = slopeEnd;
+
             //Moment deflections
             //Eq_First
             deflectionEnd += moment * System.Math.Pow(sectionLength, 2.0) / 2 / E / I; //mm
@@ -17,16 +19,13 @@ namespace Common
 
             //Shear deflections
             //Eq_Third
-            deflectionEnd += slopeEnd * sectionLength;
+            deflectionEnd += slopeStart * sectionLength;
 
             //Eq_Fourth
             deflectionEnd += shear * System.Math.Pow(sectionLength, 3.0) / 3 / E / I;
 
             //Eq_Fifth
             slopeEnd += shear * System.Math.Pow(sectionLength, 2.0) / 2 / E / I;
-
-            //Eq_Sixth
-            deflectionEnd += slopeEnd * sectionLength;
         }
     }
 }
