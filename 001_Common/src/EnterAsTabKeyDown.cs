@@ -15,6 +15,7 @@ namespace Common
             if (e.KeyData == (Keys.V | Keys.Control))
             {
                 (sender as TextBox).Paste();
+                e.SuppressKeyPress = true;
             }
             if (e.KeyData == (Keys.C | Keys.Control))
             {
