@@ -42,9 +42,9 @@ namespace Common
             oleDBConn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Application.StartupPath + "\\BoltMaterials.mdb" + ";" + "Jet OLEDB:Database Password=" + stberr + ";");
             oleDBConn.Open();
 
-            // Only the value is bound as a parameter; the column name Do/T and the table name are
+            // Only the value is bound as a parameter; the column name DoT and the table name are
             // fixed in the text.
-            OleDbDataAdapter adapter = new OleDbDataAdapter("Select * From " + tableName + " Where Do/T=?", oleDBConn);
+            OleDbDataAdapter adapter = new OleDbDataAdapter("Select * From " + tableName + " Where DoT=?", oleDBConn);
             adapter.SelectCommand.Parameters.AddWithValue("@whereString", whereString ?? string.Empty);
             DataSet ds = new DataSet();
             adapter.Fill(ds, tableName);
