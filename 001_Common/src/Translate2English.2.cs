@@ -1563,7 +1563,7 @@ namespace Common
           else if (itemText == "容器材料屈服应力")
             ((System.Windows.Forms.Label)ctrl).Text = "Vessel Material Yield Stress:";
           else if (itemText == "吊耳屈服强度Sy")
-            ((System.Windows.Forms.Label)ctrl).Text = "Vessel Material Yield Stress:";
+            ((System.Windows.Forms.Label)ctrl).Text = "Lug Yield Stress, Sy:";
           else if (itemText == "拉伸&T")
             ((System.Windows.Forms.Label)ctrl).Text = "&Tensile";
           else if (itemText == "剪切&h")
