@@ -78,6 +78,7 @@ namespace Common
             this.P = P;
             this.R = R;
             this.St = St;
+            this.Sc = St;
             this.Ks = Ks;
             this.Ec = Ec;
             this.M = M;
@@ -141,7 +142,7 @@ namespace Common
             tw = (0.6 - 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
             tt_seismic = Math.Abs(tp + tm - tw);
 
-            twc = (1 + 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
+            twc = (1 + 0.14 * SDS) * W / (2 * Math.PI * Rm * Sc * Ks * Ec);
             tc_seismic = Math.Abs(tm + twc - tp);
 
             MAWP = 2 * St * Ks * Ec * (t - tm + tw) / (R - 0.4 * (t - tm + tw));
