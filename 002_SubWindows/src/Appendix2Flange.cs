@@ -14,8 +14,8 @@ namespace SubWindows
     public class Appendix2Flange
     {
         /// <summary>
-        /// These lists are fields filled by Add in CreateProfile and FlatHeadProfile, so reading
-        /// Mesh3D more than once appends a repeated profile.
+        /// These lists are fields cleared and refilled by Add in CreateProfile and FlatHeadProfile
+        /// on each read of Mesh3D.
         /// </summary>
         IList < System.Windows.Point > flgProfile = new List <System.Windows.Point >();
         IList<System.Windows.Point> lapProfile = new List<System.Windows.Point>();
@@ -218,6 +218,10 @@ namespace SubWindows
 
         private void CreateProfile(double flgID, double g0, double flgLength, double hubLength, double flgThk, double rfThk, double g1, double flgOD, double rfOD)
         {
+            flgProfile.Clear();
+            textVals.Clear();
+            lapProfile.Clear();
+            textValsLap.Clear();
             // Weld-neck profile: the bore runs from 0 to the flange face at flgLength, the hub
             // tapers from g0 to g1, and then the raised face extends by RfThk.
             if(FlangeType == "RFWN")
@@ -314,6 +318,8 @@ namespace SubWindows
         /// </summary>
         private void FlatHeadProfile(double flgLength, double gasketThickness, double rfOD, double rfThk, double flgOD, double flatHeadThickness)
         {
+            flatHeadProfile.Clear();
+            textValsForflatHead.Clear();
             if (FlangeType == "LPFLG")
             {
                 flatHeadProfile.Add(new System.Windows.Point(flgLength + gasketThickness + rfThk, 0));
