@@ -160,9 +160,8 @@ namespace SubWindows
             double dMinTemperature = 0.0, dMaxTemperature = 0.0;
             double dArrayTemperature = Convert.ToDouble(cylinderAttached.frmCylinder.txtExternal_T.Text);
 
-            // There is no clamp branch here. A temperature at or below the first row, or above the
-            // last, leaves both bounds at 0. interpolate then sees x1 == x2 and returns the y1 it
-            // was given.
+            // A temperature at or below the first row, or above the last, collapses both bounds
+            // onto that end row. interpolate then sees x1 == x2 and returns the y1 it was given.
             for (int i = 0; i < dtA.Rows.Count - 1; i++)
             {
                 if (dArrayTemperature > Convert.ToDouble(dtA.Rows[i]["Temperature"]) && dArrayTemperature <= Convert.ToDouble(dtA.Rows[i + 1]["Temperature"]))
@@ -170,7 +169,19 @@ namespace SubWindows
                     dMinTemperature = Convert.ToDouble(dtA.Rows[i]["Temperature"]);
                     dMaxTemperature = Convert.ToDouble(dtA.Rows[i + 1]["Temperature"]);
                     break;
-                }             
+                }
+                else if (dArrayTemperature <= Convert.ToDouble(dtA.Rows[0]["Temperature"]))
+                {
+                    dMinTemperature = Convert.ToDouble(dtA.Rows[0]["Temperature"]);
+                    dMaxTemperature = Convert.ToDouble(dtA.Rows[0]["Temperature"]);
+                    break;
+                }
+                else if (dArrayTemperature > Convert.ToDouble(dtA.Rows[dtA.Rows.Count - 1]["Temperature"]))
+                {
+                    dMinTemperature = Convert.ToDouble(dtA.Rows[dtA.Rows.Count - 1]["Temperature"]);
+                    dMaxTemperature = Convert.ToDouble(dtA.Rows[dtA.Rows.Count - 1]["Temperature"]);
+                    break;
+                }
             }
 
             double dOriginalBMinA = 0.0, dOriginalBMaxA = 0.0, dOriginalBMinTemperatureRange = 0.0, dOriginalBMaxTemperatureRange = 0.0
