@@ -375,16 +375,16 @@ namespace SubWindows
             // conversion.
             MAWP_for_ratio =  Math.Min(MAWP_flg, vesselMAWP);
             stressRatio = MAWP_for_ratio / MAP_flg;
+            double tgInchFlg = uc1.ud.units == "SI" ? Common.UnitsConverter.mmToInch(tg) : tg;
 
             var ratedMDMT2 = new Common.RatedMDMT();
             UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
             if (svdAppendix2FlangeWin.chImpactTested.Checked)
             {
                 ImpactTestTemp = Convert.ToDouble(svdAppendix2FlangeWin.btnImpact.Text);
-                // The impact-tested branches use the °C credit table because the test temperature
-                // typed by the user is in the active units. The curve branch below uses the °F
-                // credit and converts afterwards.
-                FlgReductionMDMT = ratedMDMT2.MDMTCreditsC(stressRatio);
+                // The impact-tested branches use the credit table of the active units because the
+                // test temperature typed by the user is in the active units.
+                FlgReductionMDMT = uc1.ud.units == "SI" ? ratedMDMT2.MDMTCreditsC(stressRatio) : ratedMDMT2.MDMTCredits(stressRatio);
                 MDMT_flg = Math.Max(ImpactTestTemp - FlgReductionMDMT, v_155);
                 if (uc1.isChineseReport)
                 {
@@ -399,9 +399,9 @@ namespace SubWindows
             }
             else
             {
-                // This credit stays in the °F table while CurveT is converted to °C before the
-                // subtraction below, so in SI the two terms are in different units.
-                FlgReductionMDMT = ratedMDMT2.MDMTCredits(stressRatio);
+                // The credit comes from the table of the active units, matching CurveT, which is
+                // converted to °C in SI before the subtraction below.
+                FlgReductionMDMT = uc1.ud.units == "SI" ? ratedMDMT2.MDMTCreditsC(stressRatio) : ratedMDMT2.MDMTCredits(stressRatio);
                 if (uc1.ud.units == "SI")
                 {
                     // This overwrites the field tg with its inch value, so any later reader of tg
@@ -463,9 +463,8 @@ namespace SubWindows
                 var highAlloyMDMT = new HighAlloyMDMT(uns, grade, tg);
                 if (uc1.ud.units == "SI")
                 {
-                    // In SI the lookup takes the neck length tn_len converted to inches, not tg,
-                    // so the flange and neck both get the same thickness basis here.
-                    highAlloyMDMT = new HighAlloyMDMT(uns, grade, Common.UnitsConverter.mmToInch(tn_len));
+                    // In SI the lookup takes the flange thickness tg converted to inches.
+                    highAlloyMDMT = new HighAlloyMDMT(uns, grade, tgInchFlg);
                 }
                 
                 if (highAlloyMDMT.isAluminumAlloy || highAlloyMDMT.isHighAlloy)
@@ -514,7 +513,7 @@ namespace SubWindows
                 if (cylinderAttached.frmCylinder.chImpactTested.Checked)
                 {
                     ImpactTestTemp = Convert.ToDouble(cylinderAttached.frmCylinder.btnImpact.Text);
-                    HubReductionMDMT = ratedMDMT2.MDMTCreditsC(stressRatio_neck);
+                    HubReductionMDMT = uc1.ud.units == "SI" ? ratedMDMT2.MDMTCreditsC(stressRatio_neck) : ratedMDMT2.MDMTCredits(stressRatio_neck);
                     MDMT_neck = Math.Max(ImpactTestTemp - HubReductionMDMT, v_155);
                     if (uc1.isChineseReport)
                     {
@@ -528,7 +527,7 @@ namespace SubWindows
                 else
                 {
                     UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
-                    HubReductionMDMT = ratedMDMT2.MDMTCreditsC(stressRatio_neck);
+                    HubReductionMDMT = uc1.ud.units == "SI" ? ratedMDMT2.MDMTCreditsC(stressRatio_neck) : ratedMDMT2.MDMTCredits(stressRatio_neck);
                     if (uc1.ud.units == "SI")
                     {
                         // This overwrites tg_hub with inches. In SI the high-alloy lookup below
