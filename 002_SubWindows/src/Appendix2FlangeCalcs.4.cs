@@ -240,10 +240,10 @@ namespace SubWindows
             // Records which of the two width rules applied so the report can show the matching
             // formula.
             b_adjust = b0 <= bc ? "b1_adjust" : "b2_adjust";
-            // When the bolt circle lies beyond the flange, G is taken b in from the gasket OD.
-            // Otherwise G is the mean of the gasket OD and ID. For OD 120 and ID 80 that gives G =
-            // 100.
-            G = isBoltCircleBeyondFlange ? gasketOD - 2 * b : (gasketOD + gasketID) / 2;
+            // When the bolt circle lies beyond the flange or b0 exceeds bc, G is taken b in from
+            // the gasket OD. Otherwise G is the mean of the gasket OD and ID. For OD 120 and ID 80
+            // that gives G = 100.
+            G = (isBoltCircleBeyondFlange || b0 > bc) ? gasketOD - 2 * b : (gasketOD + gasketID) / 2;
             if (uc1.ud.units == "SI")
             {
                 // Equivalent pressure from the external moment Mb, using a coefficient of 1 for
@@ -1050,7 +1050,7 @@ namespace SubWindows
 
             KL = 0.3;
 
-            Je = 109.4 * Moe / (E * Math.Pow(t, 3) * KL * Math.Log(K));
+            Je = 109.4 * Moe / (Ev * Math.Pow(t, 3) * KL * Math.Log(K));
 
             // round to 2 digits after the decimal point
             if (Math.Round(Je, 2) > 1)
