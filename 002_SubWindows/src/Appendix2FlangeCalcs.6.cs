@@ -30,9 +30,9 @@ namespace SubWindows
             G = (gasketOD + gasketID) / 2.0;
             if (uc1.ud.units == "SI")
             {
-                // In SI the factor is 1.0; in US units it is 16. For example, with US units, Mb =
+                // The factor is 16 in both systems. For example, with US units, Mb =
                 // 1000 and G = 10 give Pm = 16000 / (π·1000) ≈ 5.09.
-                Pm = 1.0 * Mb / (Math.PI * Math.Pow(G, 3)); //Mb-Tightening moment,N-m
+                Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3)); //Mb-Tightening moment,N-mm
             }
             else
             {
@@ -526,7 +526,7 @@ namespace SubWindows
             G = (gasketOD + gasketID) / 2.0;
             if (uc1.ud.units == "SI")
             {
-                Pm = 1.0 * Mb / (Math.PI * Math.Pow(G, 3)); //Mb-Tightening moment,N-m
+                Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3)); //Mb-Tightening moment,N-mm
             }
             else
             {
