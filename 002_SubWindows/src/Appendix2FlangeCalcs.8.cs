@@ -216,7 +216,7 @@ namespace SubWindows
             if (halfSHPlusSTe <= Sfv) halfSHSTe = "does not exceed";
             else { halfSHSTe = "exceeds"; halfSHSTeColor = "color:red"; }
 
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0, 2) * KL * h0);
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0, 2) * KL * h0);
             if (Math.Round(Je, 2) > 1.0) { JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory."; JExceedOrNoteColor = "color:red"; }
             //J is rounded to 2 decimal places and a check is needed for J <= 1
             else JExceedOrNote = "The flange rigidity index J does not exceed 1; satisfactory.";
@@ -421,7 +421,7 @@ else { ST_exceed = "exceeds"; ST_exceedColor = "color:red"; }
             if (STe <= Sfv) STe_exceed = "does not exceed";
             else { STe_exceed = "exceeds"; STe_exceedColor = "color:red"; }
 
-            Je = 109.4 * Moe / (E * Math.Pow(t, 3) * KL*Math.Log(K) );
+            Je = 109.4 * Moe / (Ev * Math.Pow(t, 3) * KL*Math.Log(K) );
             if (Math.Round(Je, 2) > 1.0) { JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory."; JExceedOrNoteColor = "color:red"; }
             //J is rounded to 2 decimal places and a check is needed for J <= 1
             else JExceedOrNote = "The flange rigidity index J does not exceed 1; satisfactory.";
