@@ -47,7 +47,7 @@ namespace SubWindows
             if (Pm - Pr <= 0)
                 P += Ps;
             else
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             PmLessPr = Pm - Pr;
             Hp = 2.0 * b * Math.PI * G * m * P;
             H = 0.785 * Math.Pow(G, 2) * P;
@@ -398,8 +398,8 @@ namespace SubWindows
             // thickness at ambient allowables. governedBy is read right after each call because
             // the next call overwrites it.
             MAWP_flg = alg5.P10(t - this.CorrosionFlange, Sfo, Sno, true, fPair);
-            MAP_flg = alg5.P10(t, Sfa, Sna, true, fPair);
             MAWPGovernedBy = alg5.governedBy;
+            MAP_flg = alg5.P10(t, Sfa, Sna, true, fPair);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
             MAEP_flg = alg5.P10(t - this.CorrosionFlange, Sfv, Snv, false, fPair);
@@ -435,7 +435,7 @@ namespace SubWindows
             if (Pm - Pr <= 0)
                 P += Ps;
             else
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             PmLessPr = Pm - Pr;
             Hp = 2.0 * b * Math.PI * G * m * P;
             H = 0.785 * Math.Pow(G, 2) * P;
@@ -584,8 +584,8 @@ namespace SubWindows
             double _L = hD * 0.785 * Math.Pow(B, 2) + hT * 0.785 * (G * G - B * B);
             // Unlike the hubbed path, MAWP here uses the full t and not t minus corrosion.
             MAWP_flg = alg5.P10NoHub(t, Sfo, E, K, _L, true, fPair);
-            MAP_flg = alg5.P10NoHub(t, Sfa, Est, K, _L, true, fPair);
             MAWPGovernedBy = alg5.governedBy;
+            MAP_flg = alg5.P10NoHub(t, Sfa, Est, K, _L, true, fPair);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
             // The external case measures arms from hG. The absolute value keeps the moment term
@@ -725,10 +725,10 @@ namespace SubWindows
                         // one.
                         if (columnNo == "I")
                         {
-                            return w + N / 4.0;
+                            return (w + N) / 4.0;
                         }
                         else
-                            return w + 3.0 * N / 8.0;
+                            return (w + 3.0 * N) / 8.0;
                     case 7:
                         sketch = "sketch (3)-" + columnNo;
                         if (columnNo == "I")
