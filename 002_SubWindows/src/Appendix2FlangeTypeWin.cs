@@ -418,10 +418,10 @@ namespace SubWindows
                 // The data source is cleared first so the new list replaces both the designer's
                 // items and any earlier binding.
                 this.cmbFacingGasket.DataSource = null;
-                // This check matches only the English edition name. The 2025 edition offers eight
+                // The edition is matched in both languages. The 2025 edition offers eight
                 // facings and older editions twelve. cmbFacingGasket_SelectedIndexChanged switches
                 // on the same indices, so both lists must stay in step with those cases.
-                if(uc2.ud.currentCode== "2025 Edition")
+                if(uc2.ud.currentCode== "2025 Edition" || uc2.ud.currentCode == "2025年版")
                 {
                     this.cmbFacingGasket.DataSource = new List<string>()
                 {
@@ -479,7 +479,7 @@ namespace SubWindows
                 this.cmbFacingGasket.DataSource = null;
                 // Chinese lists mirror the English ones entry for entry, so index meanings do not
                 // depend on language.
-                if (uc2.ud.currentCode == "2025 Edition")
+                if (uc2.ud.currentCode == "2025 Edition" || uc2.ud.currentCode == "2025年版")
                 {
                     this.cmbFacingGasket.DataSource = new List<string>()
                 {
@@ -657,6 +657,10 @@ namespace SubWindows
             // nubbin field match the selected facing on first display. Null sender and args are
             // fine because the handler reads neither.
             this.cmbFacingGasket_SelectedIndexChanged(null, null);
+            if (this.cmbAttachedTo.Items.Count != 0)
+            {
+                this.cmbAttachedTo_SelectedIndexChanged(null, null);
+            }
 
             // The rigidity checkboxes are hidden for the 2025 edition in either language and shown
             // for all other editions.
@@ -774,8 +778,7 @@ namespace SubWindows
             // The confined group is hidden first and shown again only by the confined-gasket case,
             // so it never stays visible after another facing is picked.
             this.grpConfined.Visible = false;
-            // The edition is checked here in both languages, unlike in the Load handler, where
-            // only the English name is matched.
+            // The edition is checked here in both languages, as in the Load handler.
             if (uc2.ud.currentCode == "2025 Edition" || uc2.ud.currentCode == "2025年版")
             {
                 switch (this.cmbFacingGasket.SelectedIndex)
