@@ -133,7 +133,7 @@ namespace SubWindows
 
                 // z1 advances past this flange by its length plus the raised face thickness, so
                 // the next part starts there.
-                this.uc3.ud.z1 = this.uc3.ud.z1 + Convert.ToDouble(txtFlgLength_L.Text) + Convert.ToDouble(txtRfThk_L.Text);
+                this.uc3.ud.z1 = this.uc3.ud.z1 + Convert.ToDouble(txtFlgLength_L.Text) + objAppendix2FlangeASME.RfThk;
 
                 if (this.uc3.ud.isPVPUI && this.uc3.frmTabs != null)
                 {
@@ -291,7 +291,7 @@ namespace SubWindows
             // The shell thickness and inside diameter from the attached cylinder are needed before
             // the default sizes are looked up.
             FindCylinder cyls = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            if (cyls != null)
+            if (cyls.cylinderFound != null)
             {
                 tn = Convert.ToDouble(cyls.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
                 currentShellID = cyls.cylinderFound.InnerDiameter;
@@ -541,11 +541,19 @@ namespace SubWindows
                 numBolts.Value = (decimal)flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Num Bolt Holes");
                 boltSize = flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Bolt Dia");
                 noBolts = flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Num Bolt Holes");
+                if (this.uc3.ud.units == "SI")
+                {
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                    GetBoltArea objGetBoltAreaLast = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(objGetBoltAreaLast.Ab_each);
+                    Ab = noBolts * Ab_each;
+                    boltSize = 25.4 * boltSize;
+                }
                 txtGasketOD_L.Text = gsktDim.Rows[flgDim.Rows.Count - 1].Field<Double>("gaskOD").ToString("F4");
                 txtGasketID_L.Text = gsktDim.Rows[flgDim.Rows.Count - 1].Field<Double>("gaskID").ToString("F4");
             }
             // The text boxes were filled with inch values, so in SI they are converted afterwards;
-            // the bolt area for SI was already set inside the loop.
+            // the bolt area for SI was already set when the row was chosen.
             if (this.uc3.ud.units == "SI")
             {
                 PVPUtility.FormBoxUnitConverter(this);
