@@ -407,7 +407,7 @@ namespace SubWindows
             // dialog. tn is read from the text box first and then replaced by the fully corroded
             // thickness td, so all the limits below use td.
             FindCylinder objFoundCylinder = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            if (objFoundCylinder != null) {
+            if (objFoundCylinder != null && objFoundCylinder.cylinderFound != null) {
                 tn = Convert.ToDouble(objFoundCylinder.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
                 currentShellID = objFoundCylinder.cylinderFound.InnerDiameter;
                 tn = objFoundCylinder.cylinderFound.frmCylinderDimensions.td;//td is the fully corroded thickness of cylinder.                
@@ -672,8 +672,14 @@ namespace SubWindows
                 txtGasketID_L.Text = dt2.Rows[dt.Rows.Count - 1].Field<double>("gaskID").ToString("F4");
             }
             // In SI, Ab was already set inside the loop. In inch units it is computed here for
-            // both the matched and the fallback row. In SI the fallback row leaves Ab unchanged.
+            // both the matched and the fallback row. In SI the fallback row computes it here.
             if (uc3.ud.units == "SI") {
+                if (!flangeFound) {
+                    GetBoltArea objGetBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(objGetBoltArea.Ab_each);
+                    Ab = noBolts * Ab_each;
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                }
                 PVPUtility.FormBoxUnitConverter(this);
             } else {
                 GetBoltArea objGetBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
