@@ -37,8 +37,8 @@ namespace SubWindows
          public double Ab = 0.126;
          public string totalBoltsArea;
          /// <summary>
-         /// The weld-setback length. btnOK_Click reads it from txtLe_L only for Fig. 3a. For other
-         /// figures it keeps its previous value, which is 0 unless a Fig. 3a run set it.
+         /// The weld-setback length. btnOK_Click reads it from txtLe_L for Fig. 3a and Fig. 4a, and
+         /// sets it to 0 for Fig. 4b, which has no setback.
          /// </summary>
          private double le;
          public bool isLoadingFromFile;
@@ -126,7 +126,7 @@ namespace SubWindows
                 rivm.frmAppendix2FlangeWin = RefToAppendix2FlangeWin;
                 rivm.frmAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
 
-                if (rdFig3a.Checked) le = Convert.ToDouble(txtLe_L.Text);
+                le = rdFig4b.Checked ? 0 : Convert.ToDouble(txtLe_L.Text);
 
                 // A paired flange is flipped 180° and placed above the cylinder end. Its offset is
                 // the setback plus gasket and flange length. z1 then moves past both setbacks and
@@ -348,7 +348,7 @@ namespace SubWindows
             // The flange's attached ID is taken as the shell OD (2 × outside radius). The shell ID
             // is saved separately for the size-table lookup.
             var fc = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            if (fc != null)
+            if (fc.cylinderFound != null)
             {
                 currentShellID = fc.cylinderFound.InnerDiameter;
                 tn = Convert.ToDouble(fc.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
@@ -539,6 +539,13 @@ namespace SubWindows
 
             if (uc3.ud.units == "SI")
             {
+                if (!found)
+                {
+                    var fb = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(fb.Ab_each);
+                    Ab = noBolts * Ab_each;
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                }
                 PVPUtility.FormBoxUnitConverter(this);
             }
             else
