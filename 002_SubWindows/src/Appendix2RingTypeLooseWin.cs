@@ -119,9 +119,9 @@ namespace SubWindows
 
                 }
 
-                // le is only refreshed from the text box for Fig. 3a. For the other figures, the
-                // field value last set here or in AddGraphics is reused.
-                if (rdFig3a.Checked) { le = Convert.ToDouble(txtLe_L.Text); }
+                // le is refreshed from the text box for Figs. 3a and 4a. Fig. 4b has no e, so it
+                // is taken as zero.
+                le = rdFig4b.Checked ? 0 : Convert.ToDouble(txtLe_L.Text);
                 // A paired flange is turned 180° and stacked beyond the shell end by e, the gasket
                 // and its own length. A single flange is set back so that e of the shell projects
                 // into it.
@@ -671,9 +671,9 @@ namespace SubWindows
             if (flag == false)
             {
                 // When no range matched, this falls back to the last table row. Unlike the matched
-                // branches, it also overwrites the attached ID with that row's "Bore". It writes
-                // the bolt size in inches even in SI units, and Ab is only recomputed for US
-                // units.
+                // branches, it also overwrites the attached ID with that row's "Bore". In SI
+                // units the bolt size is written in mm and Ab is computed in mm² here, as in the
+                // loop.
                 int i = dt.Rows.Count - 1;
                 txtFlgOD_L.Text = dt.Rows[i].Field<double>("Flange OD").ToString("F4");
                 txtAttachedID_L.Text = dt.Rows[i].Field<double>("Bore").ToString("F4");
@@ -687,9 +687,17 @@ namespace SubWindows
                 noBolts = dt.Rows[i].Field<double>("Num Bolt Holes");
                 txtGasketOD_L.Text = dtGasketDim.Rows[i].Field<double>("gaskOD").ToString("F4");
                 txtGasketID_L.Text = dtGasketDim.Rows[i].Field<double>("gaskID").ToString("F4");
+                if (uc3.ud.units == "SI")
+                {
+                    btnBoltLookUp.Text = (25.4 * dt.Rows[i].Field<double>("Bolt Dia")).ToString("F0");
+                    boltSize = 25.4 * dt.Rows[i].Field<double>("Bolt Dia");
+                    GetBoltArea objBoltArea = new GetBoltArea(dt.Rows[i].Field<double>("Bolt Dia"), boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(objBoltArea.Ab_each);
+                    Ab = noBolts * Ab_each;
+                }
             }
             // In SI units the text boxes filled above with inch values are converted in place. Ab
-            // was already set in mm² inside the loop.
+            // was already set in mm² above.
             if (uc3.ud.units == "SI") { PVPUtility.FormBoxUnitConverter(this); }
             else
             {
