@@ -250,11 +250,15 @@ namespace SubWindows
 				appendix2FlangeASME.frmAppendix2SlipOnFullGasketWin = this;
 				appendix2FlangeASME.frmAppendix2FlangeWin = RefToAppendix2FlangeWin;
 				appendix2FlangeASME.frmAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
-				// le is read only for sketch 3; for the other sketches it keeps whatever value an
-				// earlier call left in the field.
-				if (rdSketch3.Checked)
+				// le is read from its box for sketches 3 and 4; sketch 4c has no projection, so it
+				// is zero.
+				if (!rdSketch4c.Checked)
 				{
 					le = Convert.ToDouble(txtLe_L.Text);
+				}
+				else
+				{
+					le = 0.0;
 				}
 				if (RefToAppendix2FlangeWin.isPairedFlg)
 				{
@@ -346,14 +350,14 @@ namespace SubWindows
 				boltedCoverWin.BDC = Convert.ToDouble(txtBDC_L.Text);
 				boltedCoverWin.numOfBolts = Convert.ToInt32(numBolts.Value);
 				// In SI units the bolt hole is the bolt diameter plus 1/8 inch converted to mm. In
-				// US units the hole equals the bolt diameter.
+				// US units the hole is the bolt diameter plus 1/8 inch.
 				if (uc3.ud.units == "SI")
 				{
 					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
 				}
 				else
 				{
-					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.0;
+					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
 				}
 				boltedCoverWin.uc4 = uc3;
 				boltedCoverWin.isAppendix2Flg = true;
