@@ -451,7 +451,7 @@ namespace SubWindows
             // tn is read from the attached cylinder's own dimension form, not from its model
             // geometry, so it is in the units that form shows.
             FindCylinder findCylinder = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            if (findCylinder != null)
+            if (findCylinder != null && findCylinder.cylinderFound != null)
             {
                 tn = Convert.ToDouble(findCylinder.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
                 txtAttachedID_L.Text = findCylinder.cylinderFound.InnerDiameter.ToString(txtDataFmt);
@@ -730,8 +730,8 @@ namespace SubWindows
                 txtFlgThk_L.Text = (dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Flange Thickness")).ToString("F4");     // Flange Length is "hub length plus flange thickness" in US Customary Table 10-6.
                 txtHubLength_L.Text = (dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Flange Length") - dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Flange Thickness")).ToString("F4");     // Hub Length = Flange Length - Flange Thickness in Table 10-5.
 
-                txtThkG0_L.Text = (((dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Hub Dia Top") - dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Bore")) / 2) + tn).ToString("F4");
-                txtThkG1_L.Text = (((dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Hub Dia") - dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Bore")) / 2) + tn).ToString("F4");
+                txtThkG0_L.Text = (((dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Hub Dia Top") - dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Bore")) / 2) + (uc3.ud.units == "SI" ? UnitsConverter.mmToInch(tn) : tn)).ToString("F4");
+                txtThkG1_L.Text = (((dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Hub Dia") - dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Bore")) / 2) + (uc3.ud.units == "SI" ? UnitsConverter.mmToInch(tn) : tn)).ToString("F4");
 
                 btnBoltLookUp.Text = (dt10wn.Rows[dt10wn.Rows.Count - 1].Field<Double>("Bolt Dia")).ToString("F4");
 
