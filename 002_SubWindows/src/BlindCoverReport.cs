@@ -247,9 +247,10 @@ namespace SubWindows
             // The corroded outside diameter shrinks by twice the outer allowance only, and the
             // thickness by the total allowance.
             double corrodedWeight = ((3.141592653589793 * Math.Pow(OD - 2 * CorrosionOuter_len, 2) / 4 * (tn_len - totalCor_len)) - (N * 3.141592653589793 / 4 * Math.Pow(db, 2) * (tn_len - totalCor_len)));
-            // 0.285 is applied to a volume; in SI the inputs are mm, yet the same factor is used.
-            NewWeight = uncorrodedWeight * 0.285;
-            CorrodedWeight = corrodedWeight * 0.285;
+            // 0.285 lb per cubic inch is applied to a volume; in SI the inputs are mm, so the density is taken per cubic mm in kg.
+            double density = uc1.ud.units == "SI" ? 0.285 * 0.45359237 / Math.Pow(UnitsConverter.InchTomm(1), 3) : 0.285;
+            NewWeight = uncorrodedWeight * density;
+            CorrodedWeight = corrodedWeight * density;
 
 
         }
