@@ -82,10 +82,10 @@ namespace SubWindows
             {
                 txtDatFmt = "F3";
             }
-            // Indexes the filtered table by the grid's current row. This relies on the grid rows
-            // staying in the same order as mediateDataTable. Column 1 is the nominal size, 2 the
+            // Takes the data row bound to the grid's current row, so the grid's sort order does
+            // not matter. Column 1 is the nominal size, 2 the
             // root area and 3 the bolt spacing, all in inches except for metric bolts.
-            DataRow dr = mediateDataTable.Rows[boltsDataGridView.CurrentCell.RowIndex];
+            DataRow dr = ((DataRowView)boltsDataGridView.CurrentRow.DataBoundItem).Row;
 
             // Only the first non-null caller reference is served, so a caller that set two
             // references would only receive results in the earlier one of this chain.
@@ -337,6 +337,7 @@ namespace SubWindows
                 {
                     RefToSupportLegsWin1.txtAnchorBoltSize_L.Text = dr[1].ToString();
                     RefToSupportLegsWin1.boltArea = (double)dr[2];
+                    RefToSupportLegsWin1.anchorBoltSize = (double)dr[1];
                 }
                 else if (uc.ud.units == "SI")
                 {
