@@ -127,7 +127,7 @@ namespace SubWindows
                 }
                 // This chain runs in order and only its first true condition applies. The
                 // transition values are used only when none of the head conditions matched.
-                if (asmeNozzle.IsOnFirstHead)
+                if (asmeNozzle.IsOnFirstHead && !asmeNozzle.IsOnFlatHead)
                 {
                     // The first head's values are taken only when it has an ellipsoidal window.
                     // Otherwise the values from the datum lookup stay in place.
