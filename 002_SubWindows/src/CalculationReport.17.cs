@@ -33,9 +33,10 @@ namespace SubWindows
 
                 if (t == typeof(double))
                 {
-                    var v = (double)p.GetValue(lstDataObject, null);
-                    if (p.GetValue(lstDataObject, null) != null)
+                    var o = p.GetValue(lstDataObject, null);
+                    if (o != null)
                     {
+                        var v = (double)o;
                         // A value of exactly 1E+20 prints as N/A. This replacement runs first, so
                         // the width-based formatting below no longer finds the plain token for it.
                         if (v == 1E+20)
@@ -527,7 +528,7 @@ namespace SubWindows
 
             // When leaving the cover node (index 0), the edited cover HTML is read back from the
             // browser and its input values are saved per report language. Inputs with no value
-            // attribute are skipped here.
+            // attribute are stored as a single space, so each entry keeps its input's position.
             if (treeIndex.SelectedNode != null && treeIndex.SelectedNode.Index == 0)
             {
                 var b = webBrowserContent.Document;
@@ -544,6 +545,10 @@ namespace SubWindows
                         {
                             uc1.ud.lstCoverCNInputs.Add(att.Value);
                         }
+                        else
+                        {
+                            uc1.ud.lstCoverCNInputs.Add(" ");
+                        }
                     }
                 }
                 else
@@ -555,6 +560,10 @@ namespace SubWindows
                         if (att != null)
                         {
                             uc1.ud.lstCoverInputs.Add(att.Value);
+                        }
+                        else
+                        {
+                            uc1.ud.lstCoverInputs.Add(" ");
                         }
                     }
                 }
