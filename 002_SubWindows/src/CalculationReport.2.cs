@@ -684,8 +684,8 @@ namespace SubWindows
                     }
 
                     // The opening size is the bore with the inner corrosion allowance added on
-                    // both sides. For example, a bore of 3.0 with 0.125 allowance gives 2.75.
-                    double nozzleLength = ((NozzleASME)objects).BoreSize - 2 * NInfo.innerCA;
+                    // both sides. For example, a bore of 3.0 with 0.125 allowance gives 3.25.
+                    double nozzleLength = ((NozzleASME)objects).BoreSize + 2 * NInfo.innerCA;
 
                     // In SI the inch limits are turned into mm, so the same rule holds in both
                     // unit systems. Any single condition that holds marks the nozzle exempt.
@@ -1102,9 +1102,6 @@ namespace SubWindows
                             {
                                 BlindCoverReportObj.MDMTCoverCalcs_US(((Appendix2FlangeASME)objects).frmBoltedCoverWin, MAWP, uc1);
                             }
-
-                            // A new list is created each time a cover is found.
-                            lstBlindCoverReport = new List<BlindCoverReport>();
 
                             if (uc1.isChineseReport)
                             {
