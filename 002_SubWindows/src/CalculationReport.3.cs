@@ -332,9 +332,10 @@ namespace SubWindows
                         lstWeightSummaryReport.Add(objWeightSummaryReport);
                         break;
                     }
-                    // This check has no elevation test. Whenever a FlangeDishedHeadASME is reached
-                    // before any other match, it is the component reported for that elevation.
-                    if (item is FlangeDishedHeadASME)
+                    // The flanged dished head is matched on the elevation ObjectSortedByZ lists for
+                    // it, so it is reported only for its own elevation.
+                    if (item is FlangeDishedHeadASME && ((((FlangeDishedHeadASME)item).headName == "firstSealHead" && ((FlangeDishedHeadASME)item).existingElevation - ((FlangeDishedHeadASME)item).StraightFlangeLength - 1 == z1List[count])
+                        || (((FlangeDishedHeadASME)item).headName == "secondSealHead" && ((FlangeDishedHeadASME)item).existingElevation == z1List[count])))
                     {
                         objWeightSummaryReport = new WeightSummaryReport();
                         objWeightSummaryReport.uc1 = uc1;
