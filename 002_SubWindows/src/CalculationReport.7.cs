@@ -172,7 +172,7 @@ namespace SubWindows
                     RemoveTable(doc, "tr based on OD");
                     RemoveTable(doc, "MAWPCalcs based on OD");
                     RemoveTable(doc, "MAPCalcs based on OD");
-                    if (lstCylinderCalcsReport[i].isOD)
+                    if (!lstCylinderCalcsReport[i].isOD)
                     {
                         RemoveTable(doc, "tr based on OD P Exceeding");
                         RemoveTable(doc, "MAWPCalcs based on OD P exceeding");
