@@ -403,12 +403,11 @@ namespace SubWindows
 
             TranslateTransform3D TranToOriginT1 = new TranslateTransform3D();
             // This exact comparison holds only when LadderAngle + PlatformAngle is exactly 0. In
-            // that case a fixed offset is used, including an extra 1 in Y, instead of the rotated
-            // one.
+            // that case the offset is set directly, matching the rotated one at zero angle.
             if (aa3d.Angle == -90)
             {
                 TranToOriginT1.OffsetX = Rin + PlatformWidth / 2 - r1;
-                TranToOriginT1.OffsetY = r1 + 1;
+                TranToOriginT1.OffsetY = 0;
             }
             else
             {
