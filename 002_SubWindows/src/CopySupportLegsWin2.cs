@@ -48,19 +48,18 @@ namespace SubWindows
             tgCopySupportLegsWin2.rdMetric.Checked = srCopySupportLegsWin2.rdMetric.Checked;
             tgCopySupportLegsWin2.rdAISC.Checked = srCopySupportLegsWin2.rdAISC.Checked;
 
-            // A source with no selected shape is mapped to the first shape. The target list
-            // therefore must not be empty, because index 0 on an empty ListBox throws
-            // ArgumentOutOfRangeException.
+            // A source with no selected shape leaves the target without a selection, and an index
+            // beyond the end of the target list clears the selection instead of throwing.
             int itemIndex = srCopySupportLegsWin2.lstStructure.SelectedIndex;
-            if (itemIndex == -1)
-            {
-                itemIndex = 0;
-            }
             if (category != null)
             {
                 // The list must be refilled before the index is applied, since Items.Clear resets
                 // the selection to -1.
                 LoadShapes(tgCopySupportLegsWin2,category, uc2);
+            }
+            if (itemIndex >= tgCopySupportLegsWin2.lstStructure.Items.Count)
+            {
+                itemIndex = -1;
             }
             tgCopySupportLegsWin2.lstStructure.SelectedIndex = itemIndex;
 
