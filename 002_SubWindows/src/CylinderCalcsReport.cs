@@ -1125,11 +1125,6 @@ namespace SubWindows
                 // uses HsTV, which the constructor has already reduced by Z1.
                 item.hydrostaticHor = wtDensity2P * 2 * Ri * TSTSG;
                 item.hydrostaticVert = wtDensity2P * HsTV * TSTSG;
-                if (uc1.ud.units == "SI")
-                {
-                    item.hydrostaticHor = UnitsConverter.lbfin3ToNmm3(item.hydrostaticHor);
-                    item.hydrostaticVert = UnitsConverter.lbfin3ToNmm3(item.hydrostaticVert);
-                }
             }
             tr = item.frmCylinderDimensions.tr;
             td = item.frmCylinderDimensions.td;
@@ -1214,8 +1209,8 @@ namespace SubWindows
                 }
             }
             // The combined-load thickness cases apply only to vertical vessels. Each case pairs
-            // new or corroded weight, radius and thickness, and the bottom wind moment is
-            // converted to lbf·in by ×12.
+            // new or corroded weight, radius and thickness, and the bottom wind moment is the
+            // one already converted by the constructor.
             if (uc1.ud.isHorVessel == false)
             {
                 Rm = Ri + tn_len / 2;
@@ -1223,7 +1218,7 @@ namespace SubWindows
                 // Ks = 1.2 raises the allowable stress for the wind and seismic combinations in
                 // every case below.
                 Ks = 1.2;
-                VerticalCylinderThickness verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, Pd_prs, Ric, S, Ks, Ec, 12 * item.bottomWindMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                VerticalCylinderThickness verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, Pd_prs, Ric, S, Ks, Ec, bottomMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
 
                 tt_ohcw = verticalCyl.tt_wind;
                 tc_ohcw = verticalCyl.tc_wind;
@@ -1241,7 +1236,7 @@ namespace SubWindows
                 t_comb = Math.Max(tt_ohcw, tc_ohcw);
 
 
-                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, Pd_prs, Ri, S, Ks, Ec, 12 * item.bottomWindMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, Pd_prs, Ri, S, Ks, Ec, bottomMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
                 tt_ohnw = verticalCyl.tt_wind;
                 tc_ohnw = verticalCyl.tc_wind;
 
@@ -1258,7 +1253,7 @@ namespace SubWindows
 
                 // The zero-pressure cases use the item's Bhc or Bcold in place of the allowable
                 // stress, for the weight-and-moment-only checks.
-                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bhc, Ks, Ec, 12 * item.bottomWindMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bhc, Ks, Ec, bottomMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
                 tt_hdcw = verticalCyl.tt_wind;
                 tc_hdcw = verticalCyl.tc_wind;
 
@@ -1272,7 +1267,7 @@ namespace SubWindows
 
                 t_comb = Math.Max(Math.Max(tt_hdcw, tc_hdcw), t_comb);
 
-                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bhc, Ks, Ec, 12 * item.bottomWindMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bhc, Ks, Ec, bottomMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
                 tt_hdnw = verticalCyl.tt_wind;
                 tc_hdnw = verticalCyl.tc_wind;
 
@@ -1287,7 +1282,7 @@ namespace SubWindows
                 t_comb = Math.Max(Math.Max(tt_hdnw, tc_hdnw), t_comb);
 
 
-                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bcold, Ks, Ec, 12 * item.bottomWindMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bcold, Ks, Ec, bottomMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
                 tt_ecw = verticalCyl.tt_wind;
                 tc_ecw = verticalCyl.tc_wind;
 
@@ -1303,7 +1298,7 @@ namespace SubWindows
                 t_comb = Math.Max(Math.Max(tt_ecw, tc_ecw), t_comb);
 
 
-                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bcold, Ks, Ec, 12 * item.bottomWindMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bcold, Ks, Ec, bottomMoment, Rm, tn_len, item.SDS, uc1.isChineseReport);
                 tt_enw = verticalCyl.tt_wind;
                 tc_enw = verticalCyl.tc_wind;
 
@@ -1319,7 +1314,7 @@ namespace SubWindows
 
                 // Passing −EDP_prs makes tp negative, so external pressure adds to compression.
                 // This case reports MAEP instead of MAWP.
-                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, -EDP_prs, Ric, item.B, Ks, Ec, 12 * item.bottomWindMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, -EDP_prs, Ric, item.B, Ks, Ec, bottomMoment, Rm, tc_len, item.SDS, uc1.isChineseReport);
                 tt_vw = verticalCyl.tt_wind;
                 tc_vw = verticalCyl.tc_wind;
 
@@ -1354,7 +1349,7 @@ namespace SubWindows
                 // the seismic outputs of the same class.
                 if (BuildingCode != "None")
                 {
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, Pd_prs, Ric, S, Ks, Ec, 12 * item.Mtop, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, Pd_prs, Ric, S, Ks, Ec, MseismicTop_mnt, Rm, tc_len, item.SDS, uc1.isChineseReport);
                     tt_ohcs = verticalCyl.tt_seismic;
                     tc_ohcs = verticalCyl.tc_seismic;
 
@@ -1369,7 +1364,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_ohcs, tc_ohcs), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, Pd_prs, Ri, S, Ks, Ec, 12 * item.Mtop, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, Pd_prs, Ri, S, Ks, Ec, MseismicTop_mnt, Rm, tn_len, item.SDS, uc1.isChineseReport);
                     tt_ohns = verticalCyl.tt_seismic;
                     tc_ohns = verticalCyl.tc_seismic;
 
@@ -1384,7 +1379,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_ohns, tc_ohns), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bhc, Ks, Ec, 12 * item.Mtop, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bhc, Ks, Ec, MseismicTop_mnt, Rm, tc_len, item.SDS, uc1.isChineseReport);
                     tt_hdcs = verticalCyl.tt_seismic;
                     tc_hdcs = verticalCyl.tc_seismic;
 
@@ -1399,7 +1394,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_hdcs, tc_hdcs), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bhc, Ks, Ec, 12 * item.Mtop, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bhc, Ks, Ec, MseismicTop_mnt, Rm, tn_len, item.SDS, uc1.isChineseReport);
                     tt_hdns = verticalCyl.tt_seismic;
                     tc_hdns = verticalCyl.tc_seismic;
 
@@ -1414,7 +1409,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_hdns, tc_hdns), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bcold, Ks, Ec, 12 * item.Mtop, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, 0, Ric, item.Bcold, Ks, Ec, MseismicTop_mnt, Rm, tc_len, item.SDS, uc1.isChineseReport);
                     tt_ecs = verticalCyl.tt_seismic;
                     tc_ecs = verticalCyl.tc_seismic;
 
@@ -1429,7 +1424,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_ecs, tc_ecs), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bcold, Ks, Ec, 12 * item.Mtop, Rm, tn_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAbove, 0, Ri, item.Bcold, Ks, Ec, MseismicTop_mnt, Rm, tn_len, item.SDS, uc1.isChineseReport);
                     tt_ens = verticalCyl.tt_seismic;
                     tc_ens = verticalCyl.tc_seismic;
 
@@ -1444,7 +1439,7 @@ namespace SubWindows
                     t_comb = Math.Max(Math.Max(tt_ens, tc_ens), t_comb);
 
 
-                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, -EDP_prs, Ric, item.B, Ks, Ec, 12 * item.Mtop, Rm, tc_len, item.SDS, uc1.isChineseReport);
+                    verticalCyl = new VerticalCylinderThickness(totalWeightAboveCor, -EDP_prs, Ric, item.B, Ks, Ec, MseismicTop_mnt, Rm, tc_len, item.SDS, uc1.isChineseReport);
                     tt_vs = verticalCyl.tt_seismic;
                     tc_vs = verticalCyl.tc_seismic;
 
@@ -1737,6 +1732,7 @@ namespace SubWindows
             }
             // The UG-20(f) check applies only when the design MDMT is no colder than −20 °F (−29
             // °C) and the internal design temperature is at most 650 °F (345 °C).
+            bool isUG20fQualified = false;
             if (DesignMDMT_tmp >= v_MDMT && IDT_tmp <= v_design)
             {
                 if (uc1.ud.units == "SI")
@@ -1752,6 +1748,7 @@ namespace SubWindows
                             if (UCS66Curve == "A" && thk <= 13 || (UCS66Curve == "B" || UCS66Curve == "C" || UCS66Curve == "D") && thk <= 25 && (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0 || uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1))
                             {
                                 MDMTUG20_f = -20;
+                                isUG20fQualified = true;
                             }
                         }
                     }
@@ -1769,6 +1766,7 @@ namespace SubWindows
                             if (UCS66Curve == "A" && thk <= 0.5 || (UCS66Curve == "B" || UCS66Curve == "C" || UCS66Curve == "D") && thk <= 1.0 && (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0 || uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1))
                             {
                                 MDMTUG20_f = -20;
+                                isUG20fQualified = true;
                             }
                         }
                     }
@@ -1776,7 +1774,7 @@ namespace SubWindows
 
                 // The UG-20(f) value replaces MDMT only when it is colder, and the flag is set to
                 // show that it controls.
-                if (MDMTUG20_f < MDMT)
+                if (isUG20fQualified && MDMTUG20_f < MDMT)
                 {
                     isUG20fControl = true;
                     MDMT = MDMTUG20_f;
@@ -1897,6 +1895,10 @@ namespace SubWindows
 
             double HsOPR = Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidLevel);
             double OPRSG = Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity);
+            if (uc1.ud.units == "SI")
+            {
+                wtDensity2P = UnitsConverter.lbfin3ToNmm3(wtDensity2P);
+            }
             double OpLiqHt = 0;
             if (uc1.ud.isHorVessel == true)
             {
