@@ -61,8 +61,8 @@ namespace SubWindows
         public Model3DGroup Mesh3D => GetMesh3D();
 
         /// <summary>
-        /// These lists are fields and are never cleared, so a second read of Mesh3D on the same
-        /// instance appends a second set of points to the first.
+        /// These lists are fields and are cleared at the start of every read of Mesh3D, so each
+        /// read starts from empty profiles.
         /// </summary>
         IList<System.Windows.Point> flgProfile = new List<System.Windows.Point>();
         IList<double> flgVals = new List<double>();
@@ -71,6 +71,11 @@ namespace SubWindows
 
         private Model3DGroup GetMesh3D()
         {
+            flgProfile.Clear();
+            flgVals.Clear();
+            dishProfile.Clear();
+            dishVals.Clear();
+
             var dishedCover = new Model3DGroup();
             var mb = new MeshBuilder();
             var flgHead = new GeometryModel3D();
