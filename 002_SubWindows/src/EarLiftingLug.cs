@@ -65,10 +65,12 @@ namespace SubWindows
             RingWidth = (LugOD - LugHoleDiameter) / 2;
             var group = new Model3DGroup();
             var ear1 = CreateMesh3D();
-            // This changes LugOrientation permanently so the second lug is built opposite the
-            // first. Each read of Mesh3D therefore adds another 180 degrees to the stored value.
+            // This changes LugOrientation temporarily so the second lug is built opposite the
+            // first. The stored value is put back once the second lug is built.
+            var orientation = LugOrientation;
             LugOrientation = LugOrientation + 180;
             var ear2 = CreateMesh3D();
+            LugOrientation = orientation;
 
             group.Children.Add(ear1);
             group.Children.Add(ear2);
