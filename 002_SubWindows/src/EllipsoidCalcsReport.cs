@@ -155,7 +155,7 @@ namespace SubWindows
             if(uc1.ud.units == "SI")
             {
                 wtDensity2P = Common.UnitsConverter.lbfin3ToNmm3(wtDensity2P);
-                v_0625 = Common.UnitsConverter.InchTomm(v_0625);
+                v_0625 = Common.UnitsConverter.InchTomm(0.0625);
             }
             else
             {
@@ -564,6 +564,10 @@ namespace SubWindows
                 {
                     ExceedOrNot = "没超过";
                 }
+                if (HeadRatio != 1)
+                {
+                    MDMT = Math.Max(MDMT, MDMTsf);
+                }
                 
                 if (MDMT <= DesignMDMT_tmp)
                 {
@@ -741,7 +745,7 @@ namespace SubWindows
             if (uc1.ud.units == "SI")
             {
                 wtDensity2P = Common.UnitsConverter.lbfin3ToNmm3(wtDensity2P);
-                v_0625 = Common.UnitsConverter.InchTomm(v_0625);
+                v_0625 = Common.UnitsConverter.InchTomm(0.0625);
             }
             else
             {
@@ -1422,7 +1426,7 @@ namespace SubWindows
             vacB = new VacuumBCalculation(le, Do - 2 * outerCor, tnsf - corrosion, selectedMaterialIndex, EDT_tmp, IDT_tmp, AmbientTemperature_tmp, uc1.ds.Tables["TableG"], dtbl, EE, uc1);
             // MAEP of the straight flange is 4·t·B / (3·Do). B is read at the corroded thickness
             // and the diameter less outer corrosion.
-            sfMAEP = 4 * tnsf * vacB.B / (3 * (Do - 2 * outerCor));
+            sfMAEP = 4 * (tnsf - corrosion) * vacB.B / (3 * (Do - 2 * outerCor));
 
             // head wallthk * 2 is the vac diameter    
 
@@ -1473,7 +1477,7 @@ namespace SubWindows
             tde_sf = tre_sf + totalCor_len;
 
             vacB = new VacuumBCalculation(le, Do - 2 * outerCor, tnsf - totalCor_len, selectedMaterialIndex, EDT_tmp, IDT_tmp, AmbientTemperature_tmp, uc1.ds.Tables["TableG"], dtbl, EE, uc1);
-            sfMAEP = 4 * tnsf * vacB.B / (3 * (Do - 2 * outerCor));
+            sfMAEP = 4 * (tnsf - totalCor_len) * vacB.B / (3 * (Do - 2 * outerCor));
 
             // head wallthk * 2 is the vac diameter    
              
@@ -1533,13 +1537,18 @@ namespace SubWindows
             }
             else
             {
-                // Here the first head takes the raw liquid level with no head depth added. The
+                // Here the first head extends a nonzero liquid level by the head depth plus the
+                // straight flange. The
                 // second head takes level less its elevation, or no static head when the level is
                 // at or below it.
                 if (item.headName == "firstSealHead")
                 {
                     // Preferred head overpressure caused by liquid hydrostatic pressure is a positive value.
-                    PsOPR1 = wtDensity2P * HsOPR1 * OPRSG1;
+                    if (HsOPR1 != 0)
+                    {
+                        HsOPR1 = HsOPR1 + Ri1 / headRatioNew + Convert.ToDouble(item.frmEllipsoidalHeadDimensions.txtSF_L.Text);
+                        PsOPR1 = wtDensity2P * HsOPR1 * OPRSG1;
+                    }
                 }
                 else if (item.headName == "secondSealHead")
                 {
