@@ -85,10 +85,10 @@ namespace SubWindows
                 isHighAlloy = true;
                 return;
             }
-            // Two of these tests read alloyType instead of alloyDesig. A listed grade thicker than
+            // Every test here reads alloyDesig. A listed grade thicker than
             // 0.375 skips the return and falls through to the later checks and then the sentinel.
             if (alloyDesig == "S32205" || alloyDesig == "S31803" ||
-                alloyType == "S32750" || alloyType == "S32900" || alloyDesig == "S32760" || alloyDesig == "S32900")
+                alloyDesig == "S32750" || alloyDesig == "S32900" || alloyDesig == "S32760" || alloyDesig == "S32900")
             {
                 if (tn_len <= 0.375)
                 {
@@ -98,7 +98,7 @@ namespace SubWindows
                 }
             }
             if (alloyDesig == "S40500" || alloyDesig == "S40900" ||
-                alloyType == "S42900" || alloyDesig == "S43000" || alloyDesig == "S43020" || alloyDesig == "S43023" ||
+                alloyDesig == "S42900" || alloyDesig == "S43000" || alloyDesig == "S43020" || alloyDesig == "S43023" ||
                 alloyDesig == "S43400" || alloyDesig == "S43600" || alloyDesig == "S44200" || alloyDesig == "S44600" ||
                 alloyDesig == "S40910" || alloyDesig == "S40920" || alloyDesig == "S40930" || alloyDesig == "S40975" ||
                 alloyDesig == "S41008" || alloyDesig == "S43035" || alloyDesig == "S43932" || alloyDesig == "S44400" ||
