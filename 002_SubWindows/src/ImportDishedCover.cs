@@ -47,9 +47,9 @@ namespace SubWindows
                 frmAppendix2FlangeTypeWin.data = uc.ds.Tables["Gaskets"];
                 frmAppendix2FlangeTypeWin.cmbGasketDescription.Items.AddRange(
                     uc.cmbGasketMaterial.Items.Cast<string>().ToArray());
-                // A stored index of zero is not applied; the combo keeps whatever selection it has
+                // A stored index below zero is not applied; the combo keeps whatever selection it has
                 // after loading.
-                if (objectItem.frmAppendix2FlangeTypeWinData.cmbAttachedTo != 0)
+                if (objectItem.frmAppendix2FlangeTypeWinData.cmbAttachedTo >= 0)
                 {
                     frmAppendix2FlangeTypeWin.cmbAttachedTo.SelectedIndex = objectItem.frmAppendix2FlangeTypeWinData.cmbAttachedTo;
                 }
