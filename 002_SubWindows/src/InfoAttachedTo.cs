@@ -465,7 +465,7 @@ namespace SubWindows
             frmEllipsoidalHeadWin = this.FDHeadFound.frmEllipsoidal;
             frmFDHeadDimWin = FDHeadFound.frmFDHeadDimWin;
 
-            ID = 2.00 * FDHeadFound.HeadID;
+            ID = FDHeadFound.HeadID;
             // Rsi is the radius of the ID just computed, so it always equals ID / 2.
             Rsi = ID / 2.00;
             // Everything except the window references, ID and Rsi depends on the head window. If
