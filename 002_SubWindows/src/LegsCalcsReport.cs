@@ -579,11 +579,11 @@ namespace SubWindows
             Leg_d = legD;
             // Total leg weld length is b + 2d. For example, 141.4 + 2 * 299 = 739.4.
             Lweld = weldB + 2.0 * weldD;
-            // Pad thickness is added to the eccentricity. This read is not guarded against empty
-            // text, unlike the one in the pad block above.
+            // Pad thickness is added to the eccentricity. It reuses the value read in the pad
+            // block above, so empty text counts as 0.
             if (item.frmSupportLegsWin3.chHasPad.Checked == true)
             {
-                Ecc += Convert.ToDouble(item.frmSupportLegsWin3.txtRepadThk_L.Text);
+                Ecc += PadThickness;
             }
             Eccx = eccX;
             Cx = cX;
@@ -602,23 +602,22 @@ namespace SubWindows
             Sa = cylinder.frmCylinderDimensions.allowableStress;
             D = 0.0;
             Find3DObjectAttached find3DObjectAttached = new Find3DObjectAttached(Convert.ToDouble(item.frmSupportLegsWin1.txtLegOVL_L.Text) - Convert.ToDouble(item.frmSupportLegsWin1.txtBaseToSeam_L.Text), uc1.SolidModels);
-            // D stays 0 when no attached cylinder is found. The thickness and pressure reads below
-            // use cylinderFound without this check.
+            // D, T, P and Rm stay 0 when no attached cylinder is found.
             if (find3DObjectAttached.cylinderFound != null)
             {
                 D = 2.0 * find3DObjectAttached.cylinderFound.OutsideRadius;
+                T = Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
+                if (item.frmSupportLegsWin1.chUseMAWP.Checked == true)
+                {
+                    P = find3DObjectAttached.cylinderFound.chamberMAWP;
+                }
+                else
+                {
+                    P = Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinder.txtInternal_P.Text);
+                }
+                // For example, D 2000 and a shell text of 20 give Rm = 1010.
+                Rm = (D + Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text)) / 2.0;
             }
-            T = Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
-            if (item.frmSupportLegsWin1.chUseMAWP.Checked == true)
-            {
-                P = find3DObjectAttached.cylinderFound.chamberMAWP;
-            }
-            else
-            {
-                P = Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinder.txtInternal_P.Text);
-            }
-            // For example, D 2000 and a shell text of 20 give Rm = 1010.
-            Rm = (D + Convert.ToDouble(find3DObjectAttached.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text)) / 2.0;
             // Angular spacing between legs in degrees. Four legs give 90.
             double legSpacing = 360.0 / item.NumberOfLegs;
             // The vertical seismic factor 1 + 0.14·SDS scales the weight share. For example, SDS
@@ -658,19 +657,19 @@ namespace SubWindows
                 {
                     if (i == 0)
                     {
-                        horizontalLoad = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(legSpacing / 2.0), 2.0) + Math.Pow(Math.Sin(item.Theta0), 2.0));
+                        horizontalLoad = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(legSpacing / 2.0 * Math.PI / 180.0), 2.0) + Math.Pow(Math.Sin(item.Theta0 * Math.PI / 180.0), 2.0));
                     }
                     else
                     {
-                        horizontalLoad = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(item.Theta0 + legSpacing / 2.0 + i * legSpacing), 2.0) + Math.Pow(Math.Sin(item.Theta0 + legSpacing / 2.0 + (i + 1) * legSpacing), 2.0));
+                        horizontalLoad = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin((item.Theta0 + legSpacing / 2.0 + i * legSpacing) * Math.PI / 180.0), 2.0) + Math.Pow(Math.Sin((item.Theta0 + legSpacing / 2.0 + (i + 1) * legSpacing) * Math.PI / 180.0), 2.0));
                     }
                     // maxHorizontalLoad and its components carry over across both loops, so Vn
                     // ends as the largest over both directions.
                     if (horizontalLoad > maxHorizontalLoad)
                     {
                         maxHorizontalLoad = horizontalLoad;
-                        Pr_max = maxHorizontalLoad * Math.Sin(item.Theta0 + legSpacing / 2.0 + i * legSpacing);
-                        Vc_max = maxHorizontalLoad * Math.Cos(item.Theta0 + legSpacing / 2.0 + i * legSpacing);
+                        Pr_max = maxHorizontalLoad * Math.Sin((item.Theta0 + legSpacing / 2.0 + i * legSpacing) * Math.PI / 180.0);
+                        Vc_max = maxHorizontalLoad * Math.Cos((item.Theta0 + legSpacing / 2.0 + i * legSpacing) * Math.PI / 180.0);
                     }
                     double h_L = Convert.ToDouble(item.frmSupportLegsWin2.txtBrcHeight_L.Text);
                     double c_L = Convert.ToDouble(item.frmSupportLegsWin2.txtBrcChardLen_L.Text);
@@ -686,8 +685,8 @@ namespace SubWindows
                     // is simply shear / N.
                     horizontalLoad = worstShear / item.NumberOfLegs;
                     maxHorizontalLoad = horizontalLoad;
-                    Pr_max = maxHorizontalLoad * Math.Sin(item.Theta0 + legSpacing / 2.0 + i * legSpacing);
-                    Vc_max = maxHorizontalLoad * Math.Cos(item.Theta0 + legSpacing / 2.0 + i * legSpacing);
+                    Pr_max = maxHorizontalLoad * Math.Sin((item.Theta0 + legSpacing / 2.0 + i * legSpacing) * Math.PI / 180.0);
+                    Vc_max = maxHorizontalLoad * Math.Cos((item.Theta0 + legSpacing / 2.0 + i * legSpacing) * Math.PI / 180.0);
                 }
                 // VL_max starts at its default of 0, so only positive axial loads raise it.
                 if (axialLoad > VL_max)
@@ -794,25 +793,25 @@ namespace SubWindows
                 {
                     if (j == 0)
                     {
-                        horizontalLoad2 = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(legSpacing / 2.0), 2.0) + Math.Pow(Math.Sin(item.Theta0 - Math.PI / 4.0), 2.0));
+                        horizontalLoad2 = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(legSpacing / 2.0 * Math.PI / 180.0), 2.0) + Math.Pow(Math.Sin((item.Theta0 - ForceAngle) * Math.PI / 180.0), 2.0));
                     }
                     else
                     {
-                        horizontalLoad2 = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + j * legSpacing), 2.0) + Math.Pow(Math.Sin(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + (j + 1) * legSpacing), 2.0));
+                        horizontalLoad2 = worstShear / item.NumberOfLegs * (Math.Pow(Math.Sin((item.Theta0 - ForceAngle + legSpacing / 2.0 + j * legSpacing) * Math.PI / 180.0), 2.0) + Math.Pow(Math.Sin((item.Theta0 - ForceAngle + legSpacing / 2.0 + (j + 1) * legSpacing) * Math.PI / 180.0), 2.0));
                     }
                     if (horizontalLoad2 > maxHorizontalLoad)
                     {
                         maxHorizontalLoad = horizontalLoad2;
-                        Pr_max = maxHorizontalLoad * Math.Sin(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + j * legSpacing);
-                        Vc_max = maxHorizontalLoad * Math.Cos(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + j * legSpacing);
+                        Pr_max = maxHorizontalLoad * Math.Sin((item.Theta0 - ForceAngle + legSpacing / 2.0 + j * legSpacing) * Math.PI / 180.0);
+                        Vc_max = maxHorizontalLoad * Math.Cos((item.Theta0 - ForceAngle + legSpacing / 2.0 + j * legSpacing) * Math.PI / 180.0);
                     }
                 }
                 else
                 {
                     horizontalLoad2 = worstShear / item.NumberOfLegs;
                     maxHorizontalLoad = horizontalLoad2;
-                    Pr_max = maxHorizontalLoad * Math.Sin(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + j * legSpacing);
-                    Vc_max = maxHorizontalLoad * Math.Cos(item.Theta0 - Math.PI / 4.0 + legSpacing / 2.0 + j * legSpacing);
+                    Pr_max = maxHorizontalLoad * Math.Sin((item.Theta0 - ForceAngle + legSpacing / 2.0 + j * legSpacing) * Math.PI / 180.0);
+                    Vc_max = maxHorizontalLoad * Math.Cos((item.Theta0 - ForceAngle + legSpacing / 2.0 + j * legSpacing) * Math.PI / 180.0);
                 }
                 if (axialLoad2 > VL_max)
                 {
