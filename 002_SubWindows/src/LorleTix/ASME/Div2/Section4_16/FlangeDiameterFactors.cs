@@ -74,14 +74,14 @@ namespace LorleTix.ASME.Div2.Section4_16
                 V = 0.0144868 - 0.135977 / Xg - 0.0461919 / Xh + 0.560718 / Math.Pow(Xg, 2)
                                + 0.0529829 / Math.Pow(Xh, 2) + 0.244313 / (Xg * Xh)
                                + 0.113929 / Math.Pow(Xg, 3) + 0.00928025 / Math.Pow(Xh, 3)
-                               + 0.0266293 / (Math.Pow(Xg, 2) * Xh) + 0.217008 / (Math.Pow(Xg, 2) * Math.Pow(Xh, 1.0));
+                               + 0.0266293 / (Math.Pow(Xg, 2) * Xh) + 0.217008 / (Xg * Math.Pow(Xh, 2));
             }
             else throw new ArgumentOutOfRangeException(nameof(Xh),
                        "Xh outside verified range 0.1–2.0 for integral F/V.");
 
-            double fRaw = 0.0927779 - 0.0336633 * Xg + 0.964176 * Math.Pow(Xg, 2)
-                        + 0.0566286 * Xh + 0.347074 * Math.Pow(Xh, 2) - 4.18699 * Math.Pow(Xh, 3)
-                        - 0.00596093 * Xg + 1.62904 * Xh + 3.49329 * Math.Pow(Xh, 2) + 1.39052 * Math.Pow(Xh, 3);
+            double fRaw = (0.0927779 - 0.0336633 * Xg + 0.964176 * Math.Pow(Xg, 2)
+                        + 0.0566286 * Xh + 0.347074 * Math.Pow(Xh, 2) - 4.18699 * Math.Pow(Xh, 3))
+                        / (1 - 0.00596093 * Xg + 1.62904 * Xh + 3.49329 * Math.Pow(Xh, 2) + 1.39052 * Math.Pow(Xh, 3));
             // f never drops below 1.0 whatever the polynomial gives.
             f = Math.Max(1.0, fRaw);
         }
@@ -250,7 +250,7 @@ namespace LorleTix.ASME.Div2.Section4_16
 
                 case FlangeCategory.LooseWithHub:
                     arms.hD = (C - B) / 2.0;
-                    arms.hT = (C - G) / 2.0;
+                    arms.hT = 0.5 * (arms.hD + arms.hG);
                     break;
                 case FlangeCategory.ReverseIntegral:
                     // With C = 30, B = 20, g1 = 2 and g0 = 1, hD = (30 + 2 − 2 − 20)/2 = 5.
