@@ -41,9 +41,9 @@ namespace LorleTix.ASME.Div2.Section4_16
         // Source: A-16 Table 4.16-1 — "b = 0.5·b0^0.5 when b0 > 6 mm; b = b0 when b0 ≤ 6 mm"
         public static double CalculateB(double b0)
         {
-            // The 6.0 limit and the square-root branch work in the same unit as b0, so b0 has to
+            // The 0.25 limit and the square-root branch work in the same unit as b0, so b0 has to
             // be given in that unit for the switch to fall in the right place.
-            if (b0 <= 6.0) return b0;
+            if (b0 <= 0.25) return b0;
             // Past the limit b grows with the root of b0, so b0 = 16 gives 0.5 · 4 = 2.
             return 0.5 * Math.Sqrt(b0);
         }
