@@ -195,12 +195,12 @@ namespace SubWindows
             if (uc2.ud.extDesignPressure == 0)
                 Ar_Exter = 0.0;
 
-            // When the external case needs more area it governs; the main object is rerun for MAEP
-            // with the external flag so that Aa, Ar and tdn read below belong to that case.
+            // When the external case needs more area it governs; the main object is rerun at the
+            // external pressure with the external flag so that Aa, Ar and tdn read below belong to that case.
             if (Ar_Exter > Ar_inter)
             {
-                objNozzleReinforcement.P = objGetMAWP_MAP.MAEP;
-                //Find Aa and Ar for MAEP
+                objNozzleReinforcement.P = objExtNozzleReinforcement.P;
+                //Find Aa and Ar for the external pressure
                 objNozzleReinforcement.Reinforcement(RefToNozzleTypesWin, this, uc2, true, false);
                 frmNozzleResults.lbGovCondition.Text = extPressure;
             }
