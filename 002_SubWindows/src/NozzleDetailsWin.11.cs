@@ -72,13 +72,19 @@ namespace SubWindows
             else if (RefToNozzleTypesWin.rdBtnNozzleType5.Checked)
             {
 
-                innerFilletWeldSize = Convert.ToDouble(txtType5InnerFillet_L.Text);
+                if (txtType5InnerFillet_L.Text != "")
+                {
+                    innerFilletWeldSize = Convert.ToDouble(txtType5InnerFillet_L.Text);
+                }
                 reinforLimitsObj = new calReinforcLimits(ref reinfLimitRad, ref reinfLimitInnerLon, ref reinfLimitOuterLon, 0.5 * d, tn, shellThk, d, 0, 0, 0);
 
             }
             else if (RefToNozzleTypesWin.rdBtnNozzleType7.Checked)
             {
-                innerFilletWeldSize = Convert.ToDouble(txtType7InnerFillet_L.Text);
+                if (txtType7InnerFillet_L.Text != "")
+                {
+                    innerFilletWeldSize = Convert.ToDouble(txtType7InnerFillet_L.Text);
+                }
                 reinforLimitsObj = new calReinforcLimits(ref reinfLimitRad, ref reinfLimitInnerLon, ref reinfLimitOuterLon, 0.5 * d, tn, shellThk, d, 0, 0, 0);
 
             }
@@ -408,13 +414,34 @@ namespace SubWindows
 
             if (RefToNozzleTypesWin.rdBtnNozzleType4.Checked)
             {
-                padWidth = Convert.ToDouble(txtType4PadWidth_L.Text);
-                padThk = Convert.ToDouble(txtType4PadThk_L.Text);
-                innerProj = Convert.ToDouble(txtType4InnerProjection_L.Text);
-                outerFilletWeldSize = Convert.ToDouble(txtType4OuterFillet_L.Text);
-                upperGrooveWeldSize = Convert.ToDouble(txtType4UpperGrooveWeld_L.Text);
-                innerFilletWeldSize = Convert.ToDouble(txtType4InnerFillet_L.Text);
-                lowerGrooveWeldSize = Convert.ToDouble(txtType4LowerGrooveWeld_L.Text);
+                if (txtType4PadWidth_L.Text != "")
+                {
+                    padWidth = Convert.ToDouble(txtType4PadWidth_L.Text);
+                }
+                if (txtType4PadThk_L.Text != "")
+                {
+                    padThk = Convert.ToDouble(txtType4PadThk_L.Text);
+                }
+                if (txtType4InnerProjection_L.Text != "")
+                {
+                    innerProj = Convert.ToDouble(txtType4InnerProjection_L.Text);
+                }
+                if (txtType4OuterFillet_L.Text != "")
+                {
+                    outerFilletWeldSize = Convert.ToDouble(txtType4OuterFillet_L.Text);
+                }
+                if (txtType4UpperGrooveWeld_L.Text != "")
+                {
+                    upperGrooveWeldSize = Convert.ToDouble(txtType4UpperGrooveWeld_L.Text);
+                }
+                if (txtType4InnerFillet_L.Text != "")
+                {
+                    innerFilletWeldSize = Convert.ToDouble(txtType4InnerFillet_L.Text);
+                }
+                if (txtType4LowerGrooveWeld_L.Text != "")
+                {
+                    lowerGrooveWeldSize = Convert.ToDouble(txtType4LowerGrooveWeld_L.Text);
+                }
                 // Pad width is horizontal, so it is scaled by xRatio. Pad thickness is vertical
                 // and stays unscaled.
                 padWidth = padWidth * xRatio;
@@ -766,7 +793,10 @@ namespace SubWindows
                 weldObj4.outerFilletWeld(nozzleOD, shellThk, outerFilletWeldSize, padThk, padWidth);
                 // The lower fillet size for type 4 is read only here, after the other welds. The
                 // earlier input block does not set it.
-                lowerFilletWeldSize = Convert.ToDouble(txtType4LowerFillet_L.Text);
+                if (txtType4LowerFillet_L.Text != "")
+                {
+                    lowerFilletWeldSize = Convert.ToDouble(txtType4LowerFillet_L.Text);
+                }
                 WeldShapes weldObj5 = new WeldShapes();
                 ShapesParaTransfer(weldObj5);
                 weldObj5.chkTypeDrawGrooveOut = chType4DrawGrooveOut;
