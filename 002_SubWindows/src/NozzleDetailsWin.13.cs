@@ -454,7 +454,6 @@ namespace SubWindows
                     nozzleThk = tn_neck - CA;
                     barrThk = Convert.ToDouble(txtType9BarrThk_L.Text) - CA;
                     barrLenth = Convert.ToDouble(txtType9BarrLen_L.Text);
-                    barrLenth = barrLen;
 
                     pt11 = new Point(-barrOD / 2, shellThk + barrLenth);
                     pt12 = new Point(-barrOD / 2, barrLenth + shellThk +
