@@ -46,7 +46,7 @@ namespace SubWindows
             {
                 smallerRatio = ratioX;
                 delta = yMax - yMin;
-                pt1.X = (pt.X - xMin + offsetX) * smallerRatio;
+                pt1.X = (pt.X - xMin) * smallerRatio;
                 // The last term centers the drawing vertically in the height left over after
                 // scaling.
                 pt1.Y = userControl2D1.plotCanvas.Height - (pt.Y - yMin) * smallerRatio
@@ -185,37 +185,47 @@ namespace SubWindows
             TxtBoxFormulaKeyPress txtBoxFormulaKeyPress = new TxtBoxFormulaKeyPress(sender, e);
         }
 
+        private bool GrooveReachesShell(TextBox txtBox)
+        {
+            double value;
+            return double.TryParse(txtBox.Text, out value) && value >= shellThk;
+        }
+
         //--------------------------------------------------------
         private void txtBoxFormula_Leave(object sender, EventArgs e)
         {
             //--------------------------------------------------------
             if (dontRunHandler) return;
 
-            if (RefToNozzleTypesWin.rdBtnNozzleType1.Checked == true && Convert.ToDouble(txtType1LowerGrooveWeld_L.Text) >= shellThk)
+            // The formula is handled before the weld settings below. This keeps the later steps
+            // working on the evaluated value.
+            TxtBoxFormulaLeave txtBoxFormulaLeave = new TxtBoxFormulaLeave(sender, e, uc2.ud.units);
+
+            if (RefToNozzleTypesWin.rdBtnNozzleType1.Checked == true && GrooveReachesShell(txtType1LowerGrooveWeld_L))
             {
                 chType1GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType2.Checked == true && Convert.ToDouble(txtType2LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType2.Checked == true && GrooveReachesShell(txtType2LowerGrooveWeld_L))
             {
                 chType2GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType3.Checked == true && Convert.ToDouble(txtType3LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType3.Checked == true && GrooveReachesShell(txtType3LowerGrooveWeld_L))
             {
                 chType3GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType4.Checked == true && Convert.ToDouble(txtType4LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType4.Checked == true && GrooveReachesShell(txtType4LowerGrooveWeld_L))
             {
                 chType4GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType9.Checked == true && Convert.ToDouble(txtType9LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType9.Checked == true && GrooveReachesShell(txtType9LowerGrooveWeld_L))
             {
                 chType9GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType10.Checked == true && Convert.ToDouble(txtType10LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType10.Checked == true && GrooveReachesShell(txtType10LowerGrooveWeld_L))
             {
                 chType10GrvFullPentr.Checked = true;
             }
-            else if (RefToNozzleTypesWin.rdBtnNozzleType12.Checked == true && Convert.ToDouble(txtType12LowerGrooveWeld_L.Text) >= shellThk)
+            else if (RefToNozzleTypesWin.rdBtnNozzleType12.Checked == true && GrooveReachesShell(txtType12LowerGrooveWeld_L))
             {
                 chType12GrvFullPentr.Checked = true; 
             }
@@ -223,9 +233,6 @@ namespace SubWindows
             // Resets the click counter used by the text box highlighting, so the next click starts
             // a fresh count.
             textBoxClickNumber = 0;
-            // The formula is handled before the weld settings below. This keeps the later steps
-            // working on the evaluated value.
-            TxtBoxFormulaLeave txtBoxFormulaLeave = new TxtBoxFormulaLeave(sender, e, uc2.ud.units);
             // Runs after the full penetration box may have been ticked above. That way the groove
             // field is overwritten with the shell thickness and locked in this same pass.
             WinFormSetting2WeldType();
