@@ -27,16 +27,18 @@ namespace SubWindows
             {
                 if (model is Ellipsoid && ((Ellipsoid)model).frmEllipsoidalHeadDimensions != null)
                 {
-                    // Read the index before Items.Clear(), because clearing resets the selection.
-                    // The new list is built the same way (sorted cylinder/transition tags, then
-                    // sorted nozzle tags), so the old index points at the same tag only while the
-                    // set of tags is unchanged.
+                    // Read the index and item before Items.Clear(), because clearing resets the
+                    // selection. The new list is built the same way (sorted cylinder/transition
+                    // tags, then sorted nozzle tags), and the old item is looked up in it by tag;
+                    // the old index is used only when that tag is no longer in the list.
                     int index3 = ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex;
+                    object item3 = ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedItem;
                     ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.Clear();
                     ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((Ellipsoid)model).frmEllipsoidalHeadDimensions.runHandler = false;
-                    ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex = index3;
+                    int newIndex3 = item3 == null ? -1 : ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.IndexOf(item3);
+                    ((Ellipsoid)model).frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex = newIndex3 >= 0 ? newIndex3 : index3;
                     ((Ellipsoid)model).frmEllipsoidalHeadDimensions.runHandler = true;
                     // Only boot heads are repositioned. For other heads, only the combo list is
                     // refreshed.
@@ -97,11 +99,13 @@ namespace SubWindows
                 else if (model is Ellipsoid && ((Ellipsoid)model).frmHemiHeadDimWin != null)
                 {
                     int index3 = ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex;
+                    object item3 = ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.SelectedItem;
                     ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.Items.Clear();
                     ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((Ellipsoid)model).frmHemiHeadDimWin.runHandler = false;
-                    ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex = index3;
+                    int newIndex3 = item3 == null ? -1 : ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.Items.IndexOf(item3);
+                    ((Ellipsoid)model).frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex = newIndex3 >= 0 ? newIndex3 : index3;
                     ((Ellipsoid)model).frmHemiHeadDimWin.runHandler = true;
                     // This branch is the same as the elliptical case above, for hemispherical
                     // heads.
@@ -149,11 +153,13 @@ namespace SubWindows
                 else if (model is FlangeDishedHeadASME)
                 {
                     int index3 = ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.SelectedIndex;
+                    object item3 = ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.SelectedItem;
                     ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.Items.Clear();
                     ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ((FlangeDishedHeadASME)model).frmFDHeadDimWin.runHandler = false;
-                    ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.SelectedIndex = index3;
+                    int newIndex3 = item3 == null ? -1 : ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.Items.IndexOf(item3);
+                    ((FlangeDishedHeadASME)model).frmFDHeadDimWin.cmbAttachedTo.SelectedIndex = newIndex3 >= 0 ? newIndex3 : index3;
                     ((FlangeDishedHeadASME)model).frmFDHeadDimWin.runHandler = true;
 
 
