@@ -481,14 +481,16 @@ namespace SubWindows
 
                     // The attached-to list is rebuilt from the current model tags. runHandler is
                     // cleared around the reselect so the selection-change handler does not run.
-                    // The restored index assumes the rebuilt list still orders the item the same
-                    // way, and SelectedItem is null if the index is out of range.
+                    // The previous item is reselected by value; the old index is used only when
+                    // that item is no longer in the rebuilt list.
                     int index = ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex;
+                    object selectedTag = ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedItem;
                     ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.Clear();
                     ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ellipsoidalHead.frmEllipsoidalHeadDimensions.runHandler = false;
-                    ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex = index;
+                    int newIndex = ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.Items.IndexOf(selectedTag);
+                    ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedIndex = newIndex >= 0 ? newIndex : index;
                     ellipsoidalHead.frmEllipsoidalHeadDimensions.runHandler = true;
                     FindPart2Tag finfPart2Tag = new FindPart2Tag(uc2.SolidModels, ellipsoidalHead.frmEllipsoidalHeadDimensions.cmbAttachedTo.SelectedItem.ToString());
                     if (finfPart2Tag.nozzleFlangeFound != null)
@@ -515,11 +517,13 @@ namespace SubWindows
                     NozzleOnEllipsoidalHead(ellipsoidalHead, nozzleFlange, nozzleOrianType, barrelOD, pipeLength);
 
                     int index = ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex;
+                    object selectedTag = ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.SelectedItem;
                     ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.Items.Clear();
                     ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     ellipsoidalHead.frmHemiHeadDimWin.runHandler = false;
-                    ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex = index;
+                    int newIndex = ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.Items.IndexOf(selectedTag);
+                    ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.SelectedIndex = newIndex >= 0 ? newIndex : index;
                     ellipsoidalHead.frmHemiHeadDimWin.runHandler = true;
                     FindPart2Tag finfPart2Tag = new FindPart2Tag(uc2.SolidModels, ellipsoidalHead.frmHemiHeadDimWin.cmbAttachedTo.SelectedItem.ToString());
                     if (finfPart2Tag.nozzleFlangeFound != null)
@@ -575,11 +579,13 @@ namespace SubWindows
                     NozzleOnFDHead(fDHeadAttachedTo, nozzleFlange, nozzleOrianType, barrelOD);
 
                     int index = fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.SelectedIndex;
+                    object selectedTag = fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.SelectedItem;
                     fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.Items.Clear();
                     fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetCylinderTransitionTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.Items.AddRange(PVPUtility.GetNozzleNoFlgTags(uc2.SolidModels).OrderBy(c => c).ToArray());
                     fDHeadAttachedTo.frmFDHeadDimWin.runHandler = false;
-                    fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.SelectedIndex = index;
+                    int newIndex = fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.Items.IndexOf(selectedTag);
+                    fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.SelectedIndex = newIndex >= 0 ? newIndex : index;
                     fDHeadAttachedTo.frmFDHeadDimWin.runHandler = true;
                     FindPart2Tag finfPart2Tag = new FindPart2Tag(uc2.SolidModels, fDHeadAttachedTo.frmFDHeadDimWin.cmbAttachedTo.SelectedItem.ToString());
                     if (finfPart2Tag.nozzleFlangeFound != null)
