@@ -452,11 +452,11 @@ namespace SubWindows
                 nozzleFlange.NozzleOffset = pareNozzle.NozzleOffset;
                 nozzleFlange.NozzleOffsetDatum = nozzleOffsetDatum + offsetRL;
                 nozzleFlange.NozzleAroundVesselAngle = parNozzleAroundVesselAngle;
-                // y0 is the half-chord of the parent bore at the outer edge of the grandparent's
-                // offset barrel: sqrt(R² − (|offset| + OD/2)²). For example, parent ID 10 (R 5),
+                // y0 is the half-chord of the parent's shell at the outer edge of the parent's
+                // offset barrel: sqrt(R² − (|offset| + OD/2)²). For example, shell ID 10 (R 5),
                 // offset 2 and OD 2 give sqrt(25 − 9) = 4. The result is NaN when the barrel edge
-                // lies outside the bore.
-                y0 = Math.Sqrt(Math.Pow(parNozzleID / 2, 2) - Math.Pow(Math.Abs(pareNozzle.NozzleOffset) + (pareNozzle.BarrelOD) / 2, 2));
+                // lies outside the shell.
+                y0 = Math.Sqrt(Math.Pow(parCurrentShellID / 2, 2) - Math.Pow(Math.Abs(pareNozzle.NozzleOffset) + (pareNozzle.BarrelOD) / 2, 2));
                 // The parent pipe length is worked out again for an offset parent, measured from
                 // its flange face down to that chord point. This replaces the value copied from
                 // pareNozzle.PipeLength.
