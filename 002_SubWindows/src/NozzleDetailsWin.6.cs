@@ -327,7 +327,7 @@ namespace SubWindows {
                 }
                 else if (RefToNozzleTypesWin.rdBtnNozzleType12.Checked)
                 {
-                    studPadOD = Convert.ToDouble(RefToNozzleTypesWin.txtPipeOD_L.Text);
+                    studPadOD = Convert.ToDouble(txtType12PadFlgOD_L.Text);
                     // The pad half width over the crown radius goes through Asin. If studPadOD/2
                     // is larger than CrownRadious the result is NaN.
                     gamma = Math.Asin(studPadOD / 2 / FDHeadFound.CrownRadious);
@@ -358,7 +358,7 @@ namespace SubWindows {
                 }
                 else if (RefToNozzleTypesWin.rdBtnNozzleType12.Checked)
                 {
-                    studPadOD = Convert.ToDouble(RefToNozzleTypesWin.txtPipeOD_L.Text);
+                    studPadOD = Convert.ToDouble(txtType12PadFlgOD_L.Text);
                     gamma = Math.Asin(studPadOD / 2 / FDHeadFound.CrownRadious);
                     adjust = FDHeadFound.CrownRadious * (1 - Math.Cos(gamma));
                     nozzleFlange.FlangeFaceToCenter = uc.y / Math.Cos(uc.alpha) + studPadThk - adjust;
