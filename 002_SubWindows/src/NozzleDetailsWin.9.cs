@@ -164,6 +164,10 @@ namespace SubWindows
 					leg41 = f/0.7;
 					
 
+					double ti = this.innerProj;
+					double g1 = Math.Min(Math.Min(v_025, 0.7 * t), 0.7 * ti);
+					leg43 = g1 / 0.7;
+
 					lbType3LowerGroove_L.Visible = false;
 
 				}
@@ -188,8 +192,7 @@ namespace SubWindows
 					// projection gives a smaller leg.
 					double ti = this.innerProj;
 
-					// leg43 is set only in this branch. When full penetration is checked, the
-					// label below shows whatever leg43 held from an earlier call.
+					// leg43 is set the same way in both branches.
 					double g1 = Math.Min(Math.Min(v_025, 0.7 * t), 0.7 * ti);
 					leg43 = g1 / 0.7;
 
@@ -229,6 +232,10 @@ namespace SubWindows
 					double fweld = 0.5 * tp1;
 					leg42 = fweld/0.7;
 
+
+					double ti = this.innerProj;
+					double g1 = Math.Min(Math.Min(v_025, 0.7 * Math.Min(Math.Min(v_075, tn), shellThk)), 0.7 * ti);
+					leg43 = g1 / 0.7;
 
 					lbType4UpperGroove_L.Visible = false;
 					lbType4LowerGroove_L.Visible = false;
