@@ -492,9 +492,9 @@ namespace SubWindows
                     Couter = 0.0;
 
                     ts = Convert.ToDouble(_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.txtPipeNominalThk_L.Text);
-                    if (!_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType9.Checked ||
-                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType10.Checked ||
-                        _objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType11.Checked ||
+                    if (!_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType9.Checked &&
+                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType10.Checked &&
+                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType11.Checked &&
                         !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType12.Checked)
                     {
                         ts = .875*Convert.ToDouble(_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.txtPipeNominalThk_L.Text);
@@ -2910,9 +2910,9 @@ namespace SubWindows
                     Cinner = Convert.ToDouble(_selectedNozzle.frmNozzleTypesWin.txtCorrosionAllowance_L.Text);
                     Couter = 0.0;
                     ts = Convert.ToDouble(_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.txtPipeNominalThk_L.Text);
-                    if (!_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType9.Checked ||
-                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType10.Checked ||
-                        _objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType11.Checked ||
+                    if (!_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType9.Checked &&
+                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType10.Checked &&
+                        !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType11.Checked &&
                         !_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.rdBtnNozzleType12.Checked)
                     {
                         ts = .875 * Convert.ToDouble(_objFindSelectedTag.nozzleFlangeFound.frmNozzleTypesWin.txtPipeNominalThk_L.Text);
@@ -3693,7 +3693,7 @@ namespace SubWindows
                 }
             }
             taUG27 = trn + Cn;
-            taUG22 = 3.0 * Sn / Snambt * trn;
+            taUG22 = 1.3 * Sn / Snambt * trn;
             // Under external pressure the UG-22 term is dropped, so ta comes from the chart
             // thickness plus corrosion.
             if (isExternalP)
@@ -4198,28 +4198,6 @@ namespace SubWindows
 
                 Rsi = 0.5 * Zo + r1;
                 Rsic = Rsi + Cinner;
-                Common.ConicalShellASME _cylinderAfterTransitionASME = new Common.ConicalShellASME();
-                isInnerDiameter = _objInfoAttachedTo.frmTransitionDimWin.rdInnerDiameter.Checked;
-                if (isMAP)
-                {
-                    trs_1 = _cylinderAfterTransitionASME.MinimumThickness(P, Rsi, Svambt, E1, Alpha,
-                        isInnerDiameter);
-                }
-                else
-                {
-                    trs_1 = _cylinderAfterTransitionASME.MinimumThickness(P, Rsic, Sv, E1, Alpha,
-                        isInnerDiameter);
-                }
-                if (isExternalP)
-                {
-                    trs = _objInfoAttachedTo.transitionFound.frmTransitionDimWin.tre;
-                }
-                else
-                {
-                    trs = trs_1;
-                }
-
-                d = 2.0 * Rnic;
                 if (uc1.ud.isHorVessel)
                 {
                     double _nozzleAng = Convert.ToDouble(frmNozzleTypesWin.txtAngle.Text);
@@ -4243,6 +4221,28 @@ namespace SubWindows
                 {
                     P = P + Ps;
                 }
+                Common.ConicalShellASME _cylinderAfterTransitionASME = new Common.ConicalShellASME();
+                isInnerDiameter = _objInfoAttachedTo.frmTransitionDimWin.rdInnerDiameter.Checked;
+                if (isMAP)
+                {
+                    trs_1 = _cylinderAfterTransitionASME.MinimumThickness(P, Rsi, Svambt, E1, Alpha,
+                        isInnerDiameter);
+                }
+                else
+                {
+                    trs_1 = _cylinderAfterTransitionASME.MinimumThickness(P, Rsic, Sv, E1, Alpha,
+                        isInnerDiameter);
+                }
+                if (isExternalP)
+                {
+                    trs = _objInfoAttachedTo.transitionFound.frmTransitionDimWin.tre;
+                }
+                else
+                {
+                    trs = trs_1;
+                }
+
+                d = 2.0 * Rnic;
                 if (isMAP)
                 {
                     // The neck thickness uses the circumferential stress formula written out in
@@ -4581,7 +4581,7 @@ namespace SubWindows
                 }
 
                 DesignTemperature = _objInfoAttachedTo.designTemperature;
-                DesignTemperatureEx = _objInfoAttachedTo.designTemperature;
+                DesignTemperatureEx = _objInfoAttachedTo.extTemperature;
                 TestTemperature = _objInfoAttachedTo.TestTemperature;
             }
             else if (_objInfoAttachedTo.FDHeadFound != null)
