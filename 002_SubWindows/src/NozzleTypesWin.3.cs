@@ -58,7 +58,7 @@ namespace SubWindows
 			}
 			#region Non-Attached Nozzle Load Verification
 
-			if (txtOffsetL_L.Text != "" && txtAngle.Text != "" && txtNozzleDistance_L.Text != "" && txtPipeOD_L.Text !=  "" && txtPipeNominalThk_L.Text !="")
+			if (txtOffsetL_L.Text != "" && txtAngle.Text != "" && txtNozzleDistance_L.Text != "" && txtPipeOD_L.Text !=  "" && txtPipeNominalThk_L.Text !="" && (!rdNozzleOffset.Checked || txtOffset_L.Text != ""))
 			{
 				double pipeOD = Convert.ToDouble(txtPipeOD_L.Text);
 				uc1.ud.nozzleAroundAngle = Convert.ToDouble(txtAngle.Text);
@@ -207,6 +207,7 @@ namespace SubWindows
 									txtOffsetL_L.SelectAll();
 									return;
 								}
+								uc1.ud.nozzleOffsetDatum = Convert.ToDouble(txtOffsetL_L.Text);
 							}
 							else
 							{
@@ -259,6 +260,7 @@ namespace SubWindows
 									txtOffsetL_L.SelectAll();
 									return;
 								}
+								uc1.ud.nozzleOffsetDatum = Convert.ToDouble(txtOffsetL_L.Text);
 							}
 							else
 							{
@@ -350,6 +352,7 @@ namespace SubWindows
 									txtOffsetL_L.SelectAll();
 									return;
 								}
+								uc1.ud.nozzleOffsetDatum = Convert.ToDouble(txtOffsetL_L.Text);
 							}
 							else
 							{
@@ -399,6 +402,7 @@ namespace SubWindows
 									txtOffsetL_L.SelectAll();
 									return;
 								}
+								uc1.ud.nozzleOffsetDatum = Convert.ToDouble(txtOffsetL_L.Text);
 							}
 							else
 							{
@@ -607,10 +611,10 @@ namespace SubWindows
 						picNozzleDatum.SizeMode = PictureBoxSizeMode.StretchImage;
                         picNozzleDatum.Image = SubWindows.Properties.Resources.NozzleTypeRad_1;
 						lbOffset.Text = "Offset CL to CL, Lo";
-						if (cmbDimesionDatum.SelectedIndex == 0)
+						if (cmbDimesionDatum.SelectedIndex == 0 && txtOffsetL_L.Text != "")
 						{
-							// This parses txtOffsetL_L without an empty check, so switching
-							// orientation with that box empty throws.
+							// This parses txtOffsetL_L, which the condition above requires to
+							// be non-empty.
 							InfoAttachedTo infoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
 
 							if (infoAttachedTo.transitionFound != null)
@@ -709,7 +713,7 @@ namespace SubWindows
 						picNozzleDatum.Image = SubWindows.Properties.Resources.NozzlePerpn;
 						lbOffset.Text = "Offset CL to CL, Lo";
 
-						if (cmbDimesionDatum.SelectedIndex == 0)
+						if (cmbDimesionDatum.SelectedIndex == 0 && txtOffsetL_L.Text != "")
 						{
 							InfoAttachedTo infoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
 
