@@ -291,10 +291,11 @@ namespace SubWindows
                 {
                     rdNozzleOffset.Visible = true;
                 }
-                InfoAttachedTo infoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
+                Double offsetFromDatum;
+                InfoAttachedTo infoAttachedTo = Double.TryParse(txtOffsetL_L.Text, out offsetFromDatum) ? new InfoAttachedTo(offsetFromDatum, uc1) : null;
                 // From datum 0 the position may fall on a transition. If it does, a cone diagram
                 // is used in place of the plain one.
-                if (infoAttachedTo.transitionFound != null)
+                if (infoAttachedTo != null && infoAttachedTo.transitionFound != null)
                 {
                     picNozzleDatum.SizeMode = PictureBoxSizeMode.StretchImage;
                     if (rdNozzleRadial.Checked)
@@ -448,14 +449,15 @@ namespace SubWindows
                 }
                 else if (uc1.testedNozzle != null)
                 {
-                    if (uc1.testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex != -1)
+                    int testedIndex = uc1.testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex;
+                    if (testedIndex != -1 && testedIndex < cmbComponentAttachedTo.Items.Count)
                     {
-                        cmbComponentAttachedTo.SelectedIndex = uc1.testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex;
+                        cmbComponentAttachedTo.SelectedIndex = testedIndex;
                     }
-                    else
+                    else if (cmbComponentAttachedTo.Items.Count != 0)
                     {
-                        // If the tested nozzle's dialog has no selection, this falls back to the
-                        // first item. With an empty list, index 0 throws.
+                        // If the tested nozzle's dialog has no usable selection, this falls back to
+                        // the first item. With an empty list, nothing is selected.
                         cmbComponentAttachedTo.SelectedIndex = 0;
                     }
                 }
@@ -712,7 +714,8 @@ namespace SubWindows
                         // regardless of which end is larger. For example, Z1 = 300 and Z2 = 1500
                         // give h = 1200.
                         Double h = Math.Abs(objFindPart2Tag.TransitionFound.Z2 - objFindPart2Tag.TransitionFound.Z1);
-                        if (Convert.ToDouble(txtOffsetL_L.Text) > h)
+                        Double offsetOnTransition;
+                        if (Double.TryParse(txtOffsetL_L.Text, out offsetOnTransition) && offsetOnTransition > h)
                         {
                             if (uc1.isChineseUI)
                             {
