@@ -55,7 +55,8 @@ namespace SubWindows
 
 			// Storing the Value lets a later rebuild of the list find this material again by
 			// value.
-			selectedPadItemValue = (int)((ComboboxItem)cmbPadMaterial.Items[cmbPadMaterial.SelectedIndex]).Value;
+			if (cmbPadMaterial.SelectedIndex >= 0)
+				selectedPadItemValue = (int)((ComboboxItem)cmbPadMaterial.Items[cmbPadMaterial.SelectedIndex]).Value;
 
 			if ((ComboboxItem)cmbPadMaterial.SelectedItem != null)
 			{
@@ -120,6 +121,8 @@ namespace SubWindows
 			// go past z1, the end of the straight section.
 			if (this.cmbDimesionDatum.SelectedIndex == 0) // Distance from Reference Point
 			{
+				if (this.txtOffsetL_L.Text == "")
+					return;
 				// Round to Shell Cylinder
 				if (Convert.ToDouble(this.txtOffsetL_L.Text) > uc1.ud.z1)
 				{
@@ -153,6 +156,8 @@ namespace SubWindows
 			}
 			else if (cmbDimesionDatum.SelectedIndex == 2 || cmbDimesionDatum.SelectedIndex == 3)
 			{
+				if (this.cmbComponentAttachedTo.SelectedItem == null)
+					return;
 				string strAttachedTo = this.cmbComponentAttachedTo.SelectedItem.ToString();
 				FindHead objFindHead = new FindHead(uc1.SolidModels, strAttachedTo);
 
@@ -259,7 +264,7 @@ namespace SubWindows
 					// of the transition held by objFindPart2Tag. Abs makes it independent of which
 					// end is higher.
 					double ddd = Math.Abs(objFindHead.transitionASMEFound.Z2 - this.objFindPart2Tag.TransitionFound.Z1);
-					if (Convert.ToDouble(txtOffsetL_L.Text) > ddd)
+					if (txtOffsetL_L.Text != "" && Convert.ToDouble(txtOffsetL_L.Text) > ddd)
 					{
 						if (uc1.isChineseUI == true)
 							MessageBox.Show("接管位置超出锥体。\n锥体总长 h=" + ddd.ToString());
@@ -306,10 +311,10 @@ namespace SubWindows
 				return;
 			// Only an offset nozzle needs its lateral offset checked against the shell at this
 			// axial position.
-			if (rdNozzleOffset.Checked == true)
+			if (rdNozzleOffset.Checked == true && txtOffsetL_L.Text != "")
 			{
 				objInfoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
-				if (objInfoAttachedTo.cylinderFound != null)
+				if (objInfoAttachedTo.cylinderFound != null && txtOffset_L.Text != "")
 				{
 					double dblOffset = Convert.ToDouble(txtOffset_L.Text);
 					double dblOutsideRadius = objInfoAttachedTo.cylinderFound.OutsideRadius;
