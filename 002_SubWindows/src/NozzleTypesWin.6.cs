@@ -200,9 +200,10 @@ namespace SubWindows
                 // This is the default radial picture, replaced below only when the nozzle sits on
                 // a transition.
                 frmNozzleTypePic.bxNozzlePic.Image = SubWindows.Properties.Resources.NozzleTypeRad;
-                if (cmbDimesionDatum.SelectedIndex == 0)
+                double offsetL_L;
+                if (cmbDimesionDatum.SelectedIndex == 0 && double.TryParse(txtOffsetL_L.Text, out offsetL_L))
                 {
-                    InfoAttachedTo objInfoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
+                    InfoAttachedTo objInfoAttachedTo = new InfoAttachedTo(offsetL_L, uc1);
                     if (objInfoAttachedTo.transitionFound != null)
                     {
                         // On a transition, types 11 and 12 share one pad picture; every other type
@@ -219,9 +220,9 @@ namespace SubWindows
                 }
                 else if (cmbDimesionDatum.SelectedIndex == 2 || cmbDimesionDatum.SelectedIndex == 3)
                 {
-                    // The count check guards an empty list, but SelectedItem can still be null
-                    // when nothing is selected, and ToString would then throw.
-                    if (cmbComponentAttachedTo.Items.Count > 0)
+                    // The count check guards an empty list, and the null check covers a list
+                    // where nothing is selected.
+                    if (cmbComponentAttachedTo.Items.Count > 0 && cmbComponentAttachedTo.SelectedItem != null)
                     {
 
                         objFindPart2Tag = new FindPart2Tag(uc1.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
@@ -283,9 +284,10 @@ namespace SubWindows
                 frmNozzleTypePic.bxNozzlePic.SizeMode = PictureBoxSizeMode.StretchImage;
                 frmNozzleTypePic.bxNozzlePic.Image = SubWindows.Properties.Resources.NozzlePerpn_1;
 
-                if (cmbDimesionDatum.SelectedIndex == 0)
+                double offsetL_L;
+                if (cmbDimesionDatum.SelectedIndex == 0 && double.TryParse(txtOffsetL_L.Text, out offsetL_L))
                 {
-                    InfoAttachedTo objInfoAttachedTo = new InfoAttachedTo(Convert.ToDouble(txtOffsetL_L.Text), uc1);
+                    InfoAttachedTo objInfoAttachedTo = new InfoAttachedTo(offsetL_L, uc1);
                     if (objInfoAttachedTo.transitionFound != null)
                     {
                         frmNozzleTypePic.bxNozzlePic.Image = SubWindows.Properties.Resources.NozzlePerpnConeLat1;
@@ -293,7 +295,7 @@ namespace SubWindows
                 }
                 else if (cmbDimesionDatum.SelectedIndex == 2 || cmbDimesionDatum.SelectedIndex == 3)
                 {
-                    if (cmbComponentAttachedTo.Items.Count > 0)
+                    if (cmbComponentAttachedTo.Items.Count > 0 && cmbComponentAttachedTo.SelectedItem != null)
                     {
 
                         objFindPart2Tag = new FindPart2Tag(uc1.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
