@@ -108,11 +108,14 @@ namespace SubWindows
                 bedDensity = Convert.ToDouble(txtBedDensity.Text);
                 liquidHoldup = Convert.ToDouble(txtLiquidHoldup.Text);
 
-                // Diameter and depth are in inches and density in lb per cubic foot. Dividing by
+                // In US units diameter and depth are in inches and density in lb per cubic foot. Dividing by
                 // 1728 turns cubic inches into cubic feet, so the result is in lb. Example: 24 in
                 // diameter, 12 in depth and density 50 give 5428.7 in³ / 1728 = 3.14 ft³, which is
-                // 157.1 lb.
-                double weightEmpty = Math.PI * Math.Pow(bedDiameter, 2) / 4 * bedDepth / 1728 * bedDensity;
+                // 157.1 lb. In SI they are in millimetres and kg per cubic metre, and dividing by
+                // 1e9 turns cubic millimetres into cubic metres, so the result is in kg.
+                double weightEmpty = uc1.ud.units == "SI"
+                    ? Math.PI * Math.Pow(bedDiameter, 2) / 4 * bedDepth / 1e9 * bedDensity
+                    : Math.PI * Math.Pow(bedDiameter, 2) / 4 * bedDepth / 1728 * bedDensity;
                 if (chEmpty.Checked)
                 {
                     uc1.emptyWeightNewBase += weightEmpty;
