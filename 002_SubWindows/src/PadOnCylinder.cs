@@ -19,13 +19,14 @@ namespace SubWindows
         public Material Material { get; set; }
         HelixToolkit.Wpf.MeshBuilder meshBuilder = new HelixToolkit.Wpf.MeshBuilder();
         /// <summary>
-        /// Each read appends to the shared meshBuilder, so a second read yields a mesh with the
-        /// previous triangles repeated.
+        /// Each read starts a new meshBuilder, so a second read yields a mesh built from the
+        /// current dimensions only.
         /// </summary>
         public GeometryModel3D Mesh3D { get { return GetMesh3D(); } }
         Point3D pt;
         private GeometryModel3D GetMesh3D()
         {
+            meshBuilder = new HelixToolkit.Wpf.MeshBuilder();
             Point3D[,] pts;
             pts = new Point3D[4, n + 1];
             // Half-angle the bore subtends on the shell; padID greater than shellOD gives NaN, so
