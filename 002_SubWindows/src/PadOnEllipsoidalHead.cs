@@ -18,13 +18,14 @@ namespace SubWindows
         int n = 60; 
         HelixToolkit.Wpf.MeshBuilder meshBuilder = new HelixToolkit.Wpf.MeshBuilder();
         /// <summary>
-        /// Each read appends to the shared meshBuilder, so repeat reads repeat the triangles.
+        /// Each read rebuilds the mesh from the current parameters in a fresh meshBuilder.
         /// </summary>
         public GeometryModel3D Mesh3D { get { return GetMesh3D(); } }
         public double r, r0, a, c, NozzleAroundAngle, w, t;  //w:補強板寬度，t:補強板厚度
         double theta_rad, x0_rad, x, y, z, x1, y1, z1;
         public GeometryModel3D GetMesh3D()
         {
+            meshBuilder = new HelixToolkit.Wpf.MeshBuilder();
             // Head height at radius r0 on the ellipse; r0 greater than a gives NaN.
             var rr_r0 = (c / a) * Math.Sqrt(Math.Pow(a, 2) - Math.Pow(r0, 2));
 
