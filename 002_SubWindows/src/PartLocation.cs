@@ -245,12 +245,12 @@ namespace SubWindows {
 						else if (objInfo.FDHeadFound != null && uc.testedNozzle.frmNozzleTypesWin.rdNozzleHillSide.Checked) {
 							Double head_Flange_length = objInfo.FDHeadFound.StraightFlangeLength;
 
-							NozzleOnFDHead nozzleOnFDhead = new NozzleOnFDHead(objInfo.FDHeadFound, nozzleDis - barrelOD / 2, false);
+							NozzleOnFDHead nozzleOnFDhead = new NozzleOnFDHead(objInfo.FDHeadFound, nozzleDis + barrelOD / 2, false);
 
 							Double d = nozzleOnFDhead.y;
 							length1 = faceCenter - head_Flange_length - d - flangeLength;
 
-							nozzleOnFDhead = new NozzleOnFDHead(objInfo.FDHeadFound, nozzleDis + barrelOD / 2, false);
+							nozzleOnFDhead = new NozzleOnFDHead(objInfo.FDHeadFound, nozzleDis - barrelOD / 2, false);
 							d = nozzleOnFDhead.y;
 							length2 = faceCenter - head_Flange_length - d - flangeLength;
 
