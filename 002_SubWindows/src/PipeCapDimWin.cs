@@ -319,6 +319,7 @@ namespace SubWindows
                 objUnitStrings = new UnitStrings(true);
                 txtDataFmt = "F0";
                 pDataFmt = "F3";
+                v_125 = 1.25 * 25.4;
             }
             else
             {
@@ -744,10 +745,10 @@ namespace SubWindows
             frmEllipsoidalResults.lbTer.Text = tre.ToString(txtDataFmt) + objUnitStrings.unitL;
             // The thickness shown is the larger of the internal-pressure and external-pressure
             // requirements, both including corrosion.
-            lbMinDesignThk_L.Text = Math.Max(td, tre).ToString(txtDataFmt) + objUnitStrings.unitL;
+            lbMinDesignThk_L.Text = Math.Max(td, tde).ToString(txtDataFmt) + objUnitStrings.unitL;
 
-            new RoundUpThicknessInTextBox(txtHeadThk_L, Math.Max(td, tre), uc2.ud.units);
-            designThickness = Math.Max(tre, td);
+            new RoundUpThicknessInTextBox(txtHeadThk_L, Math.Max(td, tde), uc2.ud.units);
+            designThickness = Math.Max(tde, td);
             // RoundUpThicknessInTextBox may rewrite txtHeadThk_L to the rounded-up required
             // thickness. tn is read back from the box so the rerun of DesignCalculations rates the
             // wall actually shown.
@@ -921,8 +922,8 @@ namespace SubWindows
             new TxtBoxFormulaLeave(sender, e, uc2.ud.units);
             textBoxClickNumber = 0;
 
-            // v_125 is only set for non-SI units. With SI it stays 0, so any P-No 1 thickness
-            // triggers the PWHT prompt.
+            // v_125 is 1.25 in, converted to mm for SI units. P-No 1 walls at or above it
+            // trigger the PWHT prompt.
             if (materialP_No == "1" && Convert.ToDouble(txtHeadThk_L.Text) >= v_125
                 && RefToEllipticalHeadWin.chPWHT.Checked == false)
             {
