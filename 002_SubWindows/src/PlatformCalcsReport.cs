@@ -116,6 +116,7 @@ namespace SubWindows
             double ReferenceHeight = Convert.ToDouble(item.frmLadderAndPlatformWin.txtPltDatum_L.Text) + referenceLine;
 
             Cf = Convert.ToDouble(item.frmLadderAndPlatformWin.txtWnFcCof.Text);
+            Hp = Convert.ToDouble(item.frmLadderAndPlatformWin.txtPltDpt_L.Text);
             CylinderWindLoads cwl = new CylinderWindLoads("top", h / 12, Kzt, Kd, V, Cf, siteExposure, gQ, gv, B, Hp, ReferenceHeight, elevationAboveGround);
             // Gust factor and velocity pressure are taken from the cylinder wind model at the
             // platform's reference height.
@@ -253,7 +254,7 @@ namespace SubWindows
             GratingArea_f = GratingArea / Math.Pow(1000, 2);
             RailingHeight = Convert.ToDouble(item.frmLadderAndPlatformWin.txtHndHgt_L.Text);
             RailingHeight_f = RailingHeight / 1000;
-            double x = ((item.Rin + Width + item.Rin) * theta_rad / 61.4);
+            double x = ((item.Rin + Width + item.Rin) * theta_rad / 914.4);
             RailingLength = x * RailingHeight;
             RailingLength_f = RailingLength / 1000;
             RailingUnitWeight = Convert.ToDouble(item.frmLadderAndPlatformWin.txtRailWgt_H.Text);
@@ -274,12 +275,13 @@ namespace SubWindows
             double h_i = UnitsConverter.mmToInch(h);
             double V_i = UnitsConverter.msTomph(V);
             double W_i = UnitsConverter.mmToInch(Width);
+            Hp = Convert.ToDouble(item.frmLadderAndPlatformWin.txtPltDpt_L.Text);
             double Hp_i = UnitsConverter.mmToInch(Hp);
             double ReferenceHeight_i = UnitsConverter.mmToInch(ReferenceHeight);
             double elevationAboveGround_i = UnitsConverter.mmToInch(elevationAboveGround);
 
-            // Since we are okay with the internal calculations being SI, we will leave it in SI and convert it to nM2 after the calculs are done
-            CylinderWindLoads cwl = new CylinderWindLoads("top", h / 12, Kzt, Kd, V, Cf, siteExposure, gQ, gv, Width, Hp, ReferenceHeight, elevationAboveGround);
+            // The wind model works in imperial units, so the inputs are converted first and the result is converted to nM2 after the calculs are done
+            CylinderWindLoads cwl = new CylinderWindLoads("top", h_i / 12, Kzt, Kd, V_i, Cf, siteExposure, gQ, gv, W_i, Hp_i, ReferenceHeight_i, elevationAboveGround_i);
             G = cwl.G;
             qz = cwl.qz;
             // The wind model returns pressure in lb/ft², and it is converted to N/m² here, so Pw
