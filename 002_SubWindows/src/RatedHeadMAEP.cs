@@ -244,12 +244,14 @@ namespace SubWindows
             {
                 t = System.Convert.ToDouble(itemHead.frmEllipsoidalHeadDimensions.txtHeadThk_L.Text) - System.Convert.ToDouble(itemHead.frmEllipsoidal.txtInnerCor_L.Text) - System.Convert.ToDouble(itemHead.frmEllipsoidal.txtOuterCor_L.Text); ;
                 ID = System.Convert.ToDouble(itemHead.frmEllipsoidalHeadDimensions.txtHeadDia_L.Text);
+                if (itemHead.frmEllipsoidalHeadDimensions.rdOuterDiameter.Checked) ID -= 2 * System.Convert.ToDouble(itemHead.frmEllipsoidalHeadDimensions.txtHeadThk_L.Text);
                 Do = ID + 2 * System.Convert.ToDouble(itemHead.frmEllipsoidalHeadDimensions.txtHeadThk_L.Text);
             }
             else if (itemHead.frmHemiHeadDimWin != null)
             {
                 t =System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadThk_L.Text) - System.Convert.ToDouble(itemHead.frmEllipsoidal.txtInnerCor_L.Text) - System.Convert.ToDouble(itemHead.frmEllipsoidal.txtOuterCor_L.Text); ;
                 ID = System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadDia_L.Text);
+                if (itemHead.frmHemiHeadDimWin.rdOuterDiameter.Checked) ID -= 2 * System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadThk_L.Text);
                 Do = ID + 2 * System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadThk_L.Text);
             }
             var vChart = new VacuumBHeadCalculation(Do, t, itemHead, uc);
