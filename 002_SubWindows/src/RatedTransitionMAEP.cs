@@ -108,7 +108,7 @@ namespace SubWindows
             double P1 = Convert.ToDouble(itemASMECylinder.frmCylinder.txtExternal_P.Text);
 
             VacuumBCalculation vcal = new VacuumBCalculation(L, Do_1 + 2.0 * ts_1, ts_1 - L_in_1 - L_out_1, itemASMECylinder.frmCylinder, (SkirtSupportWin)null, (EllipsoidalHeadWin)null, uc1.ds.Tables["TableG"], itemASMECylinder.frmCylinderDimensions.vChart, uc1);
-            double P_MAE = (4.0 * ts_1 * vcal.B) / (3.0 * (Do_1 + 2.0 * ts_1));
+            double P_MAE = (4.0 * (ts_1 - L_in_1 - L_out_1) * vcal.B) / (3.0 * (Do_1 + 2.0 * ts_1));
             return P_MAE;
         }
     }
