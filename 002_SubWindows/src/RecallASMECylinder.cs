@@ -151,11 +151,11 @@ namespace SubWindows
 
             if (frm0 is CylinderWin)
             {
-                // Screen coordinates of the group box's lower-right corner. Only set when frm0 is
+                // Dialog client coordinates of the group box's lower-right corner. Only set when frm0 is
                 // a CylinderWin; otherwise it stays at the default point and deltaHeight uses
                 // that.
-                grbLongSeamLowerRight = ((CylinderWin)frm0).grbLongSeam.PointToScreen
-                    (new Point(((CylinderWin)frm0).grbLongSeam.Width, ((CylinderWin)frm0).grbLongSeam.Height));
+                grbLongSeamLowerRight = frmTabs.PointToClient(((CylinderWin)frm0).grbLongSeam.PointToScreen
+                    (new Point(((CylinderWin)frm0).grbLongSeam.Width, ((CylinderWin)frm0).grbLongSeam.Height)));
             }
 
             Point clientLowerRight = new Point(frmTabs.ClientRectangle.Location.X + 
