@@ -261,7 +261,7 @@ namespace SubWindows
                     frmHemiHeadDimWin.txtHeadDia_L.SelectAll();
                     return;
                 }
-                else if ((frm1 is HemiHeadDimWin) && (frmEllipsoidalHeadWin.RefPipeCapDimWin != null))
+                else if ((frm1 is PipeCapDimWin) && (frmEllipsoidalHeadWin.RefPipeCapDimWin != null))
                 {
                     frmPipeCapDimWin.RefToEllipticalHeadWin = frmEllipsoidalHeadWin;
                     frmPipeCapDimWin.Show();
@@ -290,6 +290,7 @@ namespace SubWindows
                 {
                     frmEllipsoidalResults.Hide();
                     frmEllipsoidalHeadWin.RefEllipsoidalDimensionWin = frmEllipsoidalHeadDimensionsWin;
+                    frmEllipsoidalHeadWin.RefPipeCapDimWin = frmPipeCapDimWin;
                 }
                 if (frmHemiHeadResults != null)
                 {
@@ -453,7 +454,7 @@ namespace SubWindows
             }
             else if (frmEllipsoidalHeadWin.headType == "ASME B16.9 Pipe Cap")
             {
-                PipeCapDimWin frmPipeCapDimWin = new SubWindows.PipeCapDimWin();
+                frmPipeCapDimWin = new SubWindows.PipeCapDimWin();
                 frmPipeCapDimWin.uc2 = uc;
                 frmPipeCapDimWin.RefToEllipticalHeadWin = frmEllipsoidalHeadWin;
                 frmPipeCapDimWin.vChart = vChart;
