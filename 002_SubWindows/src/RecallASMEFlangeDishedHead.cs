@@ -137,9 +137,9 @@ namespace SubWindows
             // This is the client area's lower-right corner, measured against the seam group box's
             // screen corner. The difference is the empty space below the group box, which is then
             // trimmed from the first tab's height.
-            Point point = new Point(this.frmTabs.ClientRectangle.Location.X + this.frmTabs.ClientRectangle.Width, this.frmTabs.ClientRectangle.Location.Y + this.frmTabs.ClientRectangle.Height);
+            Point point = this.frmTabs.PointToScreen(new Point(this.frmTabs.ClientRectangle.Location.X + this.frmTabs.ClientRectangle.Width, this.frmTabs.ClientRectangle.Location.Y + this.frmTabs.ClientRectangle.Height));
             // If frm0 is neither CylinderWin nor EllipsoidalHeadWin, grbLongSeamLowerRight stays
-            // (0,0). The height then becomes the full client height.
+            // (0,0). The height then becomes the screen Y of the client area's bottom.
             int height = point.Y - this.grbLongSeamLowerRight.Y;
             // Per-tab outer sizes are cached here so switching tabs can resize the dialog without
             // measuring again.
