@@ -608,9 +608,9 @@ namespace SubWindows
             // Reaction from moments about the left saddle. For COG = 100, Lrd = 40 and Ls = 120,
             // the right saddle takes (60/120) = 0.5 of the weight. A COG outside the saddles gives
             // a negative reaction here and a reaction larger than the weight on the other side.
-            Qr_opr = ((COG - Lrd) / Ls) * Wt_opr;   // right reaction
-            Qr_test = ((COG - Lrd) / Ls) * Wt_test;
-            Qr_vac = ((COG - Lrd) / Ls) * Wt_vac;
+            Qr_opr = ((Lrd + Ls - COG) / Ls) * Wt_opr;   // right reaction
+            Qr_test = ((Lrd + Ls - COG) / Ls) * Wt_test;
+            Qr_vac = ((Lrd + Ls - COG) / Ls) * Wt_vac;
             // Built as the remainder, so the two reactions always add up to the load case weight.
             Ql_opr = Wt_opr - Qr_opr;             // left reaction
             Ql_test = Wt_test - Qr_test;
@@ -618,20 +618,19 @@ namespace SubWindows
             Q_opr = Qr_opr;
             Q_test = Qr_test;
             Q_vac = Qr_vac;
-            // Q_test and Q_vac take the larger of the two reactions here. Q_opr keeps the right
-            // reaction until the acceptance step, which may swap in the left one. S1_opr,
-            // S4_r_opr, Ws and everything after Ws are computed before that step, so they use the
-            // right reaction even when the left one governs.
+            // Q_opr, Q_test and Q_vac take the larger of the two reactions here, so S1_opr,
+            // S4_r_opr, Ws and everything after Ws use the governing reaction.
+            if (Ql_opr > Qr_opr) { Q_opr = Ql_opr; }
             if (Ql_test > Qr_test) { Q_test = Ql_test; }
             if (Ql_vac > Qr_vac) { Q_vac = Ql_vac; }
 
             //---------{ Shell Calculations - Right Side }--------------
 
             FindCylinder cylinderFitAtMiddle = new FindCylinder(Lrd + (Ls / 2.0), uc.SolidModels);
-            // Half of the shell thickness found at the mid-span point between the saddles, not the
+            // The shell thickness found at the mid-span point between the saddles, not the
             // thickness at either saddle. Ri and every S1 and Sp term divide by this value, so a
             // thinner shell there raises all longitudinal stresses together.
-            tn_len = 0.5 * cylinderFitAtMiddle.cylinderFound.shellThk;
+            tn_len = cylinderFitAtMiddle.cylinderFound.shellThk;
             Ri = R - (tn_len); // tn should be the average thickness(considering UT levels) of the vessel that it joins
 
             // Longitudinal bending factor at mid-span. The head term (R² − Hr²) and the overhang
