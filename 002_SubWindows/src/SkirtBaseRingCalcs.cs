@@ -634,7 +634,7 @@ namespace SubWindows
 
              // Largest gusset height at which the column allowable still covers the gusset stress
              // for the given tg. A negative (a − b) yields NaN.
-             h_max = Math.Sqrt((a - b) / 0.485);
+             h_max = Math.Sqrt((a - b) / (uc.ud.units == "SI" ? UnitsConverter.psiToMPa(0.485) : 0.485));
 
         }
         public void DoubleBasePlateSeismic(UserControl1 uc)
@@ -742,7 +742,7 @@ namespace SubWindows
             // F·w/8.
             Mmax_b = F * w / 8;
             // tc_len ≤ db gives a zero or negative divisor, which results in NaN or infinity.
-            tcr = Math.Sqrt(6 * Mmax_b / Sp / (tc_len - db));
+            tcr = Math.Sqrt(6 * Mmax_b / (uc.ud.units == "SI" ? UnitsConverter.psiToMPa(Sp) : Sp) / (tc_len - db));
         }
 
         public void BoltChairSeismic(UserControl1 uc)
@@ -783,7 +783,7 @@ namespace SubWindows
                 tr = Math.Sqrt(6 * Mmax / Sp);
             F = fs_lrg * Ab;
             Mmax_b = F * w / 8;
-            tcr = Math.Sqrt(6 * Mmax_b / Sp / (tc_len - db));
+            tcr = Math.Sqrt(6 * Mmax_b / (uc.ud.units == "SI" ? UnitsConverter.psiToMPa(Sp) : Sp) / (tc_len - db));
         }
 
 
