@@ -33,7 +33,12 @@ namespace SubWindows
             RenderTargetBitmap renderTargetBitmap = new RenderTargetBitmap(width, height, 96, 96, PixelFormats.Pbgra32);
 
             // 将 UserControl 绘制到 RenderTargetBitmap 上
-            renderTargetBitmap.Render(userControl2D);
+            DrawingVisual drawingVisual = new DrawingVisual();
+            using (DrawingContext context = drawingVisual.RenderOpen())
+            {
+                context.DrawRectangle(brush, null, new Rect(0, 0, width, height));
+            }
+            renderTargetBitmap.Render(drawingVisual);
 
             // 创建一个 GifBitmapEncoder
             GifBitmapEncoder encoder = new GifBitmapEncoder();
@@ -143,7 +148,12 @@ namespace SubWindows
             RenderTargetBitmap renderTarget1 = new RenderTargetBitmap(width1, height1, 96, 96, PixelFormats.Pbgra32);
 
             // 将 UserControl 绘制到 RenderTargetBitmap 上
-            renderTarget1.Render(userControl3D);
+            DrawingVisual drawingVisual = new DrawingVisual();
+            using (DrawingContext context = drawingVisual.RenderOpen())
+            {
+                context.DrawRectangle(brush, null, new Rect(0, 0, width1, height1));
+            }
+            renderTarget1.Render(drawingVisual);
 
             // 设置回渐变画刷
             userControl3D.ViewPort.Background = blueLinearGradientBrush;
