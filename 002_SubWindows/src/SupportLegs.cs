@@ -164,7 +164,7 @@ namespace SubWindows
                     
                     // The pad is raised by a fixed 2 units, not by OffsetZ. It only gets the
                     // angular placement, not the leg's transform group.
-                    GeometryModel3D geometryModel3D2 = Pad(2, PadThk, PadWidth, AngularPosition, PadID, PadLength, Material);
+                    GeometryModel3D geometryModel3D2 = Pad(2, PadThk, PadWidth, AngularPosition - 90, PadID, PadLength, Material);
                     baseMesh1.Children.Add(geometryModel3D2);
                 }
 
