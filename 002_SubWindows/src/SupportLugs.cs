@@ -36,8 +36,8 @@ namespace SubWindows
 
         public Model3DGroup Mesh3D
         {
-            // Each read builds a new group of meshes and rewrites DistanceToDatum, and without
-            // pads also PadThk. Cache the result rather than reading it repeatedly.
+            // Each read builds a new group of meshes and rewrites DistanceToDatum. Cache the
+            // result rather than reading it repeatedly.
             get { return GetMesh3D(); }
         }
 
@@ -50,6 +50,7 @@ namespace SubWindows
             Model3DGroup model3DGroup = new Model3DGroup();
             if (IsPartialRing)
             {
+                double savedPadThk = PadThk;
 
                 for (int i = 0; i < NumberOfGussets; i++)
                 {
@@ -63,9 +64,9 @@ namespace SubWindows
                     }
                     else
                     {
-                        // This sets the PadThk property itself to zero, and it stays zero on later
-                        // builds. Every VesselOD + 2 * PadThk below then equals the bare shell
-                        // diameter.
+                        // This sets the PadThk property to zero for this build; it is restored
+                        // after the loop. Every VesselOD + 2 * PadThk below then equals the bare
+                        // shell diameter.
                         PadThk = 0;
                     }
                     // With pads, gussets and rings are built on a diameter of VesselOD + 2 *
@@ -77,6 +78,7 @@ namespace SubWindows
                     GeometryModel3D ringHoles = CreateRingHoles(BaseRingThk, DistanceToDatum + BaseRingThk, BoltSize, BCD, GussetStartAngle + i * 360.0 / NumberOfGussets);
                     model3DGroup.Children.Add(ringHoles);
                 }
+                PadThk = savedPadThk;
             }
             else
             {
@@ -463,10 +465,10 @@ namespace SubWindows
             ellipseSlice.Add(3);
             ellipseSlice.Add(4);
             // The angle arrives in degrees and is converted to radians for Math.Cos and Math.Sin.
-            // This position is measured from +X, not from the +Y axis that the ring meshes use.
+            // This position is measured from the +Y axis, the same axis that the ring meshes use.
             angle = angle * Math.PI / 180;
-            double boltHoleX = BoltCircleDiameter / 2 * Math.Cos(angle);
-            double boltHoleY = BoltCircleDiameter / 2 * Math.Sin(angle);
+            double boltHoleX = -BoltCircleDiameter / 2 * Math.Sin(angle);
+            double boltHoleY = BoltCircleDiameter / 2 * Math.Cos(angle);
             // The revolve axis points down (-Z), so the profile runs from the base ring's top face
             // downward through its thickness.
             meshBuilder.AddRevolvedGeometry(point, ellipseSlice, new Point3D(boltHoleX, boltHoleY, ringHoleZLocation + ringThk * offset / 2), new Vector3D(0, 0, -1), 60);
