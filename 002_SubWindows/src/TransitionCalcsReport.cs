@@ -497,13 +497,13 @@ namespace SubWindows
             DLs = Convert.ToDouble(item.frmTransitionDimWin.txtLargeEndDia_L.Text);                        //36   (large end OutsideNTDiam first)
             Dss = Convert.ToDouble(item.frmTransitionDimWin.txtSmallEndDia_L.Text);                        //12
 
-            // This is an if/else-if chain. When both flare and knuckle are checked with inside
-            // diameters, only the flare adjustment runs and DLs stays as entered.
+            // With inside diameters, the flare and knuckle adjustments each apply when checked,
+            // and the cone thickness is added at both ends when neither is present.
             if (item.frmTransitionDimWin.rdInnerDiameter.Checked && item.frmTransitionDimWin.chHasFlare.Checked)
             {
                 Dss += (2 * item.FlareThickness);
             }
-            else if (item.frmTransitionDimWin.rdInnerDiameter.Checked && item.frmTransitionDimWin.chHasKnuckle.Checked)
+            if (item.frmTransitionDimWin.rdInnerDiameter.Checked && item.frmTransitionDimWin.chHasKnuckle.Checked)
             {
                 DLs += 2 * item.KnuckleThickness;
             }
@@ -706,7 +706,7 @@ namespace SubWindows
             if (uc1.ud.units == "SI")
             {
                 ReductionMDMT = rmt.MDMTCredits(stressRatio);                                     //4.76067325
-                ReductionMDMT = Common.UnitsConverter.FToC(ReductionMDMT);
+                ReductionMDMT = ReductionMDMT * 5.0 / 9.0;
                 // The curve tables are read in inches, so the millimetre thickness is converted
                 // first and the result converted back to Celsius.
                 CurveT = rmt.MDMTbase(UnitsConverter.mmToInch(tn_len), UCS66Curve);             //Curve B.
@@ -714,7 +714,7 @@ namespace SubWindows
                 // The PWHT credit applies only to P-No. 1 material under 1.25 in thick.
                 if (materialP_No == "1" && UnitsConverter.mmToInch(tn_len) < 1.25 && isPWHT)
                 {
-                    ReductionPWHT = UnitsConverter.FToC(30.0);
+                    ReductionPWHT = 30.0 * 5.0 / 9.0;
                 }
                 if (item.frmTransitionWin.chImpactTested.Checked)
                 {
@@ -893,7 +893,7 @@ namespace SubWindows
             HsTHSmall = IDSmall;
             // The hydrotest head is the full diameter of the end, so the pressure grows with the
             // diameter regardless of the liquid level.
-            PsTHSmall = wtDensity2P * HsTHSmall * (Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity));
+            PsTHSmall = wtDensity2P * HsTHSmall * THSG;
             // These branches set values only for vertical vessels. A horizontal vessel keeps the
             // defaults of 0.
             if (!uc1.ud.isHorVessel && Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidLevel) >= item.Z2)
@@ -908,7 +908,7 @@ namespace SubWindows
             }
 
             HsTHLarge = IDLarge;
-            PsTHLarge = wtDensity2P * HsTHLarge * (Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity));
+            PsTHLarge = wtDensity2P * HsTHLarge * THSG;
             if (!uc1.ud.isHorVessel && Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidLevel) >= item.Z1)
             {
                 HsOPR_large = Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidLevel) - item.Z1;
@@ -923,9 +923,9 @@ namespace SubWindows
             // The test head is measured from the highest point of the vessel, replacing the values
             // taken from Z1 and Z2 earlier.
             HsTVSmall = uc1.ud.topestRightestZ - item.Z2;
-            PsTVSmall = wtDensity2P * HsTVSmall * (Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity));
+            PsTVSmall = wtDensity2P * HsTVSmall * TVSG;
             HsTVLarge = uc1.ud.topestRightestZ - item.Z1;
-            PsTVLarge = wtDensity2P * HsTVLarge * (Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity));
+            PsTVLarge = wtDensity2P * HsTVLarge * TVSG;
 
 
 
@@ -963,7 +963,7 @@ namespace SubWindows
             //which divides the top and bottom by 2 will result in this formula :
             //MAWP_Large = 2 * S * E * tc_len * Math.Cos(alpha) / (IDLarge + 1.2 * tc_len * Math.Cos(alpha)) - Pskl_Knuckle
             MAWP_Large = 2 * S * E * tc_len * Math.Cos(alpha) / (IDLarge + 1.2 * tc_len * Math.Cos(alpha)) - Pskl_Knuckle;          //0.19318847
-            MAWP_Small = 2 * S * E * tc_len * Math.Cos(alpha) / (IDSmall + 1.2 * tc_len * Math.Cos(alpha)) -Pskl_Knuckle;
+            MAWP_Small = 2 * S * E * tc_len * Math.Cos(alpha) / (IDSmall + 1.2 * tc_len * Math.Cos(alpha)) -Pskl_Flare;
             MAP_Large = 2 * Samb * E * tn_len * Math.Cos(alpha) / (IDLarge + 1.2 * tn_len * Math.Cos(alpha));
             MAP_Small = 2 * Samb * E * tn_len * Math.Cos(alpha) / (IDSmall + 1.2 * tn_len * Math.Cos(alpha));
             MAWP = Math.Min(MAWP_Large, MAWP_Small);
@@ -1239,7 +1239,7 @@ namespace SubWindows
             wLargeVessInternal.TransitionLargeEnd1_8b_3();
             lstConeEndReinforcement.Add(wLargeVessInternal);
 
-            ConeEndReinforcement sLargeVessInternal = (ConeEndReinforcement)wLargeLmtInternal.Clone();        //WINDLargeLmt_HmLt
+            ConeEndReinforcement sLargeVessInternal = (ConeEndReinforcement)wLargeVessInternal.Clone();        //WINDLargeLmt_HmLt
             sLargeVessInternal.isWind = false;
             sLargeVessInternal.M = bottomSeismicMoment;
             sLargeVessInternal.ConeEndReinforceCalculations();
@@ -1254,6 +1254,8 @@ namespace SubWindows
             wSmallVessInternal.isLargeEnd = false;
             wSmallVessInternal.isWind = true;
             wSmallVessInternal.isInternal = false;
+            wSmallVessInternal.cylinderLength = smallCylinderLength;
+            wSmallVessInternal.As = As_small_end;
             wSmallVessInternal.R = Ds / 2;                 // 6.23979341         
             wSmallVessInternal.M = topWindMoment;                 // 6604.808533
             wSmallVessInternal.W = weightCorAboveTopSeam;           // 1619.898593
@@ -1377,7 +1379,7 @@ namespace SubWindows
                  D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(vho);
 
-            VerticalTransitionThickness vhoS =  new VerticalTransitionThickness(weightCorAboveTopSeam, P_tmp,
+            VerticalTransitionThickness vhoS =  new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
                  D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(vhoS);
 
@@ -1404,7 +1406,7 @@ namespace SubWindows
                 D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(htoS);
 
-            VerticalTransitionThickness htoss = new VerticalTransitionThickness(weightNewAboveTopSeam, P_tmp,
+            VerticalTransitionThickness htoss = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
                 D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htoss);
 
@@ -1428,7 +1430,7 @@ namespace SubWindows
                  D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(wo);
 
-            VerticalTransitionThickness woS =  new VerticalTransitionThickness(weightCorAboveTopSeam, P_tmp,
+            VerticalTransitionThickness woS =  new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
                  D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(woS);
 
@@ -1451,7 +1453,7 @@ namespace SubWindows
                 D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(htzo);
 
-            VerticalTransitionThickness htzoS = new VerticalTransitionThickness(weightNewAboveTopSeam, P_tmp,
+            VerticalTransitionThickness htzoS = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
                  D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htzoS);
 
@@ -1475,7 +1477,7 @@ namespace SubWindows
                  D_tmp, Samb, ScCC, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(eo);
 
-            VerticalTransitionThickness eoS = new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
+            VerticalTransitionThickness eoS = new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
                  D_tmp, Samb, ScCC, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(eoS);
 
@@ -1498,7 +1500,7 @@ namespace SubWindows
                  D_tmp, Samb, ScCN, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(eto);
 
-            VerticalTransitionThickness etoS =  new VerticalTransitionThickness(emptyNewAboveTopSeam, P_tmp,
+            VerticalTransitionThickness etoS =  new VerticalTransitionThickness(emptyNewAboveBottomSeam, P_tmp,
                  D_tmp, Samb, ScCN, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(etoS);
 
@@ -1523,7 +1525,7 @@ namespace SubWindows
                  D_tmp, Sextn, ScVC, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(evo);
 
-            VerticalTransitionThickness evoS = new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
+            VerticalTransitionThickness evoS = new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
                  D_tmp, Sextn, ScVC, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(evoS);
 
