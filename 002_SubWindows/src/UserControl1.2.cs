@@ -121,7 +121,7 @@ namespace SubWindows
                             double elevation = ellipsoid.existingEllipsoidalElevation;
                             dimsAndTags.CylinderTags(this, headDiameter , identifier, elevation);
                             double DimY = ud.z1 + ud.secondHeadSF;
-                            dimsAndTags.DimExtention(this, headDiameter, DimY,true);
+                            dimsAndTags.DimExtention(this, Convert.ToDouble(ellipsoid.frmHemiHeadDimWin.txtHeadDia_L.Text), DimY,true);
                         }
                     }
                    else if ( ellipsoid.frmEllipsoidalHeadDimensions != null && ellipsoid.frmEllipsoidalHeadDimensions.isBootHead)
@@ -373,14 +373,15 @@ namespace SubWindows
                         Point3D point3DOnNozzle = new Point3D(0, 0, nozzle.FlangeLength);
 
                         // The attached-to list is refilled from the current nozzle tags, and the
-                        // saved index is put back. The index then points at whatever tag now sits
-                        // in that slot of the sorted list, which need not be the tag that was
-                        // chosen before.
+                        // tag chosen before is selected again. The saved index is used only when
+                        // that tag is no longer in the list.
                         int savedIndex = nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex;
+                        object savedItem = nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem;
                         nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.Clear();
                         var sortedLevels = PVPUtility.GetNozzleTags(SolidModels).OrderBy(c => c).ToArray();
                         nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.AddRange(sortedLevels);
-                        nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex = savedIndex;
+                        int restoredIndex = savedItem != null ? nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.IndexOf(savedItem) : -1;
+                        nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex = restoredIndex >= 0 ? restoredIndex : savedIndex;
                         // SelectedItem is null when the restored index is -1 or no longer in
                         // range, and ToString would then throw.
                         FindPart2Tag nozzleOnNozzle = new FindPart2Tag(SolidModels, nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString());
@@ -493,6 +494,7 @@ namespace SubWindows
                         // chosen seam side, then boot head tags. The restored index counts into
                         // that combined list.
                         int savedIndex2 = nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex;
+                        object savedItem2 = nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem;
                         nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.Clear();
                         var sortedLevels2 = PVPUtility.GetCylinderTransitionTags(SolidModels).OrderBy(c => c).ToArray();
                         nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.AddRange(sortedLevels2);
@@ -512,7 +514,8 @@ namespace SubWindows
                         // runHandler is switched off around the index change so that the combo's
                         // selection handler does not act on this programmatic change.
                         nozzle.frmNozzleTypesWin.runHandler = false;
-                        nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex = savedIndex2;
+                        int restoredIndex2 = savedItem2 != null ? nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.Items.IndexOf(savedItem2) : -1;
+                        nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedIndex = restoredIndex2 >= 0 ? restoredIndex2 : savedIndex2;
                         nozzle.frmNozzleTypesWin.runHandler = true;
 
                         string attachedTo = nozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString();
@@ -689,7 +692,7 @@ namespace SubWindows
                             }
                             else if (nozzle.frmNozzleTypesWin.rdNozzlePerpendicular.Checked)   //if the nozzle is a perpendicular one
                             {
-                                if ((elFound != null && elFound.headName == "firstSealHead") || (elFound.frmEllipsoidalHeadDimensions != null && elFound.frmEllipsoidalHeadDimensions.isBootHead))
+                                if ((elFound != null && elFound.headName == "firstSealHead") || (elFound.frmEllipsoidalHeadDimensions != null && elFound.frmEllipsoidalHeadDimensions.isBootHead) || (elFound.frmHemiHeadDimWin != null && elFound.frmHemiHeadDimWin.isBootHead))
                                 {
                                     // A perpendicular nozzle lies flat at radius R0 plus the pipe
                                     // and flange lengths. Its Z comes from y0 and the datum offset
