@@ -97,6 +97,7 @@ namespace SubWindows
                         // Only 3D mesh hits carry a vessel part in VisualHit. Any other kind of
                         // hit result falls through to Continue.
                         RayMeshGeometry3DHitTestResult rayMeshGeometry3DHitTestResult = rayResult as RayMeshGeometry3DHitTestResult;
+                        hasSameCylinderItem = hasSameNozzleItem = hasSameEllipsoidalItem = hasSameTransitionItem = hasSameFlangeDishedHeadItem = hasSameSkirtItem = hasSameSaddleItem = hasSameAppendix2FlangeItem = hasSameFlatHeadItem = hasSameWeldedCoverItem = hasSameSupportLugsItem = hasSameSupportLegsItem = hasSameDishedCoverItem = hasSameVacuumRingItem = hasSameBedItem = hasSameTrayItem = hasSameCircularPlatformItem = hasSameRectangularPlatformItem = isSameLiftingLug = isSameEarLiftingLug = isSameTrunnion = false;
                         if (rayMeshGeometry3DHitTestResult != null)
                         {
                             //<ASME Cylinder>
