@@ -227,10 +227,9 @@ namespace SubWindows
                                 flgHead.HeadID = neckId;
                                 double LocalX1 = 90;
                                 double Rotation1 = Convert.ToDouble(testedNozzle.frmNozzleTypesWin.txtAngle.Text);
-                                // Unlike the ellipsoid branch, the offset here is read back from
-                                // txtOffsetL_L. That box is only rewritten further down, so this
-                                // may still hold the value from before the drag.
-                                double OffX1 = Convert.ToDouble(testedNozzle.frmNozzleTypesWin.txtOffsetL_L.Text);
+                                // As in the ellipsoid branch, the offset is the nozzle's new
+                                // absolute offset.
+                                double OffX1 = testedNozzle.NozzleOffsetDatum;
                                 // OffY1 is already negated here and negated again in the call. The
                                 // head therefore gets +(distance - flange length), the reverse
                                 // sign of the ellipsoid case.
