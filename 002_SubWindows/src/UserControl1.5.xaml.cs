@@ -611,10 +611,9 @@ namespace SubWindows
                 {
                     System.Runtime.Serialization.Formatters.Binary.BinaryFormatter fmt = new
                         System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                    System.IO.FileStream f = new System.IO.FileStream(file1, FileMode.Create);
-                    // Any other extension serializes the viewport object itself rather than ud.
-                    fmt.Serialize(f, ViewPort);
-                    f.Close();
+                    // Any other extension exports the viewport rather than ud, in the format the
+                    // extension names.
+                    SaveToFile(file1);
                 }
             }
         }
