@@ -221,7 +221,7 @@ namespace SubWindows {
 		
 		/// <summary>
 		/// Writes SolidModels as OBJ to fileName, with the materials written next to it. Failures
-		/// are written to the console and never reach the caller.
+		/// are shown to the user in a message box and never reach the caller.
 		/// </summary>
 		public void Export3D(string fileName)
         {
@@ -265,12 +265,12 @@ namespace SubWindows {
                 catch (ArgumentException argEx)
                 {
                     // Handle argument exceptions
-                    Console.WriteLine(string.Format("Argument error: {0}", argEx.Message));
+                    MessageBox.Show(string.Format("Argument error: {0}", argEx.Message));
                 }
                 catch (Exception ex)
                 {
                     // Handle any other exceptions
-                    Console.WriteLine(string.Format("An error occurred: {0}", ex.Message));
+                    MessageBox.Show(string.Format("An error occurred: {0}", ex.Message));
                 }
             }
         }
