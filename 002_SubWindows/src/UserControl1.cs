@@ -576,9 +576,10 @@ namespace SubWindows
         {
             if (isPanDownPoint)
             {
-                // In this mode left-click pans and middle-click also pans. The second rotate
-                // gesture is switched off.
+                // In this mode left-click pans and middle-click also pans. Both rotate gestures
+                // are switched off; right-click stays free for picking parts.
                 ViewPort.PanGesture = new MouseGesture(MouseAction.LeftClick);
+                ViewPort.RotateGesture = new MouseGesture(MouseAction.None);
                 ViewPort.PanGesture2 = new MouseGesture(MouseAction.MiddleClick);
                 ViewPort.RotateGesture2 = new MouseGesture(MouseAction.None);
             }
