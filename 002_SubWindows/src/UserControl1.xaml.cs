@@ -538,7 +538,7 @@ namespace SubWindows
 
         private void Draw_SeamLine(double outsieRadius, double z1, double z2, double seamAngle)
         {
-          var angle = seamAngle * Math.PI / 360;
+          var angle = seamAngle * Math.PI / 180;
           var lines3D = new LinesVisual3D()
           {
             Color = Colors.Black,
