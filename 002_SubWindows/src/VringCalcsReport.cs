@@ -127,6 +127,7 @@ namespace SubWindows
             // The shell at this axial position supplies the pressure, diameter, thickness and
             // material. Do is taken as the inner diameter plus twice the minimum vessel thickness.
             InfoAttachedTo infAttachedTo = new InfoAttachedTo(s, uc1);
+            if (infAttachedTo.frmCylinderWin == null) { return; }
             AttachedTo = infAttachedTo.getAttachedToTag;
             Pa = Convert.ToDouble(infAttachedTo.frmCylinderWin.txtExternal_P.Text);
             Do = infAttachedTo.InnerDiameter + 2 * infAttachedTo.minVesselThk;
