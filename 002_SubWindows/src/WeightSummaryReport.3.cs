@@ -296,6 +296,8 @@ namespace SubWindows
                     // is the outer half-ellipsoid minus the inner one.
                     double headVolume = 2.0943951023931953 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
                     double headWeightNew = (headVolume + flangeVolume) * materialProperties3.materialDensity;
+                    double headMetalVolumeNew = headVolume;
+                    double flangeMetalVolumeNew = flangeVolume;
                     ((Ellipsoid)obj).ellipsoidalWeightNew = headWeightNew;
                     newCapacity += 0.7853981633974483 * flangeInnerDia * flangeInnerDia * flangeLength;
                     newCapacity += 2.0943951023931953 * innerX * innerY * innerZ;
@@ -332,17 +334,17 @@ namespace SubWindows
                     // Any other headName adds no moment.
                     if (((Ellipsoid)obj).headName == "secondSealHead")
                     {
-                        totalMomentToDatum += headVolume * materialProperties3.materialDensity * (((Ellipsoid)obj).existingEllipsoidalElevation + centroidOffset);
+                        totalMomentToDatum += headMetalVolumeNew * materialProperties3.materialDensity * (((Ellipsoid)obj).existingEllipsoidalElevation + centroidOffset);
                         // The straight flange lies on the shell side of the head's elevation, so
                         // its centre is half a flange length back from it.
-                        totalMomentToDatum += flangeVolume * materialProperties3.materialDensity * (((Ellipsoid)obj).existingEllipsoidalElevation - flangeLength / 2.0);
+                        totalMomentToDatum += flangeMetalVolumeNew * materialProperties3.materialDensity * (((Ellipsoid)obj).existingEllipsoidalElevation - flangeLength / 2.0);
                     }
                     else if (((Ellipsoid)obj).headName == "firstSealHead")
                     {
-                        totalMomentToDatum -= headVolume * materialProperties3.materialDensity * (Math.Abs(((Ellipsoid)obj).existingEllipsoidalElevation) + centroidOffset);
+                        totalMomentToDatum -= headMetalVolumeNew * materialProperties3.materialDensity * (Math.Abs(((Ellipsoid)obj).existingEllipsoidalElevation) + centroidOffset);
                         // For the first head the flange centre is half a flange length closer to
                         // the datum than the head's elevation.
-                        totalMomentToDatum -= flangeVolume * materialProperties3.materialDensity * (Math.Abs(((Ellipsoid)obj).existingEllipsoidalElevation) - flangeLength / 2.0);
+                        totalMomentToDatum -= flangeMetalVolumeNew * materialProperties3.materialDensity * (Math.Abs(((Ellipsoid)obj).existingEllipsoidalElevation) - flangeLength / 2.0);
                     }
                     double insulX = outerX + ((Ellipsoid)obj).insulationThk;
                     double insulY = insulX;
@@ -512,6 +514,7 @@ namespace SubWindows
                         double headLiquidVolumeCor = 3.141592653589793 * headRadius * headDepth / 3.0 / Math.Pow(headRadius, 2.0) * Math.Pow(liquidLevel, 2.0) * (3.0 * headRadius - liquidLevel);
                         headLiquidVolumeCor /= 2.0;
                         double liquidWeightCor = ((Math.Pow(headRadius, 2.0) * Math.Acos((headRadius - liquidLevel) / headRadius) - (headRadius - liquidLevel) * Math.Sqrt(2.0 * headRadius * liquidLevel - Math.Pow(liquidLevel, 2.0))) * straightFlange + headLiquidVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        headRadius -= innerCorrosion;
                         ((Ellipsoid)obj).ellipLiquidWeightNew = liquidWeightNew;
                         ((Ellipsoid)obj).ellipLiquidWeightCor = liquidWeightCor;
                         oprWeightNew += liquidWeightNew;
@@ -550,9 +553,8 @@ namespace SubWindows
                     // specific gravity.
                     fullVolumeNew = 2.0943951023931953 * ((Ellipsoid)obj).XLength * ((Ellipsoid)obj).YLength * ((Ellipsoid)obj).ZLength;
                     fullVolumeCor = 2.0943951023931953 * (((Ellipsoid)obj).XLength + innerCorrosion) * (((Ellipsoid)obj).YLength + innerCorrosion) * (((Ellipsoid)obj).ZLength + innerCorrosion);
-                    // The flange volume uses headRadius as it stands at this point. In a
-                    // horizontal vessel that radius has already been increased by the corrosion
-                    // allowance above, so the corroded flange adds the allowance a second time.
+                    // The flange volume uses the uncorroded inside radius, and the corroded
+                    // flange adds the inner corrosion allowance to it once.
                     flangeVolumeNew = Math.Pow(headRadius, 2.0) * 3.141592653589793 * straightFlange;
                     flangeVolumeCor = Math.Pow(headRadius + innerCorrosion, 2.0) * 3.141592653589793 * straightFlange;
                     double testHeadWeightNew = (fullVolumeNew + flangeVolumeNew) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
