@@ -57,9 +57,9 @@ namespace SubWindows
                             stWid = stWid / 1000;
                             stLn = stLn / 1000;
                             handHight = handHight / 1000;
-                            // stWid and stLn are already in metres here, so this gives the
-                            // perimeter divided by 36 and by 25.4.
-                            handLn = 2 * (stWid + stLn) / 36.0 / 25.4;
+                            // stWid and stLn are already in metres here, so the perimeter is
+                            // taken back to mm and divided by 36 and by 25.4.
+                            handLn = 2 * (stWid + stLn) * 1000 / 36.0 / 25.4;
                             ldLength = topDatum / 1000 - ld2Dtm / 1000;
                             pltWt = stWid * stLn * Convert.ToDouble((((RectangularPlatformASME)item).frmLadderAndPlatformWin).txtGratingWeight_K.Text);
                             pltWt += handLn * handHight * Convert.ToDouble((((RectangularPlatformASME)item).frmLadderAndPlatformWin).txtRailWgt_H.Text);
@@ -90,7 +90,7 @@ namespace SubWindows
                                 totalMomentToDatum += 9.8 * pltWt * topDatum;
                                 // The ladder weight acts at its mid height, ld2Dtm + ldLength / 2;
                                 // for example, a ladder from 100 to 500 acts at 300.
-                                totalMomentToDatum += 9.8 * ladWt * (ldLength / 2 + ld2Dtm);
+                                totalMomentToDatum += 9.8 * ladWt * (ldLength * 1000 / 2 + ld2Dtm);
                             }
                             else
                             {
@@ -131,7 +131,7 @@ namespace SubWindows
                             advWid = advWid / Math.Pow(1000, 2);
                             handHight = handHight / 1000;
                             handLn = handLn / 1000;
-                            handWt = handLn / 914.4;
+                            handWt = handLn * 1000 / 914.4;
                             ldLength = topDatum / 1000 - ld2Dtm / 1000;
                             advWt = advWid * Convert.ToDouble((((CircularPlatformASME)item).frmLadderAndPlatformWin).txtGratingWeight_K.Text);
                             advWt += handWt * handHight * Convert.ToDouble((((CircularPlatformASME)item).frmLadderAndPlatformWin).txtRailWgt_H.Text);
@@ -154,7 +154,7 @@ namespace SubWindows
                             if (uc1.ud.units == "SI")
                             {
                                 totalMomentToDatum += 9.8 * advWt * topDatum;
-                                totalMomentToDatum += 9.8 * ladWt * (ldLength / 2 + ld2Dtm);
+                                totalMomentToDatum += 9.8 * ladWt * (ldLength * 1000 / 2 + ld2Dtm);
                             }
                             else
                             {
@@ -280,12 +280,13 @@ namespace SubWindows
                             {
                                 unitWeight = Common.UnitsConverter.lbin3Tokgmm3(unitWeight);
                             }
-                            oprWeightNew += area * weight + misc + area * liqDep * powerLiquid * unitWeight;
+                            double liquidArea = Math.PI * Math.Pow(diameter, 2) / 4.0;
+                            oprWeightNew += area * weight + misc + liquidArea * liqDep * powerLiquid * unitWeight;
                             // These per-item fields are overwritten on each tray in the loop, so
                             // they end up holding the last tray in range, not a total.
-                            oprWeightCor += area * weight + misc + area * liqDep * powerLiquid * unitWeight;
+                            oprWeightCor += area * weight + misc + liquidArea * liqDep * powerLiquid * unitWeight;
                             ((TraysASME)item).traysTotalWeightEmpt = area * weight + misc;
-                            ((TraysASME)item).traysTotalWeightOpr = area * weight + misc + area * liqDep * powerLiquid * unitWeight;
+                            ((TraysASME)item).traysTotalWeightOpr = area * weight + misc + liquidArea * liqDep * powerLiquid * unitWeight;
                         }
                     }
                 }
@@ -301,9 +302,8 @@ namespace SubWindows
                     double vol = Math.PI * Math.Pow(bedD, 2) / 4.0 * depth / 1728.0;                            // unit change from in3 to ft3
                     if (uc1.ud.units == "SI")
                     {
-                        // Dividing by 1e8 after the /1728 is what the SI volume conversion uses
-                        // here.
-                        vol = vol / 100000000.0;
+                        // The /1728 is undone and the mm³ volume is divided by 1e9 to give m³.
+                        vol = vol * 1728.0 / 1000000000.0;
                     }
                     // A bed is placed in a range by its bottom datum only.
                     if (btm >= Z1 && btm <= Z2)
@@ -331,12 +331,11 @@ namespace SubWindows
                                 totalMomentToDatum += btm * vol * weight;
                             }
                         }
-                        // The holdup term uses the running bedWeight total, so with several beds
-                        // it includes beds already counted.
-                        oprWeightNew += vol * weight + bedWeight * hldup / 100.0;
-                        oprWeightCor += vol * weight + bedWeight * hldup / 100.0;
+                        // The holdup term uses the weight of this bed only.
+                        oprWeightNew += vol * weight + vol * weight * hldup / 100.0;
+                        oprWeightCor += vol * weight + vol * weight * hldup / 100.0;
                         ((BedASME)item).bedWeightEmpt = vol * weight;
-                        ((BedASME)item).bedWeightOpt = vol * weight + bedWeight * hldup / 100.0;
+                        ((BedASME)item).bedWeightOpt = vol * weight + vol * weight * hldup / 100.0;
                     }
                 }
 
@@ -353,6 +352,7 @@ namespace SubWindows
 
                     MaterialProperties mp = new MaterialProperties("70.0", (int)((Common.ComboboxItem)((VacuumRingASME)item).frmStiffenerRingWin.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
                     double totalRings = volume * mp.materialDensity;
+                    double ringSetWeight = 0;
                     // Rings sit at distDatum + i * spacing and each one is tested against the
                     // range on its own.
                     for (int i = 0; i < ringNum; i++)
@@ -360,6 +360,7 @@ namespace SubWindows
                         if (distDatum + i * spacing >= Z1 && distDatum + i * spacing <= Z2)
                         {
                             vacuumRingWeight += totalRings;
+                            ringSetWeight += totalRings;
                             oprWeightNew += totalRings;
                             emptyWeightNew += totalRings;
                             testWeightNew += totalRings;
@@ -377,7 +378,7 @@ namespace SubWindows
                             }
                         }
                     }
-                    ((VacuumRingASME)item).totalRingWeight = oprWeightNew;
+                    ((VacuumRingASME)item).totalRingWeight = ringSetWeight;
                 }
             }
         }
@@ -429,10 +430,10 @@ namespace SubWindows
                     oprWeightCor += corVol * nozzleMP.materialDensity;
                     emptyWeightCor += corVol * nozzleMP.materialDensity;
                     testWeightCor += corVol * nozzleMP.materialDensity;
-                    // Here the lift total takes the corroded weight, and the moment uses no 9.8
-                    // factor in either unit system.
+                    // Here the lift total takes the corroded weight, and the moment uses the 9.8
+                    // factor in SI units only.
                     liftWeight += corVol * nozzleMP.materialDensity;
-                    totalMomentToDatum += ((NozzleASME)item).NozzleOffsetDatum * nozzleVol * nozzleMP.materialDensity;
+                    totalMomentToDatum += (uc1.ud.units == "SI" ? 9.8 : 1.0) * ((NozzleASME)item).NozzleOffsetDatum * nozzleVol * nozzleMP.materialDensity;
                     ((NozzleASME)item).nozzleWeightNew = nozzleVol * nozzleMP.materialDensity;
                     ((NozzleASME)item).nozzleWeightCor = corVol * nozzleMP.materialDensity;
 
@@ -487,10 +488,10 @@ namespace SubWindows
                 }
             }
 
-            // The test liquid fills the whole course; innerDiameter still holds any corrosion
-            // added in the horizontal branch.
-            double PartLiqVolume1 = Math.Pow(innerDiameter, 2) * Math.PI * (item.Z2 - item.Z1);
-            double PartLiqVolumeCor1 = Math.Pow(innerDiameter + cor, 2) * Math.PI * (item.Z2 - item.Z1);
+            // The test liquid fills the whole course; the radius is taken from the item again
+            // since the horizontal branch may have added corrosion to innerDiameter.
+            double PartLiqVolume1 = Math.Pow(item.InnerDiameter / 2, 2) * Math.PI * (item.Z2 - item.Z1);
+            double PartLiqVolumeCor1 = Math.Pow(item.InnerDiameter / 2 + cor, 2) * Math.PI * (item.Z2 - item.Z1);
             // A cmbShopPneuHydrotest value of 0 or 1 means the test uses liquid; any other value
             // makes the test liquid zero.
             if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0 || uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
