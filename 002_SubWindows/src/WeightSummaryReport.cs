@@ -87,9 +87,9 @@ namespace SubWindows
 
                 Insulation = volumeOfInsul * ((ASMECylinder)item).insulationDensity;
 
-                // This guard skips the division when spacing is zero. In that case
-                // `InsulationSupport`, being a field, keeps the value from the previous component
-                // and is still added to the totals below.
+                // This guard skips the division when spacing is zero, leaving
+                // `InsulationSupport` at zero for this component.
+                InsulationSupport = 0;
                 if (((ASMECylinder)item).insulationSupSpacing != 0)
                 {
                     // The number of supports is length divided by spacing without rounding.
@@ -143,20 +143,18 @@ namespace SubWindows
 
                 Lining_sum = Lining_sum + Lining;
                 ((ASMECylinder)item).liningWeight = Lining;
-                // Lining checkboxes work like the insulation ones. Each flag that is set also adds
+                // Lining checkboxes work like the insulation ones. Only the lift flag also adds
                 // the lining's moment at the shell mid-height.
                 if (uc1.ud.frmLiningRefractoryData != null && uc1.ud.frmLiningRefractoryData.chPresentEmpty)
                 {
                     emptyWeightNew = emptyWeightNew + Lining;
                     emptyWeightCor = emptyWeightCor + Lining;
-                    totalMomentToDatum = totalMomentToDatum + Lining * (((ASMECylinder)item).Z1 + length / 2);
 
                 }
                 if (uc1.ud.frmLiningRefractoryData != null && uc1.ud.frmLiningRefractoryData.chPresentHydrotest)
                 {
                     testWeightNew = testWeightNew + Lining;
                     testWeightCor = testWeightCor + Lining;
-                    totalMomentToDatum = totalMomentToDatum + Lining * (((ASMECylinder)item).Z1 + length / 2);
 
                 }
                 if (uc1.ud.frmLiningRefractoryData != null && uc1.ud.frmLiningRefractoryData.chLiftWeight)
@@ -250,10 +248,14 @@ namespace SubWindows
                 double plateArea = outArea - intArea;
 
                 // Slant height of the cone. Lateral area π·s·(R + r) is converted from in² to ft²
-                // by /144. Example: L = 30, r = 10, R = 20 gives s ≈ 31.62 and area ≈ 2980 in² ≈
+                // by /144 in US units. Example: L = 30, r = 10, R = 20 gives s ≈ 31.62 and area ≈ 2980 in² ≈
                 // 20.7 ft².
                 double h = Math.Sqrt(overAllLen * overAllLen + Math.Pow((lrgRadOfCylOut - smlRadOfCylOut), 2));
-                double area = Math.PI * h * (lrgRadOfCylOut + smlRadOfCylOut) / 144.0;
+                double area = Math.PI * h * (lrgRadOfCylOut + smlRadOfCylOut);
+                if (uc1.ud.units == "SI")
+                    area = UnitsConverter.mm2ToM2(area);
+                else
+                    area = area / 144.0;
 
                 MaterialProperties props = new MaterialProperties(((TransitionASME)item).frmTransitionWin.txtInternal_T.Text,
                      (int)((ComboboxItem)((TransitionASME)item).frmTransitionWin.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
@@ -295,6 +297,7 @@ namespace SubWindows
 
                 Insulation = volumeOfInsul * ((TransitionASME)item).insulationDensity;
 
+                InsulationSupport = 0;
                 if (((TransitionASME)item).insulationSupSpacing != 0)
                     InsulationSupport = overAllLen / ((TransitionASME)item).insulationSupSpacing * ((TransitionASME)item).insulationSupEachWeight;
 
@@ -583,11 +586,16 @@ namespace SubWindows
                 // over the flange.
                 double vol = 2.0943951023931953 * (OuterX1 * OuterY1 * OuterZ1 - OuterX * OuterY * OuterZ) / 1728;
 
-                Insulation = vol * ((Ellipsoid)item).insulationDensity;
+                double insulDensity = ((Ellipsoid)item).insulationDensity;
+                if (uc1.ud.units == "SI")
+                    insulDensity = UnitsConverter.lbft3ToKgmm3(insulDensity);
+
+                Insulation = vol * insulDensity;
                 FlgWeight = (3.141592653589793 * (OuterX1 * OuterX1 - OuterX * OuterX) * flgThk / 1728);
-                Insulation = Insulation + FlgWeight * ((Ellipsoid)item).insulationDensity;
+                Insulation = Insulation + FlgWeight * insulDensity;
 
 
+                InsulationSupport = 0;
                 if (((Ellipsoid)item).insulationSupSpacing != 0)
                     InsulationSupport = ((Ellipsoid)item).ZLength / ((Ellipsoid)item).insulationSupSpacing * ((Ellipsoid)item).insulationSupEachWeight;
 
@@ -611,8 +619,8 @@ namespace SubWindows
 
                     if (((Ellipsoid)item).headName == "secondSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + vol * ((Ellipsoid)item).insulationDensity * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
-                        totalMomentToDatum = totalMomentToDatum + FlgWeight * ((Ellipsoid)item).insulationDensity * (((Ellipsoid)item).existingEllipsoidalElevation - flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum + vol * insulDensity * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
+                        totalMomentToDatum = totalMomentToDatum + FlgWeight * insulDensity * (((Ellipsoid)item).existingEllipsoidalElevation - flgThk / 2);
 
 
                         totalMomentToDatum = totalMomentToDatum + InsulationSupport * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
@@ -620,15 +628,15 @@ namespace SubWindows
                     else if (((Ellipsoid)item).headName == "firstSealHead")
                     {
 
-                        totalMomentToDatum = totalMomentToDatum - vol * ((Ellipsoid)item).insulationDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) + Ho);
-                        totalMomentToDatum = totalMomentToDatum - FlgWeight * ((Ellipsoid)item).insulationDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) - flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum - vol * insulDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) + Ho);
+                        totalMomentToDatum = totalMomentToDatum - FlgWeight * insulDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) - flgThk / 2);
 
-                        totalMomentToDatum = totalMomentToDatum - InsulationSupport * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
+                        totalMomentToDatum = totalMomentToDatum - InsulationSupport * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) + Ho);
                     }
                     else if (((Ellipsoid)item).headName == "internalHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + vol * ((Ellipsoid)item).insulationDensity * (((Ellipsoid)item).existingEllipsoidalElevation - Ho);
-                        totalMomentToDatum = totalMomentToDatum + FlgWeight * ((Ellipsoid)item).insulationDensity * (((Ellipsoid)item).existingEllipsoidalElevation + flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum + vol * insulDensity * (((Ellipsoid)item).existingEllipsoidalElevation - Ho);
+                        totalMomentToDatum = totalMomentToDatum + FlgWeight * insulDensity * (((Ellipsoid)item).existingEllipsoidalElevation + flgThk / 2);
 
 
                         totalMomentToDatum = totalMomentToDatum + InsulationSupport * (((Ellipsoid)item).existingEllipsoidalElevation - Ho);
@@ -787,6 +795,7 @@ namespace SubWindows
                     vol_LiquidLevel = vol_LiquidLevel / 2;
                     double WeightCor = ((Math.Pow(headBaseRad, 2) * Math.Acos((headBaseRad - liquidLevelDouble) / headBaseRad) -
                         (headBaseRad - liquidLevelDouble) * Math.Sqrt((2 * headBaseRad * liquidLevelDouble - Math.Pow(liquidLevelDouble, 2)))) * flgThickness + vol_LiquidLevel) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                    headBaseRad = headBaseRad - liquidInnerCorrDouble;
 
                     OperatingLiquidNew = Weight;
                     OperatingLiquidNew_sum = OperatingLiquidNew_sum + OperatingLiquidNew;
@@ -812,9 +821,10 @@ namespace SubWindows
                     double liquidVolumeWghtCor = (liquidVolumeCor + straightFlangeVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
 
-                    // A vertical head is counted full once the level is above its elevation plus
-                    // the flange thickness. The next branch gives the same full value.
-                    if (liquidLevelDouble > (((Ellipsoid)item).existingEllipsoidalElevation + flgThk))
+                    // A vertical head other than the top head is counted full once the level is
+                    // above its elevation plus the flange thickness. The next branch gives the
+                    // same full value for the top head.
+                    if (((Ellipsoid)item).headName != "secondSealHead" && liquidLevelDouble > (((Ellipsoid)item).existingEllipsoidalElevation + flgThk))
                     {
                         OperatingLiquidNew = liquidVolumeWght;
                         OperatingLiquidNew_sum = OperatingLiquidNew_sum + OperatingLiquidNew;
@@ -846,18 +856,8 @@ namespace SubWindows
                         // Partial fill of a vertical head. `h` is the liquid depth above the head
                         // elevation, and the straight-flange cylinder is always added in full.
                         double h = liquidLevelDouble - ((Ellipsoid)item).existingEllipsoidalElevation;
-                        liquidVolumeWght = ((Math.PI * h * h * (3 * ((Ellipsoid)item).XLength - h) / 12) + straightFlangeVolume) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
-                        liquidVolumeWghtCor = ((Math.PI * h * h * (3 * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) - (h)) / 12) + straightFlangeVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
-
-                        // Exact equality of ZLength and XLength doubles the partial volume. Any
-                        // difference, even a rounding one, skips the doubling.
-                        if (((Ellipsoid)item).ZLength == ((Ellipsoid)item).XLength)
-                        {
-                            liquidVolumeWght = 2 * liquidVolumeWght;
-
-
-                            liquidVolumeWghtCor = 2 * liquidVolumeWghtCor;
-                        }
+                        liquidVolumeWght = ((Math.PI * ((Ellipsoid)item).XLength * ((Ellipsoid)item).YLength * (h - Math.Pow(h, 3) / (3 * Math.Pow(((Ellipsoid)item).ZLength, 2)))) + straightFlangeVolume) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        liquidVolumeWghtCor = ((Math.PI * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) * (((Ellipsoid)item).YLength + liquidInnerCorrDouble) * (h - Math.Pow(h, 3) / (3 * Math.Pow(((Ellipsoid)item).ZLength + liquidInnerCorrDouble, 2)))) + straightFlangeVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
                         OperatingLiquidNew = liquidVolumeWght;
                         OperatingLiquidNew_sum = OperatingLiquidNew_sum + OperatingLiquidNew;
@@ -938,8 +938,12 @@ namespace SubWindows
                 MetalNew_sum = MetalNew_sum + MetalNew;
 
                 // 0.9286·(ID + 2t)² is an empirical outer area for a dished head, converted to
-                // ft². Example: ID = 48 and t = 0.5 give 2401 × 0.9286 / 144 ≈ 15.48 ft².
-                SurfaceArea = 0.9286 * Math.Pow((headDishedId + (2 * headMinThk)), 2) / 144;
+                // ft² in US units. Example: ID = 48 and t = 0.5 give 2401 × 0.9286 / 144 ≈ 15.48 ft².
+                SurfaceArea = 0.9286 * Math.Pow((headDishedId + (2 * headMinThk)), 2);
+                if (uc1.ud.units == "SI")
+                    SurfaceArea = UnitsConverter.mm2ToM2(SurfaceArea);
+                else
+                    SurfaceArea = SurfaceArea / 144;
                 SurfaceArea_sum = SurfaceArea_sum + SurfaceArea;
 
 
@@ -998,6 +1002,7 @@ namespace SubWindows
                 Insulation = Insulation + (val * ((FlangeDishedHeadASME)item).insulationDensity);
 
 
+                InsulationSupport = 0;
                 if (((FlangeDishedHeadASME)item).insulationSupSpacing != 0)
                     InsulationSupport = reductionHt / ((FlangeDishedHeadASME)item).insulationSupSpacing * ((FlangeDishedHeadASME)item).insulationSupEachWeight;
 
@@ -1032,7 +1037,7 @@ namespace SubWindows
 
                         totalMomentToDatum = totalMomentToDatum - val * ((FlangeDishedHeadASME)item).insulationDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) - headStraightFlgLen / 2);
 
-                        totalMomentToDatum = totalMomentToDatum - InsulationSupport * (((FlangeDishedHeadASME)item).existingElevation + refRadH);
+                        totalMomentToDatum = totalMomentToDatum - InsulationSupport * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) + refRadH);
                     }
                     else if (((FlangeDishedHeadASME)item).headName == "internalHead")
                     {
@@ -1275,7 +1280,7 @@ namespace SubWindows
 
                             HeadProperties headProp1 = new HeadProperties(headBaseRad * 2, headDishedCrown, headDishedKnuckle, baseHt);
                             headProp1.FDHead(true, false, false);
-                            vol_Ht = headProp1.V;
+                            vol_Ht = headProp1.V_headUp;
 
                             WeightCor = (3.141592653589793 * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
@@ -1306,14 +1311,13 @@ namespace SubWindows
 
                 double tilWeight_New = 0;
                 double tilWeight_Cor = 0;
-                // The test liquid for this head is the whole running `newCapacity` and
-                // `corCapacity`, so it includes every component processed before this one. Calling
-                // order therefore changes the result. A shop test mode other than 0 or 1 leaves
+                // The test liquid for this head is its own new and corroded capacity from
+                // `TorisVolumnWeight`. A shop test mode other than 0 or 1 leaves
                 // the test liquid at zero.
                 if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0 || uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
                 {
-                    tilWeight_New = newCapacity * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
-                    tilWeight_Cor = corCapacity * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
+                    tilWeight_New = torisWtVol.capacityNew * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
+                    tilWeight_Cor = torisWtVol.capacityCor * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
                 }
                 TestLiquidNew = tilWeight_New;
                 TestLiquidNew_sum = TestLiquidNew_sum + TestLiquidNew;
@@ -1571,6 +1575,7 @@ namespace SubWindows
                 // Legs have no corrosion allowance; the corroded weight equals the new weight.
                 MetalCorroded = legWeight;
                 MetalNew_sum = MetalNew_sum + MetalNew;
+                MetalCorroded_sum = MetalCorroded_sum + MetalCorroded;
 
                 ((SupportLegsASME)item).oprWeightNewTop = oprWeightNew;
                 ((SupportLegsASME)item).emptyWeightNewTop = emptyWeightNew;
@@ -1642,6 +1647,8 @@ namespace SubWindows
 
                 MetalNew = saddleWeight;
                 MetalCorroded = saddleWeight;
+                MetalNew_sum = MetalNew_sum + MetalNew;
+                MetalCorroded_sum = MetalCorroded_sum + MetalCorroded;
                 ((SaddlesASME)item).saddleWeightNew = saddleWeight;
                 ((SaddlesASME)item).saddleWeightCor = saddleWeight;
             }
@@ -1688,6 +1695,7 @@ namespace SubWindows
                 MetalNew = lugsWeight;
                 MetalCorroded = lugsWeight;
                 MetalNew_sum = MetalNew_sum + MetalNew;
+                MetalCorroded_sum = MetalCorroded_sum + MetalCorroded;
 
                 ((SupportLugsASME)item).oprWeightNewTop = oprWeightNew;
                 ((SupportLugsASME)item).emptyWeightNewTop = emptyWeightNew;
