@@ -24,8 +24,7 @@ namespace SubWindows
     public class WeldedCover
     {
         /// <summary>
-        /// Profiles append to these lists and nothing clears them, so each read of Mesh3D adds
-        /// another copy to the group.
+        /// Profiles append to these lists; each read of Mesh3D clears them and builds a new group.
         /// </summary>
         IList<Point> weldedCoveProfile = new List<Point>();
         IList<double> textValsWeldedCover = new List<double>();
@@ -49,6 +48,10 @@ namespace SubWindows
         public Model3DGroup Mesh3D { get { return GetMesh3D(); } }
         private Model3DGroup GetMesh3D()
         {
+            weldedCoveProfile.Clear();
+            textValsWeldedCover.Clear();
+            curvePoints.Clear();
+            weldedCoverGroup = new Model3DGroup();
             // These are separate ifs, not else-if; SketchType should match exactly one branch, and
             // an unmatched type leaves the profile empty.
             if (SketchType == "rdSketchA")
