@@ -168,9 +168,9 @@ namespace SubWindows
                         objWindCodeData.BasicWindSpeed = uc1.ud.frmWindCodeWinData.txtUSWindSpeed_S;
                         objWindCodeData.WindDirFactor = uc1.ud.frmWindCodeWinData.txtUSWindDirFactor;
                         objWindCodeData.TopographicFactor = uc1.ud.frmWindCodeWinData.txtUSTopographicFactor;
-                        // The minimum diameter here is always divided by 12 and formatted to two
-                        // decimals, regardless of the units setting.
-                        objWindCodeData.MinDiameterCorOperating = (((((SkirtASME)item).LargeEndID + 2 * ((SkirtASME)item).ConeThickness - 2 * corrOuter) / 12).ToString("F2"));
+                        // The minimum diameter here is converted to metres and formatted to three
+                        // decimals.
+                        objWindCodeData.MinDiameterCorOperating = (((((SkirtASME)item).LargeEndID + 2 * ((SkirtASME)item).ConeThickness - 2 * corrOuter) / 1000).ToString("F3"));
                         objWindCodeData.MinDiameterCorEmpty = objWindCodeData.MinDiameterCorOperating;
                         objWindCodeData.MinDiameterHydroNewField = objWindCodeData.MinDiameterCorOperating;
                         // The check box state is stored as the text "Yes" or "No" for the report.
@@ -260,8 +260,8 @@ namespace SubWindows
                         objWindCodeData.CorEmptyBendingMomentBtm = ((SupportLegsASME)item).bottomWindMoment.ToString("#,#0");
                         objWindCodeData.CorVcmBendingMomentBtm = ((SupportLegsASME)item).bottomWindMoment.ToString("#,#0");
                         objWindCodeData.FieldHydroNewBendingMomentBtm = ((SupportLegsASME)item).bottomWindMoment.ToString("#,#0");
-                        // The reported inertia is converted to m⁴. The value passed to
-                        // DeflectionEnd on line 192 is CombInertia itself.
+                        // The reported inertia is converted to m⁴, as is the value passed to
+                        // DeflectionEnd below.
                         objWindCodeData.CorOperInertia = CombInertia / (Math.Pow(1000, 4));
                         objWindCodeData.CorEmptyInertia = CombInertia / (Math.Pow(1000, 4));
                         objWindCodeData.CorVcmInertia = CombInertia / (Math.Pow(1000, 4));
@@ -271,13 +271,13 @@ namespace SubWindows
                         objWindCodeData.MinDiameterCorOperating = (BC / 1000).ToString("F3");
                         objWindCodeData.MinDiameterCorEmpty = (BC / 1000).ToString("F3"); ;
                         objWindCodeData.MinDiameterHydroNewField = (BC / 1000).ToString("F3");
-                        DeflectionEnd deflection = new(((SupportLegsASME)item).bottomWindMoment, ((SupportLegsASME)item).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(ElasticMod), CombInertia, ref deflectionEnd, ref slopeEnd);
+                        DeflectionEnd deflection = new(((SupportLegsASME)item).bottomWindMoment, ((SupportLegsASME)item).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(ElasticMod), UnitsConverter.mm4Tom4(CombInertia), ref deflectionEnd, ref slopeEnd);
 
                         objWindCodeData.CorOperDeflectionTop = deflectionEnd.ToString("F4");
                         objWindCodeData.CorEmptyDeflectionTop = deflectionEnd.ToString("F4");
                         objWindCodeData.CorVcmDeflectionTop = deflectionEnd.ToString("F4");
 
-                        DeflectionEnd deflectionField = new(((SupportLegsASME)item).bottomWindMoment, ((SupportLegsASME)item).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(ElasticMod), CombInertia, ref deflectionEndField, ref slopeEndField);
+                        DeflectionEnd deflectionField = new(((SupportLegsASME)item).bottomWindMoment, ((SupportLegsASME)item).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(ElasticMod), UnitsConverter.mm4Tom4(CombInertia), ref deflectionEndField, ref slopeEndField);
 
                         objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         objWindCodeData.Elevation = uc1.ud.frmWindCodeWinData.txtUSElevation_L;
@@ -695,8 +695,8 @@ namespace SubWindows
                         objWindCodeData.TopographicFactor = uc1.ud.frmWindCodeWinData.txtUSTopographicFactor;
 
                         // The minimum diameter comes from the current shell in uc1.ud rather than
-                        // from this head. It is divided by 12 and formatted to two decimals.
-                        objWindCodeData.MinDiameterCorOperating = (((uc1.ud.currentShellID + 2 * uc1.ud.currentShellNominalThickness) / 12).ToString("F2"));
+                        // from this head. It is converted to metres and formatted to three decimals.
+                        objWindCodeData.MinDiameterCorOperating = (((uc1.ud.currentShellID + 2 * uc1.ud.currentShellNominalThickness) / 1000).ToString("F3"));
                         objWindCodeData.MinDiameterCorEmpty = objWindCodeData.MinDiameterCorOperating;
                         objWindCodeData.MinDiameterHydroNewField = objWindCodeData.MinDiameterCorOperating;
 
