@@ -11,7 +11,7 @@ namespace SubWindows
             // to feet for Kz.
             double ce = Common.UnitsConverter.mToft(Math.Abs(Convert.ToDouble(objWindCodeData.CorEmptyElevation)));
 
-            objWindCodeData.Kz = 2.41 * Math.Pow(ce / Convert.ToDouble(objWindCodeData.zg), 2 / Convert.ToDouble(objWindCodeData.alpha));
+            objWindCodeData.Kz = 2.01 * Math.Pow(ce / Convert.ToDouble(objWindCodeData.zg), 2 / Convert.ToDouble(objWindCodeData.alpha));
             objWindCodeData.qzFactor = 0.613 * Convert.ToDouble(objWindCodeData.TopographicFactor) * Convert.ToDouble(objWindCodeData.WindDirFactor) * Math.Pow(Convert.ToDouble(objWindCodeData.BasicWindSpeed), 2);
             objWindCodeData.qz = objWindCodeData.qzFactor * objWindCodeData.Kz / Math.Pow(10, 6);
 
@@ -21,7 +21,7 @@ namespace SubWindows
             objWindCodeData.z_ = Math.Max(0.6 * hI, Convert.ToDouble(objWindCodeData.Zmin));
             objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * Math.Pow(33 / objWindCodeData.z_, 1d / 6);
             objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow(objWindCodeData.z_ / 33, Convert.ToDouble(objWindCodeData.e1));
-            objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow((Convert.ToDouble(objWindCodeData.b1) + hI) / objWindCodeData.Lz_, Convert.ToDouble(objWindCodeData.e1))));
+            objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow((Convert.ToDouble(objWindCodeData.b1) + hI) / objWindCodeData.Lz_, 0.63)));
             objWindCodeData.G = 0.925 * (1 + 1.7 * Convert.ToDouble(objWindCodeData.gq) * objWindCodeData.Iz_ * objWindCodeData.Q) / (1 + 1.7 * Convert.ToDouble(objWindCodeData.gv) * objWindCodeData.Iz_);
 
             objWindCodeData.WPop = 0.6 * objWindCodeData.qz * Convert.ToDouble(objWindCodeData.WindCoefficient) * objWindCodeData.G;
