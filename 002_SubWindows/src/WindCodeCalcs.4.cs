@@ -101,10 +101,10 @@ namespace SubWindows
                         objWindCodeData.Component = ((ASMECylinder)s).frmCylinder.txtIdentifier.Text;
                         // The four branches place the cylinder relative to the lug base: entirely
                         // above it, straddling it (top or bottom half) or entirely below it. When
-                        // baseAboveGround equals either end exactly, or a straddling cylinder
-                        // meets a section that is neither "top" nor "bottom", no branch runs and
-                        // the row keeps its CommonRowFields elevation, shear and moment values.
-                        if (baseAboveGround < bottomElevation) {
+                        // a straddling cylinder meets a section that is neither "top" nor
+                        // "bottom", no branch runs and the row keeps its CommonRowFields
+                        // elevation, shear and moment values.
+                        if (baseAboveGround <= bottomElevation) {
                             if (uc1.ud.units == "SI") {
                                 // Elevation is stored in metres for SI and in the model's length
                                 // unit otherwise. For example, a bottom at 5000 mm with the base
@@ -208,7 +208,7 @@ namespace SubWindows
                                 objWindCodeData.CorVcmBendingMomentBtm = ((ASMECylinder)s).bottomWindMoment.ToString("#,#0");
                                 objWindCodeData.FieldHydroNewBendingMomentBtm = ((ASMECylinder)s).bottomWindMoment.ToString("#,#0");
                             }
-                        } else if (baseAboveGround > bottomElevation + sectionLength) {
+                        } else if (baseAboveGround >= bottomElevation + sectionLength) {
                             objWindCodeData.Component = ((ASMECylinder)s).frmCylinder.txtIdentifier.Text;
 
                             if (uc1.ud.units == "SI") {
@@ -365,17 +365,17 @@ namespace SubWindows
                         // is the metre value parsed from the formatted elevation string.
                         objWindCodeData.Kz = 2.01 * Math.Pow((Math.Abs(Convert.ToDouble(objWindCodeData.CorEmptyElevation)) / Convert.ToDouble(objWindCodeData.zg)), (2 / Convert.ToDouble(objWindCodeData.alpha)));
                         objWindCodeData.qz = objWindCodeData.qzFactor * objWindCodeData.Kz;
-                        // Equivalent height z_ is 0.06*h, but never below Zmin.
-                        objWindCodeData.z_ = Math.Max((0.06 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
+                        // Equivalent height z_ is 0.6*h, but never below Zmin.
+                        objWindCodeData.z_ = Math.Max((0.6 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
                         // Turbulence intensity at z_, scaled from a 33 reference height by the
                         // sixth-root law.
                         objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * Math.Pow((33 / objWindCodeData.z_), (1.0 / 6.0));
                         objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow((objWindCodeData.z_ / 33), Convert.ToDouble(objWindCodeData.e1));
-                        // Background response factor Q = sqrt(1 / (1 + 0.63 * ((b + h) / Lz)^e1)).
+                        // Background response factor Q = sqrt(1 / (1 + 0.63 * ((b + h) / Lz)^0.63)).
                         // It shrinks toward zero as the structure grows relative to the integral
                         // length scale.
                         objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow(
-                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), Convert.ToDouble(objWindCodeData.e1))));
+                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), 0.63)));
 
                         // Gust effect factor. For example, with gq = gv = 3.4, Iz 0.2 and Q 0.9,
                         // it is 0.925 * (1 + 1.04) / (1 + 1.156) ≈ 0.876.
@@ -534,11 +534,11 @@ namespace SubWindows
 
                         objWindCodeData.Kz = 2.01 * Math.Pow((Math.Abs(Convert.ToDouble(objWindCodeData.CorEmptyElevation)) / Convert.ToDouble(objWindCodeData.zg)), (2 / Convert.ToDouble(objWindCodeData.alpha)));
                         objWindCodeData.qz = objWindCodeData.qzFactor * objWindCodeData.Kz;
-                        objWindCodeData.z_ = Math.Max((0.06 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
+                        objWindCodeData.z_ = Math.Max((0.6 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
                         objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * Math.Pow((33 / objWindCodeData.z_), (1.0 / 6.0));
                         objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow((objWindCodeData.z_ / 33), Convert.ToDouble(objWindCodeData.e1));
                         objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow(
-                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), Convert.ToDouble(objWindCodeData.e1))));
+                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), 0.63)));
 
                         objWindCodeData.G = 0.925 * (1 + 1.7 * Convert.ToDouble(objWindCodeData.gq) * objWindCodeData.Iz_ * objWindCodeData.Q)
                         / (1 + 1.7 * Convert.ToDouble(objWindCodeData.gv) * objWindCodeData.Iz_);
@@ -733,11 +733,11 @@ namespace SubWindows
 
                         objWindCodeData.Kz = 2.01 * Math.Pow((Math.Abs(Convert.ToDouble(objWindCodeData.CorEmptyElevation)) / Convert.ToDouble(objWindCodeData.zg)), (2 / Convert.ToDouble(objWindCodeData.alpha)));
                         objWindCodeData.qz = objWindCodeData.qzFactor * objWindCodeData.Kz;
-                        objWindCodeData.z_ = Math.Max((0.06 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
+                        objWindCodeData.z_ = Math.Max((0.6 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
                         objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * Math.Pow((33 / objWindCodeData.z_), (1.0 / 6.0));
                         objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow((objWindCodeData.z_ / 33), Convert.ToDouble(objWindCodeData.e1));
                         objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow(
-                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), Convert.ToDouble(objWindCodeData.e1))));
+                            ((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), 0.63)));
                         objWindCodeData.G = 0.925 * (1 + 1.7 * Convert.ToDouble(objWindCodeData.gq) * objWindCodeData.Iz_ * objWindCodeData.Q)
                         / (1 + 1.7 * Convert.ToDouble(objWindCodeData.gv) * objWindCodeData.Iz_);
                         objWindCodeData.WPop = 0.6 * objWindCodeData.qz * Convert.ToDouble(objWindCodeData.WindCoefficient) * objWindCodeData.G;
