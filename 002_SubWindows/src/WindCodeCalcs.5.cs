@@ -99,7 +99,7 @@ namespace SubWindows
                         // the same value add nothing.
                         break;
                     }
-                    else if (baseAboveGround > bottomElevation && baseAboveGround < (bottomElevation + sectionLength) && section == "bottom")
+                    else if (item is ASMECylinder && ((ASMECylinder)item).Z1 == z1List[i])
                     {
                         objWindCodeData = new WindCodeData();
                         CommonRowFields();
