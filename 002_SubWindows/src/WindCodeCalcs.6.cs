@@ -132,7 +132,7 @@ namespace SubWindows
                             bottomElevation = ((ASMECylinder)solidModelChild).Z1 + referenceLineToGrade;
                             objWindCodeData.Component = ((ASMECylinder)solidModelChild).frmCylinder.txtIdentifier.Text;
                             // bottom is above grade ( Empty, CorrOp, VCM, HydroField)
-                            if (baseAboveGround < bottomElevation)
+                            if (baseAboveGround <= bottomElevation)
                             {
                                 // Elevation is the distance from the base to the section bottom,
                                 // in metres. Example: bottomElevation 5000 and baseAboveGround
@@ -228,7 +228,7 @@ namespace SubWindows
                                 objWindCodeData.CorVcmBendingMomentBtm = ((ASMECylinder)solidModelChild).bottomWindMoment.ToString("#,#0");
                                 objWindCodeData.FieldHydroNewBendingMomentBtm = ((ASMECylinder)solidModelChild).bottomWindMoment.ToString("#,#0");
                             }
-                            else if (baseAboveGround >  bottomElevation + sectionLength) 
+                            else if (baseAboveGround >= bottomElevation + sectionLength) 
                             {
                                 objWindCodeData.Component = ((ASMECylinder)solidModelChild).frmCylinder.txtIdentifier.Text;
                                 // When the whole section lies below the base, the elevation is
