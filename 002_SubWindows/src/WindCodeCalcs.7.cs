@@ -584,16 +584,22 @@ namespace SubWindows
 
                         if (uc1.ud.units == "SI")
                         {
-                            // In SI mode h and baseAboveGround are converted in place each time a
-                            // part matches. On a second match they are converted again from values
-                            // already in inches, so the results depend on how many parts came
-                            // before. V, Fs and Mt are not converted here.
-                            h = Common.UnitsConverter.mmToInch(h);
+                            // In SI mode h and baseAboveGround are converted into local values, so
+                            // the fields keep their SI values. V, Fs and Mt are converted to US
+                            // units for the call, and the results are converted back to SI.
+                            double hVal = Common.UnitsConverter.mmToInch(h);
                             effectOD = Common.UnitsConverter.mmToInch(effectOD);
                             sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
                             bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
+                            double Vval = Common.UnitsConverter.msTomph(V);
+                            Fs = Common.UnitsConverter.NTolbf(Fs);
+                            Mt = Common.UnitsConverter.NmTolbft(Mt);
+                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
+                            Fs = Common.UnitsConverter.lbfToN(Fs);
+                            Mt = Common.UnitsConverter.lbftToNm(Mt);
+                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
+                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
                         }
                         else
                         {
@@ -628,12 +634,19 @@ namespace SubWindows
 
                         if (uc1.ud.units == "SI")
                         {
-                            h = Common.UnitsConverter.mmToInch(h);
+                            double hVal = Common.UnitsConverter.mmToInch(h);
                             effectOD = Common.UnitsConverter.mmToInch(effectOD);
                             sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
                             bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
+                            double Vval = Common.UnitsConverter.msTomph(V);
+                            Fs = Common.UnitsConverter.NTolbf(Fs);
+                            Mt = Common.UnitsConverter.NmTolbft(Mt);
+                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
+                            Fs = Common.UnitsConverter.lbfToN(Fs);
+                            Mt = Common.UnitsConverter.lbftToNm(Mt);
+                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
+                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
                         }
                         else
                         {
@@ -656,12 +669,19 @@ namespace SubWindows
 
                         if (uc1.ud.units == "SI")
                         {
-                            h = Common.UnitsConverter.mmToInch(h);
+                            double hVal = Common.UnitsConverter.mmToInch(h);
                             effectOD = Common.UnitsConverter.mmToInch(effectOD);
                             sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
                             bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
+                            double Vval = Common.UnitsConverter.msTomph(V);
+                            Fs = Common.UnitsConverter.NTolbf(Fs);
+                            Mt = Common.UnitsConverter.NmTolbft(Mt);
+                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
+                            Fs = Common.UnitsConverter.lbfToN(Fs);
+                            Mt = Common.UnitsConverter.lbftToNm(Mt);
+                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
+                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
                         }
                         else
                         {
@@ -686,13 +706,20 @@ namespace SubWindows
 
                         if (uc1.ud.units == "SI")
                         {
-                            h = Common.UnitsConverter.mmToInch(h);
+                            double hVal = Common.UnitsConverter.mmToInch(h);
                             effectOD = Common.UnitsConverter.mmToInch(effectOD);
                             sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
                             bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
+                            double Vval = Common.UnitsConverter.msTomph(V);
+                            Fs = Common.UnitsConverter.NTolbf(Fs);
+                            Mt = Common.UnitsConverter.NmTolbft(Mt);
 
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
+                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
+                            Fs = Common.UnitsConverter.lbfToN(Fs);
+                            Mt = Common.UnitsConverter.lbftToNm(Mt);
+                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
+                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
                         }
                         else
                         {
@@ -709,9 +736,6 @@ namespace SubWindows
                         bottomElevation = Convert.ToDouble(((CircularPlatformASME)model).frmLadderAndPlatformWin.txtPltDatum_L.Text) + referenceLineToGrade;
                         if (uc1.ud.units == "SI")
                         {
-                            h = Common.UnitsConverter.mmToInch(h);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
                             objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
                         }
                         else
@@ -732,9 +756,6 @@ namespace SubWindows
 
                         if (uc1.ud.units == "SI")
                         {
-                            h = Common.UnitsConverter.mmToInch(h);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            baseAboveGround = Common.UnitsConverter.mmToInch(baseAboveGround);
                             objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
                         }
                         else
