@@ -28,7 +28,7 @@ namespace SubWindows
 
 			objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow((objWindCodeData.z_ / 33), Convert.ToDouble(objWindCodeData.e1));
 
-			objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow(((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), Convert.ToDouble(objWindCodeData.e1))));
+			objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow(((Convert.ToDouble(objWindCodeData.b1) + Convert.ToDouble(objWindCodeData.h)) / objWindCodeData.Lz_), 0.63)));
 
 			objWindCodeData.G = (0.925 * (1 + 1.7 * Convert.ToDouble(objWindCodeData.gq) * objWindCodeData.Iz_ * objWindCodeData.Q)) / (1 + 1.7 * Convert.ToDouble(objWindCodeData.gv) * objWindCodeData.Iz_);
 
