@@ -722,9 +722,9 @@ namespace SubWindows
                         // qz is the factor from the line above scaled by Kz, so both of those must
                         // be set before this line.
                         objWindCodeData.qz = objWindCodeData.qzFactor * objWindCodeData.Kz;
-                        // The effective height is the larger of 0.06·h and Zmin, so short vessels
+                        // The effective height is the larger of 0.6·h and Zmin, so short vessels
                         // never drop below the Zmin floor.
-                        objWindCodeData.z_ = Math.Max((0.06 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
+                        objWindCodeData.z_ = Math.Max((0.6 * Convert.ToDouble(objWindCodeData.h)), Convert.ToDouble(objWindCodeData.Zmin));
                         // Turbulence intensity falls with height as (33/z̄)^(1/6). z̄ is never
                         // zero here as long as Zmin is positive.
                         objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * Math.Pow(33 / objWindCodeData.z_, 1.0 / 6);
@@ -732,7 +732,7 @@ namespace SubWindows
                         objWindCodeData.Lz_ = Convert.ToDouble(objWindCodeData.l) * Math.Pow(objWindCodeData.z_ / 33, Convert.ToDouble(objWindCodeData.e1));
                         // Background response Q is below 1 and shrinks as b1 + h grows relative to
                         // Lz. A Q of 1 would mean no reduction.
-                        objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow((Convert.ToDouble(objWindCodeData.b1) + (Convert.ToDouble(objWindCodeData.h))) / objWindCodeData.Lz_, Convert.ToDouble(objWindCodeData.e1))));
+                        objWindCodeData.Q = Math.Sqrt(1 / (1 + 0.63 * Math.Pow((Convert.ToDouble(objWindCodeData.b1) + (Convert.ToDouble(objWindCodeData.h))) / objWindCodeData.Lz_, 0.63)));
 
                         // Gust effect factor G is 0.925 times the ratio built from gq, gv, Iz and
                         // Q. It must be computed after Iz_ and Q.
