@@ -103,12 +103,6 @@ namespace SubWindows
                                 insultionSupportWeight = length / (currentPart as ASMECylinder).insulationSupSpacing * (currentPart as ASMECylinder).insulationSupEachWeight;
                             }
                             outCount += insultionSupportWeight;
-                            // The support weight was added before this conversion, so in SI the
-                            // whole insulation figure, supports included, is run through lbTokg.
-                            if (uc1.ud.units == "SI")
-                            {
-                                outCount = Common.UnitsConverter.lbTokg(outCount);
-                            }
 
                             (currentPart as ASMECylinder).insualtionWeight = outCount;
 
@@ -305,7 +299,7 @@ namespace SubWindows
                             StraightFlangevol = StraightFlangevol / (Math.Pow(1000, 3));
                             weightCount += StraightFlangevol * (currentPart as Ellipsoid).insulationDensity;
                         }
-                        // Unlike the cylinder branch, this total is not run through lbTokg in SI.
+                        // As in the cylinder branch, this total is not run through lbTokg in SI.
                         weightCount += insulationSupport_weight;
 
                         (currentPart as Ellipsoid).insulationWeight = weightCount;
@@ -523,9 +517,9 @@ namespace SubWindows
                             var cylArea1 = 3.141592653589793 * Math.Pow((currentPart as Ellipsoid).XLength + headDepth, 2) * (currentPart as Ellipsoid).Straightflangelength;
                             var bottom1ItemMetalWeight1 = (2.0943951023931953 * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * ((currentPart as Ellipsoid).ZLength + headDepth) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                             // This branch is checked first, against the flange length. A level
-                            // above elevation plus flange length counts the head as full even when
-                            // ZLength is larger.
-                            if (liqElevation > ((currentPart as Ellipsoid).existingEllipsoidalElevation + headStraigtFlgLen))
+                            // above elevation plus flange length counts a head other than the top
+                            // head as full; the top head fills from its elevation up to ZLength.
+                            if ((currentPart as Ellipsoid).headName != "secondSealHead" && liqElevation > ((currentPart as Ellipsoid).existingEllipsoidalElevation + headStraigtFlgLen))
                             {
                                 OperatingLiquidNew = bottom1ItemMetalWeight;
 
@@ -558,17 +552,9 @@ namespace SubWindows
                             else if (liqElevation < ((currentPart as Ellipsoid).existingEllipsoidalElevation + (currentPart as Ellipsoid).ZLength) && liqElevation > (currentPart as Ellipsoid).existingEllipsoidalElevation)
                             {
                                 double heightOfVessel = liqElevation - (currentPart as Ellipsoid).existingEllipsoidalElevation;
-                                bottom1ItemMetalWeight = (3.141592653589793 * heightOfVessel * heightOfVessel * (3 * (currentPart as Ellipsoid).XLength - heightOfVessel) / 12 + cylArea) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                                bottom1ItemMetalWeight = (3.141592653589793 * (currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength, 2))) + cylArea) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
-                                bottom1ItemMetalWeight1 = (3.141592653589793 * heightOfVessel * heightOfVessel * (3 * ((currentPart as Ellipsoid).XLength + headDepth) - heightOfVessel) / 12 + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
-
-                                // When ZLength equals XLength the head is hemispherical, and the
-                                // cap figure is doubled.
-                                if ((currentPart as Ellipsoid).ZLength == (currentPart as Ellipsoid).XLength)
-                                {
-                                    bottom1ItemMetalWeight = bottom1ItemMetalWeight * 2;
-                                    bottom1ItemMetalWeight1 = bottom1ItemMetalWeight1 * 2;
-                                }
+                                bottom1ItemMetalWeight1 = (3.141592653589793 * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength + headDepth, 2))) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                                 OperatingLiquidNew = bottom1ItemMetalWeight;
                                 OperatingLiquidNew_sum += OperatingLiquidNew;
                                 OperatingLiquidCor = bottom1ItemMetalWeight1;
@@ -627,12 +613,11 @@ namespace SubWindows
                         double firstElevation = (currentPart as FlangeDishedHeadASME).existingElevation - (currentPart as FlangeDishedHeadASME).StraightFlangeLength - 1;
 
                         double elevation = (currentPart as FlangeDishedHeadASME).existingElevation;
-                        // When neither elevation matches, this break stops the inner loop for this
-                        // elevation. Any part after this one in Children is then not checked at
-                        // this elevation.
+                        // When neither elevation matches, the inner loop moves on to the next
+                        // part in Children at this elevation.
                         if (firstElevation != elevationList[i] && elevation != elevationList[i])
                         {
-                            break;
+                            continue;
                         }
 
 
@@ -739,8 +724,8 @@ namespace SubWindows
                         // The flange ring insulation is added after density is applied to the head
                         // shell.
                         Insulation += insultionFlange_Weight * (currentPart as FlangeDishedHeadASME).insulationDensity;
-                        // InsulationSupport keeps its value from an earlier part when the spacing
-                        // is 0. It is not cleared here.
+                        // InsulationSupport is cleared first, so a spacing of 0 leaves it at 0.
+                        InsulationSupport = 0;
                         if ((currentPart as FlangeDishedHeadASME).insulationSupSpacing != 0)
                         {
                             InsulationSupport = ho / (currentPart as FlangeDishedHeadASME).insulationSupSpacing * (currentPart as FlangeDishedHeadASME).insulationSupEachWeight;
@@ -804,15 +789,16 @@ namespace SubWindows
                                 }
                                 else if ((currentPart as FlangeDishedHeadASME).headName == "firstSealHead")
                                 {
-                                    totalMomentToDatum -= otHd1 * (currentPart as FlangeDishedHeadASME).insulationDensity *
+                                    double insMomentFactor = uc1.ud.units == "SI" ? 9.8 : 1;
+                                    totalMomentToDatum -= insMomentFactor * otHd1 * (currentPart as FlangeDishedHeadASME).insulationDensity *
                                                           ((Math.Abs((currentPart as FlangeDishedHeadASME).existingElevation) +
                                                             supportDist));
-                                    totalMomentToDatum -= insultionFlange_Weight *
+                                    totalMomentToDatum -= insMomentFactor * insultionFlange_Weight *
                                                           (currentPart as FlangeDishedHeadASME).insulationDensity *
                                                           ((Math.Abs((currentPart as FlangeDishedHeadASME).existingElevation) -
                                                             flgLength / 2));
-                                    totalMomentToDatum -= InsulationSupport *
-                                        ((currentPart as FlangeDishedHeadASME).existingElevation + supportDist);
+                                    totalMomentToDatum -= insMomentFactor * InsulationSupport *
+                                        (Math.Abs((currentPart as FlangeDishedHeadASME).existingElevation) + supportDist);
                                 }
                             }
                         }
@@ -1510,7 +1496,8 @@ namespace SubWindows
                     // The lug volume depends on whether the ring is partial. For a partial ring,
                     // each gusset counts a square of top ring width over both ring thicknesses
                     // plus two gusset plates.
-                    if (currentPart is SupportLugsASME)
+                    if (currentPart is SupportLugsASME
+                        && (currentPart as SupportLugsASME).DistanceToDatum == elevationList[i])
                     {
                         double supLugsBaseRingWidth = (currentPart as SupportLugsASME).BaseRingWidth;
                         double supLugsNumGussets = (currentPart as SupportLugsASME).NumberOfGussets;
@@ -1565,12 +1552,8 @@ namespace SubWindows
                         testWeightNew += lugWt;
                         liftWeight += lugWt;
                         double lugsWtCor = lugWt;
-                        // The corroded totals are set to the lug weight, not added to, so the
-                        // earlier corroded sums are replaced before the snapshots and the addition
-                        // below.
-                        oprWeightCor = lugsWtCor;
-                        emptyWeightCor = lugsWtCor;
-                        testWeightCor = lugsWtCor;
+                        // The corroded lug weight equals the new weight. It is added to the
+                        // corroded totals after the snapshots below.
                         (currentPart as SupportLugsASME).lugsWeightCor = lugsWtCor;
 
 
