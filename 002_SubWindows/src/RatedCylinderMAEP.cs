@@ -76,7 +76,7 @@ namespace SubWindows
         }
 
         /// <summary>
-        /// Rating from the entered nominal thickness with no search; B comes from the corroded
+        /// Rating from the entered thickness less corrosion, with no search; B comes from the corroded
         /// thickness, and the result is not stored on the item.
         /// </summary>
         public double MAEPOnly(ASMECylinder itemASMECylinder, UserControl1 uc1)
@@ -90,7 +90,7 @@ namespace SubWindows
 
             VacuumBCalculation vcal = new VacuumBCalculation(L, Do_1 + 2.0 * ts_1, ts_1 - L_in_1 - L_out_1, itemASMECylinder.frmCylinder, (SkirtSupportWin)null, (EllipsoidalHeadWin)null, 
                 uc1.ds.Tables["TableG"], itemASMECylinder.frmCylinderDimensions.vChart, uc1);
-            double P_MAE = (4.0 * ts_1 * vcal.B) / (3.0 * (Do_1 + 2.0 * ts_1));
+            double P_MAE = (4.0 * (ts_1 - L_in_1 - L_out_1) * vcal.B) / (3.0 * (Do_1 + 2.0 * ts_1));
             return P_MAE;
         }
     }
