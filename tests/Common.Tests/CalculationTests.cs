@@ -42,6 +42,16 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void EllipsoidalHeadOfRatioThreeTakesTheTableEnd()
+        {
+            // At the table's end point, headRatio 3, the equivalent head has L = 1.36 D and r = 0.1 D.
+            var head = new EllipsoidalHeadASME();
+            head.MinimumDesignThickness(100, 60, 1.0, 29e6, 38000, 20000, 1, 3, true);
+            Assert.Equal(1.36 * 60, head.L, 9);
+            Assert.Equal(0.1 * 60, head.r, 9);
+        }
+
+        [Fact]
         public void HemisphericalHeadSwitchesToAppendix1_3AboveTheThinLimit()
         {
             var head = new HemisphericalHeadASME();
@@ -129,6 +139,7 @@ namespace Common.Tests
         {
             Assert.Equal(-55, new BoltMDMT("SA-193", "B7", "<= 2 1/2", "", "US").MDMT_bolt);
             Assert.Equal(-20, new BoltMDMT("SA-999", "X", "", "", "US").MDMT_bolt);
+            Assert.Equal(20, new BoltMDMT("SA-354", "BD", "1/4  <  t  <= 2 1/2", "", "US").MDMT_bolt);
             Assert.Equal(Math.Round((-55 - 32) / 1.8, 2), new BoltMDMT("SA-193", "B7", "<= 2 1/2", "", "SI").MDMT_bolt, 9);
         }
     }
@@ -260,6 +271,8 @@ namespace Common.Tests
             double before = slope;
             new DeflectionEnd(0, 1.0, 2.0, 1.0, 1.0, ref deflection, ref slope);
             Assert.Equal(before + 1.0 * 4.0 / 2, slope, 9);
+            // 2*3^2/2 from the moment, then 6*2 from the starting slope and 2^3/3 from the shear.
+            Assert.Equal(9.0 + 12.0 + 8.0 / 3, deflection, 9);
             Assert.True(deflection > 0);
         }
     }
