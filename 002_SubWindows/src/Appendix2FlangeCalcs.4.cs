@@ -246,9 +246,9 @@ namespace SubWindows
             G = (isBoltCircleBeyondFlange || b0 > bc) ? gasketOD - 2 * b : (gasketOD + gasketID) / 2;
             if (uc1.ud.units == "SI")
             {
-                // Equivalent pressure from the external moment Mb, using a coefficient of 1 for
+                // Equivalent pressure from the external moment Mb, using a coefficient of 16 for
                 // SI. Because it divides by G³, G must be nonzero.
-                Pm = 1 * Mb / (Math.PI * Math.Pow(G, 3)); //##### in Appendix-2 
+                Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3)); //##### in Appendix-2 
             }
             else
             {
@@ -263,7 +263,7 @@ namespace SubWindows
             // before this runs. The moment and force terms are added only when Pm exceeds Pr;
             // otherwise they feed the external case through Pe.
             if (Pm - Pr <= 0) { P += Ps; }
-            else { P += Ps + Pm + Pr; }
+            else { P += Ps + Pm - Pr; }
             // Kept so the report can show which load case the Pm/Pr terms went into.
             PmLessPr = Pm - Pr;
 
@@ -838,11 +838,11 @@ namespace SubWindows
             // MAWP uses the corroded thickness with the operating allowables. MAP uses the full
             // thickness with the seating allowables, which are applied as new and cold.
             MAWP_flg = ThckCalcs.P06(t - CorrosionFlange, Sfo, Sno, true);
+            // governedBy holds the value from the most recent P06 call, so it must be read right
+            // after the MAWP call and before the MAP call overwrites it.
+            MAWPGovernedBy = ThckCalcs.governedBy;
             MAP_flg = ThckCalcs.P06(t, Sfa, Sna, true);
             MAWP = MAWP_flg; MAP = MAP_flg;
-            // governedBy holds the value from the most recent P06 call, so it must be read right
-            // after the MAP call and before the MAEP call overwrites it.
-            MAWPGovernedBy = ThckCalcs.governedBy;
 
             MAEP_flg = ThckCalcs.P06(t - CorrosionFlange, Sfv, Snv, false);
             MAEP = MAEP_flg;
@@ -879,7 +879,7 @@ namespace SubWindows
 
             if (uc1.ud.units == "SI")
             {
-                Pm = 1 * Mb / (Math.PI * Math.Pow(G, 3)); //##### in Appendix-2 
+                Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3)); //##### in Appendix-2 
             }
             else
             {
@@ -888,7 +888,7 @@ namespace SubWindows
             Pr = 4 * Fr / (Math.PI * Math.Pow(G, 2));
             Ps = 0;
             if (Pm - Pr <= 0) { P += Ps; }
-            else { P += Ps + Pm + Pr; }
+            else { P += Ps + Pm - Pr; }
             PmLessPr = Pm - Pr;
             R = (C - B) / 2;
             HG = b * Math.PI * G * y;
@@ -1128,9 +1128,9 @@ namespace SubWindows
             double momentPerPressure = hD * 0.785 * Math.Pow(B, 2) + hT * 0.785 * (Math.Pow(G, 2) - Math.Pow(B, 2));
             // Same thickness convention as the integral flange: corroded for MAWP, full t for MAP.
             MAWP_flg = ThckCalcs.P1(t - CorrosionFlange, Sfo, E, K, momentPerPressure);
-            MAP_flg = ThckCalcs.P1(t, Sfa, Est, K, momentPerPressure);
-            // Read after the MAP call and before the P1V call replaces it.
+            // Read after the MAWP call and before the MAP call replaces it.
             MAWPGovernedBy = ThckCalcs.governedBy;
+            MAP_flg = ThckCalcs.P1(t, Sfa, Est, K, momentPerPressure);
 
             MAWP = MAWP_flg; MAP = MAP_flg;
 
