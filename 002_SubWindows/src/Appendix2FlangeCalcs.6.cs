@@ -25,9 +25,9 @@ namespace SubWindows
             // This records which width branch was taken, for the report.
             b_adjust = (b0 <= c) ? "b1_adjust" : "b2_adjust";
 
-            // G is the mean gasket diameter. It is the load reaction diameter used by every force
-            // and arm below.
-            G = (gasketOD + gasketID) / 2.0;
+            // G is the mean gasket diameter, or gasketOD - 2b when b0 exceeds c. It is the load
+            // reaction diameter used by every force and arm below.
+            G = (b0 > c) ? gasketOD - 2.0 * b : (gasketOD + gasketID) / 2.0;
             if (uc1.ud.units == "SI")
             {
                 // The factor is 16 in both systems. For example, with US units, Mb =
@@ -52,7 +52,7 @@ namespace SubWindows
             }
             else
             {
-                P = P + Ps + Pm + Pr;
+                P = P + Ps + Pm - Pr;
             }
 
             PmLessPr = Pm - Pr;
@@ -355,8 +355,9 @@ namespace SubWindows
                 halfSHSTeColor = "color:red";
             }
 
-            // Je uses E, as the operating J does. Only the seating cases use Est.
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0, 2) * KL * h0);
+            // Je uses Ev, the modulus at the external design temperature, as the external rating
+            // does. Only the seating cases use Est.
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0, 2) * KL * h0);
 
             if (Math.Round(Je, 2) > 1)
             {
@@ -489,12 +490,11 @@ namespace SubWindows
             // MAWP uses the corroded thickness with the operating allowables. MAP uses the full
             // thickness with the ambient allowables.
             MAWP_flg = Thick.P5(t - CorrosionFlange, Sfo, Sno, true);
+            // governedBy is read right after the MAWP call, before the MAP call overwrites it.
+            MAWPGovernedBy = Thick.governedBy;
             MAP_flg = Thick.P5(t, Sfa, Sna, true);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
-            // governedBy is read after the last preceding P5 call, so it reflects the MAP
-            // evaluation.
-            MAWPGovernedBy = Thick.governedBy;
             // The final flag selects the external-pressure case.
             MAEP_flg = Thick.P5(t - CorrosionFlange, Sfv, Snv, false);
             MAEP = MAEP_flg;
@@ -523,7 +523,7 @@ namespace SubWindows
             b = (b0 <= c) ? b0 : a * Math.Sqrt(b0);
             b_adjust = (b0 <= c) ? "b1_adjust" : "b2_adjust";
 
-            G = (gasketOD + gasketID) / 2.0;
+            G = (b0 > c) ? gasketOD - 2.0 * b : (gasketOD + gasketID) / 2.0;
             if (uc1.ud.units == "SI")
             {
                 Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3)); //Mb-Tightening moment,N-mm
@@ -542,7 +542,7 @@ namespace SubWindows
             }
             else
             {
-                P = P + Ps + Pm + Pr;
+                P = P + Ps + Pm - Pr;
             }
 
             PmLessPr = Pm - Pr;
@@ -818,7 +818,7 @@ namespace SubWindows
                 halfSHSTeColor = "color:red";
             }
 
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0, 2) * KI * h0);
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0, 2) * KI * h0);
 
             if (Math.Round(Je, 2) > 1)
             {
@@ -943,9 +943,9 @@ namespace SubWindows
             
             // The integral flange uses P06 in place of P5.
             MAWP_flg = Thick.P06(t - CorrosionFlange, Sfo, Sno, true);
-            MAP_flg = Thick.P06(t, Sfa, Sna, true);
-            // governedBy is taken after the MAP call.
+            // governedBy is taken after the MAWP call.
             MAWPGovernedBy = Thick.governedBy;
+            MAP_flg = Thick.P06(t, Sfa, Sna, true);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
             MAEP_flg = Thick.P06(t - CorrosionFlange, Sfv, Snv, false);
