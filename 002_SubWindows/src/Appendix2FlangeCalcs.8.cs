@@ -30,16 +30,15 @@ namespace SubWindows
             hD = (C - B) / 2;
             hT = (C - G) / 2;
 
-            // Equivalent pressure from external moment Mb; the SI factor 1 versus 16 means Mb is
-            // expected in a different moment unit per system. G must be non-zero or Pm and Pr
-            // become infinite.
-            if (uc1.ud.units == "SI") Pm = 1 * Mb / (Math.PI * Math.Pow(G, 3));
+            // Equivalent pressure from external moment Mb, with the factor 16 in both systems. G
+            // must be non-zero or Pm and Pr become infinite.
+            if (uc1.ud.units == "SI") Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3));
             else Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3));
 
             Pr = 4 * Fr / (Math.PI * Math.Pow(G, 2));
             Ps = 0;
             // P is accumulated with +=, not assigned, so this method must run once per fresh P; a
-            // second call adds Pm + Pr again. When Pm <= Pr the equivalent pressure from moment
+            // second call adds Pm - Pr again. When Pm <= Pr the equivalent pressure from moment
             // and axial force is dropped and only Ps (always 0 here) is added.
             if ((Pm - Pr) <= 0)  // If the gasket load is on the inside of the pipe.
             {
@@ -47,7 +46,7 @@ namespace SubWindows
             }
             else
             {
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             }
             PmLessPr = Pm - Pr;
 
@@ -301,8 +300,8 @@ namespace SubWindows
             // uses full t. governedBy is read right after each call because the next call
             // overwrites it.
             MAWP_flg = thickReq.P9(t - CorrosionFlange, Sfo, Sno, true);
-            MAP_flg = thickReq.P9(t, Sfa, Sna, true);
             MAWPGovernedBy = thickReq.governedBy;
+            MAP_flg = thickReq.P9(t, Sfa, Sna, true);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
 
@@ -329,7 +328,7 @@ namespace SubWindows
             hD = (C - B) / 2;
             hT = (C - G) / 2;
 
-            if (uc1.ud.units == "SI") Pm = 1 * Mb / (Math.PI * Math.Pow(G, 3));
+            if (uc1.ud.units == "SI") Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3));
             else Pm = 16 * Mb / (Math.PI * Math.Pow(G, 3));
             Pr = 4 * Fr / (Math.PI * Math.Pow(G, 2));
             Ps = 0;
@@ -339,7 +338,7 @@ namespace SubWindows
             }
             else
             {
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             }
             PmLessPr = Pm - Pr;
             Hp = 2 * b * Math.PI * G * m * P;
@@ -471,8 +470,8 @@ else { ST_exceed = "exceeds"; ST_exceedColor = "color:red"; }
                         + 2 * b * Math.PI* G* m * hG;
 
             MAWP_flg = thickReq.P9NoHub(t - CorrosionFlange, Sfo, E, K, vertLoad, true);
-            MAP_flg = thickReq.P9NoHub(t, Sfa, Est, K, vertLoad, true);
             MAWPGovernedBy = thickReq.governedBy;
+            MAP_flg = thickReq.P9NoHub(t, Sfa, Est, K, vertLoad, true);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
 
