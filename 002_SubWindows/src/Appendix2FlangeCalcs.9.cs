@@ -307,7 +307,7 @@ namespace SubWindows
                 halfSHSTe = "exceeds";
                 halfSHSTeColor = "color:red";
             }
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0, 2) * KL * h0);
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0, 2) * KL * h0);
             if (Math.Round(Je, 2) > 1.0)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
@@ -539,7 +539,7 @@ namespace SubWindows
                 STe_exceed = "exceeds";
                 STe_exceedColor = "color:red";
             }
-            Je = 109.4 * Moe / (E * Math.Pow(t, 3) * KL * Math.Log(K));
+            Je = 109.4 * Moe / (Ev * Math.Pow(t, 3) * KL * Math.Log(K));
             if (Math.Round(Je, 2) > 1.0)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
