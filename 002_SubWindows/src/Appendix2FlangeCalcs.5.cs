@@ -22,18 +22,18 @@ namespace SubWindows
             // This is a key string for the report, naming which of the two width rules was
             // applied.
             b_adjust = ((b0 <= num2) ? "b1_adjust" : "b2_adjust");
-            // G is the mean gasket diameter, for example (20 + 18) / 2 = 19. The flag below
-            // replaces it with gasketOD - 2b.
+            // G is the mean gasket diameter, for example (20 + 18) / 2 = 19. The flag or a b0
+            // above the cutoff below replaces it with gasketOD - 2b.
             G = (gasketOD + gasketID) / 2.0;
-            if (isBoltCircleBeyondFlange)
+            if (isBoltCircleBeyondFlange || b0 > num2)
             {
                 G = gasketOD - 2.0 * b;
             }
-            // The unit system picks the coefficient on Mb. G must be nonzero, or Pm and Pr become
+            // The coefficient on Mb is 16 in both unit systems. G must be nonzero, or Pm and Pr become
             // infinite.
             if (uc1.ud.units == "SI")
             {
-                Pm = 1.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
+                Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
             }
             else
             {
@@ -49,7 +49,7 @@ namespace SubWindows
             }
             else
             {
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             }
             PmLessPr = Pm - Pr;
             // Lever arms run from the bolt circle C. hG goes to the gasket reaction, hD to the
@@ -259,12 +259,12 @@ namespace SubWindows
             // Working and external pressures use the corroded thickness. The test case uses the
             // full t with Sfa and Est.
             MAWP_flg = appendix2ThckRequried.P2(t - CorrosionFlange, Sfo, E, K, num3);
+            // This is read right after the MAWP_flg call, before the MAP_flg call overwrites
+            // governedBy.
+            MAWPGovernedBy = appendix2ThckRequried.governedBy;
             MAP_flg = appendix2ThckRequried.P2(t, Sfa, Est, K, num3);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
-            // This is read after the MAP_flg call, so it holds whatever that call left in
-            // governedBy.
-            MAWPGovernedBy = appendix2ThckRequried.governedBy;
             // The external per-unit moment mirrors Moe, with arms measured from hG.
             double num4 = 0.785 * Math.Pow(B, 2.0) * (hD - hG) + 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0)) * (hT - hG);
             MAEP_flg = (MAEP = appendix2ThckRequried.P2V(t - CorrosionFlange, Sfv, Ev, K, num4));
@@ -286,13 +286,13 @@ namespace SubWindows
             b = ((b0 <= num2) ? b0 : (num * Math.Sqrt(b0)));
             b_adjust = ((b0 <= num2) ? "b1_adjust" : "b2_adjust");
             G = (gasketOD + gasketID) / 2.0;
-            if (isBoltCircleBeyondFlange)
+            if (isBoltCircleBeyondFlange || b0 > num2)
             {
                 G = gasketOD - 2.0 * b;
             }
             if (uc1.ud.units == "SI")
             {
-                Pm = 1.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
+                Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
             }
             else
             {
@@ -306,7 +306,7 @@ namespace SubWindows
             }
             else
             {
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             }
             PmLessPr = Pm - Pr;
             hG = (C - G) / 2.0;
@@ -554,7 +554,7 @@ namespace SubWindows
                 halfSHSTe = "exceeds";
                 halfSHSTeColor = "color:red";
             }
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0_min, 2.0) * KI * h0);
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0_min, 2.0) * KI * h0);
             if (Math.Round(Je, 2) > 1.0)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
@@ -670,9 +670,9 @@ namespace SubWindows
             // The flag reportMAWP is true for working and test and false for external. It selects
             // what P3 reports.
             MAWP_flg = appendix2ThckRequried.P3(t - CorrosionFlange, Sfo, Sno, reportMAWP: true);
-            MAP_flg = appendix2ThckRequried.P3(t, Sfa, Sna, reportMAWP: true);
-            // This takes governedBy after the test call, because MAP_flg was computed last.
+            // This takes governedBy right after the working call, before the test call.
             MAWPGovernedBy = appendix2ThckRequried.governedBy;
+            MAP_flg = appendix2ThckRequried.P3(t, Sfa, Sna, reportMAWP: true);
             MAEP_flg = appendix2ThckRequried.P3(t - CorrosionFlange, Sfv, Snv, reportMAWP: false);
             MAEPGovernedBy = appendix2ThckRequried.governedBy;
             // For this type the allowables are limited by both the neck and the flange, so the
@@ -701,7 +701,7 @@ namespace SubWindows
             G = C - 2.0 * hG;
             if (uc1.ud.units == "SI")
             {
-                Pm = 1.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
+                Pm = 16.0 * Mb / (Math.PI * Math.Pow(G, 3.0));
             }
             else
             {
@@ -715,7 +715,7 @@ namespace SubWindows
             }
             else
             {
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             }
             PmLessPr = Pm - Pr;
             R = (C - B) / 2.0 - g1;
@@ -930,7 +930,7 @@ namespace SubWindows
                 halfSHSTe = "exceeds";
                 halfSHSTeColor = "color:red";
             }
-            Je = 52.14 * V * Moe / (L * E * Math.Pow(g0, 2.0) * KL * h0);
+            Je = 52.14 * V * Moe / (L * Ev * Math.Pow(g0, 2.0) * KL * h0);
             if (Math.Round(Je, 2) > 1.0)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
@@ -1011,10 +1011,10 @@ namespace SubWindows
             // moment above.
             double num3 = hD * 0.785 * Math.Pow(B, 2.0) + hT * 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0));
             MAWP_flg = appendix2ThckRequried.P4(t - CorrosionFlange, Sfo, E, K, num3);
+            MAWPGovernedBy = appendix2ThckRequried.governedBy;
             MAP_flg = appendix2ThckRequried.P4(t, Sfa, Est, K, num3);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
-            MAWPGovernedBy = appendix2ThckRequried.governedBy;
             // External pressure reuses num3, the same arms as the working case.
             MAEP_flg = (MAEP = appendix2ThckRequried.P4V(t - CorrosionFlange, Sfv, Ev, K, num3));
             MAEPGovernedBy = appendix2ThckRequried.governedBy;
