@@ -27,11 +27,11 @@ namespace SubWindows
             // Only the label of which width branch was taken is stored here, for the report.
             b_adjust = b0 <= b0Type ? "b1_adjust" : "b2_adjust";
             #endregion
-            G = (gasketOD + gasketID) / 2;
+            G = b0 > b0Type ? gasketOD - 2 * b : (gasketOD + gasketID) / 2;
             // Pm is the equivalent pressure from the moment Mb on a circle of diameter G; its
-            // coefficient is 1 in SI and 16 otherwise. As an example, with Mb = 16, G = 2 and
+            // coefficient is 16 in both unit systems. As an example, with Mb = 16, G = 2 and
             // non-SI units, Pm = 256/(pi*8), about 10.19.
-            Pm = uc1.ud.units == "SI" ? (1 * Mb) / (Math.PI * Math.Pow(G, 3)) : (16 * Mb) / (Math.PI * Math.Pow(G, 3)); // if SI units, then Pm = 1*Mb/(PI()*G^3)
+            Pm = (16 * Mb) / (Math.PI * Math.Pow(G, 3));
             Pr = (4 * Fr) / (Math.PI * Math.Pow(G, 2));
             Ps = 0;
             // The equivalent pressure is added only when Pm exceeds Pr. Otherwise P keeps its
@@ -39,7 +39,7 @@ namespace SubWindows
             if (Pm - Pr <= 0)
                 P += Ps;
             else
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             PmLessPr = Pm - Pr;
             hG = (C - G) / 2;
             // The hub offset terms g1 - 2*g0 apply only to the integral type; the loose routine
@@ -355,7 +355,7 @@ namespace SubWindows
                 halfSHSTeColor = "color:red";
             }
 
-            Je = 52.14 * V * Moe / (Lr * E * Math.Pow(g0_min, 2) * KI * h0r);
+            Je = 52.14 * V * Moe / (Lr * Ev * Math.Pow(g0_min, 2) * KI * h0r);
             if (Math.Round(Je, 2) > 1)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
@@ -455,11 +455,11 @@ namespace SubWindows
             // The working and external pressures use the corroded thickness, while the hydrotest
             // pressure uses the full t.
             MAWP_flg = cs.P_reverse(t - CorrosionFlange, Sfo, Sno, true);
+            // governedBy is read right after each P_reverse call, before the next one overwrites
+            // it.
+            MAWPGovernedBy = cs.governedBy;
             MAP_flg = cs.P_reverse(t, Sfa, Sna, true);
             MAEP_flg = cs.P_reverse(t - CorrosionFlange, Sfv, Snv, false);
-            // governedBy is read right after the P_reverse calls. Since MAP and MAEP are computed
-            // after MAWP, MAWPGovernedBy may not reflect the MAWP call alone.
-            MAWPGovernedBy = cs.governedBy;
             MAWP = MAWP_flg;
             MAP = MAP_flg;
             MAEP = MAEP_flg;
@@ -481,14 +481,14 @@ namespace SubWindows
             b = b0 <= b0Type ? b0 : rootMultiplier * Math.Sqrt(b0);
             b_adjust = b0 <= b0Type ? "b1_adjust" : "b2_adjust";
             #endregion
-            G = (gasketOD + gasketID) / 2;
-            Pm = uc1.ud.units == "SI" ? (1 * Mb) / (Math.PI * Math.Pow(G, 3)) : (16 * Mb) / (Math.PI * Math.Pow(G, 3)); // if SI units, then Pm = 1*Mb/(PI()*G^3)
+            G = b0 > b0Type ? gasketOD - 2 * b : (gasketOD + gasketID) / 2;
+            Pm = (16 * Mb) / (Math.PI * Math.Pow(G, 3));
             Pr = (4 * Fr) / (Math.PI * Math.Pow(G, 2));
             Ps = 0;
             if (Pm - Pr <= 0)
                 P += Ps;
             else
-                P += Ps + Pm + Pr;
+                P += Ps + Pm - Pr;
             PmLessPr = Pm - Pr;
 
             hG = (C - G) / 2;
@@ -604,7 +604,7 @@ namespace SubWindows
                 STe_exceedColor = "color:red";
             }
 
-            Je = 109.4 * Moe / (E * Math.Pow(t, 3) * KL * Math.Log(K));
+            Je = 109.4 * Moe / (Ev * Math.Pow(t, 3) * KL * Math.Log(K));
             if (Math.Round(Je, 2) > 1)
             {
                 JExceedOrNote = "The flange rigidity index J exceeds 1; unsatisfactory.";
@@ -647,10 +647,10 @@ namespace SubWindows
             // each use its lever arm. P then scales this moment with pressure.
             double M = Math.Abs(hD * 0.785 * Math.Pow(B, 2) + hT * 0.785 * (Math.Pow(G, 2) - Math.Pow(B, 2)) + hG * 2 * b * Math.PI * G * m);
             MAWP_flg = cs.P(t - CorrosionFlange, Sfo, E, K, M, true);
+            MAWPGovernedBy = cs.governedBy;
             MAP_flg = cs.P(t, Sfa, Est, K, M, true);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
-            MAWPGovernedBy = cs.governedBy;
             // M is reassigned here to the external-pressure moment, which is taken relative to hG
             // and has no gasket term. It must come after the two P calls that use the operating M.
             M = Math.Abs((hD - hG) * 0.785 * Math.Pow(B, 2) + (hT - hG) * 0.785 * (Math.Pow(G, 2) - Math.Pow(B, 2)));
