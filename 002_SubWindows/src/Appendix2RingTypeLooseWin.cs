@@ -206,13 +206,12 @@ namespace SubWindows
                 boltedFlg.numOfBolts = Convert.ToInt32(numBolts.Value);
                 if (uc3.ud.units == "SI")
                 {
-                    // In SI, bolt holes are 1/8 in larger than the bolt. In US units, the hole is
-                    // taken equal to the bolt.
+                    // Bolt holes are 1/8 in larger than the bolt, in mm for SI.
                     boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
                 }
                 else
                 {
-                    boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0;
+                    boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
                 }
                 boltedFlg.isAppendix2Flg = true;
                 if (uc3.ud.isPVPUI&& uc3.frmTabs != null) {uc3.frmTabs.Close();} else {Hide();};
@@ -374,9 +373,7 @@ namespace SubWindows
                 objLoadResultsWin = new LoadResultsWin(this, frmAppendix2FlgResults);
             }
             FindCylinder obj = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            // obj is a newly constructed object here, so this test never fails and the message
-            // branch is not reached by this check.
-            if (obj != null)
+            if (obj.cylinderFound != null)
             {
                 currentShellID = obj.cylinderFound.InnerDiameter;
                 tn = Convert.ToDouble(obj.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
