@@ -166,14 +166,14 @@ namespace SubWindows
                 fAppendix2BoltedCover.BDC = Convert.ToDouble(txtBDC_L.Text);
                 fAppendix2BoltedCover.numOfBolts = Convert.ToInt32(numBolts.Value);
                 // In SI a clearance of 1/8 inch, converted to mm, is added to the bolt diameter to
-                // get the hole size; in US units no clearance is added.
+                // get the hole size; in US units 1/8 inch is added.
                 if (this.uc3.ud.units == "SI")
                 {
                     fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
                 }
                 else
                 {
-                    fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0;
+                    fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
                 }
                 fAppendix2BoltedCover.Sa = Sa;
                 fAppendix2BoltedCover.Sb = Sb;
