@@ -156,11 +156,15 @@ namespace SubWindows
                         break;
                 }
 
-                // le is read only for sketch 8a. For 9a and 10a it keeps its last value, which is
-                // 0 if it was never set.
+                // le is read only for sketch 8a. Sketches 9a and 10a have no projection, so it
+                // is 0.
                 if (rdSketch8a.Checked)
                 {
                     le = Convert.ToDouble(txtLe_L.Text);
+                }
+                else
+                {
+                    le = 0;
                 }
 
                 // A paired flange is turned 180 degrees and placed beyond the shell end, past le,
@@ -274,14 +278,14 @@ namespace SubWindows
                 boltedCoverWin.BDC = Convert.ToDouble(txtBDC_L.Text);
                 boltedCoverWin.numOfBolts = Convert.ToInt32(numBolts.Value);
                 // The bolt hole is 1/8 in larger than the bolt in SI (converted to mm). In US
-                // units the hole equals the bolt size.
+                // units it is 1/8 in larger too.
                 if (uc3.ud.units == "SI")
                 {
                     boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
                 }
                 else
                 {
-                    boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0;
+                    boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
                 }
 
                 // Bolt stresses and area go to the cover so that its bolting matches this flange.
@@ -747,6 +751,13 @@ namespace SubWindows
             // converter. In US units the bolt area is computed here from the chosen bolt size.
             if (uc3.ud.units == "SI")
             {
+                if (!found_Size)
+                {
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                    GetBoltArea getBolt = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(getBolt.Ab_each);
+                    Ab = noBolts * Ab_each;
+                }
                 Common.PVPUtility.FormBoxUnitConverter(this);
             }
             else
