@@ -480,7 +480,7 @@ namespace SubWindows
 				objLoadResultsWin = new LoadResultsWin(this, frmAppendix2FlgResults);
 			}
 			FindCylinder findCylinder = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-			if (findCylinder != null)
+			if (findCylinder.cylinderFound != null)
 			{
 				currentShellID = findCylinder.cylinderFound.InnerDiameter;
 				tn = Convert.ToDouble(findCylinder.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
@@ -718,6 +718,13 @@ namespace SubWindows
 			}
 			if (uc3.ud.units == "SI")
 			{
+				if (!flag)
+				{
+					btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+					GetBoltArea getBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+					Ab_each = UnitsConverter.Inch2Tomm2(getBoltArea.Ab_each);
+					Ab = noBolts * Ab_each;
+				}
 				PVPUtility.FormBoxUnitConverter(this);
 				return;
 			}
