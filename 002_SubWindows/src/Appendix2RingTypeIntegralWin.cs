@@ -125,9 +125,9 @@ namespace SubWindows
 
                 }
 
-                // le is only refreshed from the text box for sketch (7)/(10). For the other figures, the
-                // field value last set here or in AddGraphics is reused.
-                if ((rdSketch7.Checked || rdSketch10.Checked)) { le = Convert.ToDouble(txtLe_L.Text); }
+                // le is refreshed from the text box for sketches (7), (8) and (10). Sketch (9) has
+                // no e, so it is taken as zero.
+                le = rdSketch9.Checked ? 0 : Convert.ToDouble(txtLe_L.Text);
                 // A paired flange is turned 180° and stacked beyond the shell end by e, the gasket
                 // and its own length. A single flange is set back so that e of the shell projects
                 // into it.
@@ -212,13 +212,12 @@ namespace SubWindows
                 boltedFlg.numOfBolts = Convert.ToInt32(numBolts.Value);
                 if (uc3.ud.units == "SI")
                 {
-                    // In SI, bolt holes are 1/8 in larger than the bolt. In US units, the hole is
-                    // taken equal to the bolt.
+                    // Bolt holes are 1/8 in larger than the bolt, in mm for SI.
                     boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
                 }
                 else
                 {
-                    boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0;
+                    boltedFlg.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
                 }
                 boltedFlg.isAppendix2Flg = true;
                 if (uc3.ud.isPVPUI&& uc3.frmTabs != null) {uc3.frmTabs.Close();} else {Hide();};
@@ -380,9 +379,7 @@ namespace SubWindows
                 objLoadResultsWin = new LoadResultsWin(this, frmAppendix2FlgResults);
             }
             FindCylinder obj = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-            // obj is a newly constructed object here, so this test never fails and the message
-            // branch is not reached by this check.
-            if (obj != null)
+            if (obj.cylinderFound != null)
             {
                 currentShellID = obj.cylinderFound.InnerDiameter;
                 tn = Convert.ToDouble(obj.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
@@ -687,9 +684,9 @@ namespace SubWindows
             if (flag == false)
             {
                 // When no range matched, this falls back to the last table row. Unlike the matched
-                // branches, it also overwrites the attached ID with that row's "Bore". It writes
-                // the bolt size in inches even in SI units, and Ab is only recomputed for US
-                // units.
+                // branches, it also overwrites the attached ID with that row's "Bore". In SI
+                // units the bolt size is written in mm and Ab is computed in mm² here, as in the
+                // loop.
                 int i = dt.Rows.Count - 1;
                 txtFlgOD_L.Text = dt.Rows[i].Field<double>("Flange OD").ToString("F4");
                 txtAttachedID_L.Text = dt.Rows[i].Field<double>("Bore").ToString("F4");
@@ -703,9 +700,16 @@ namespace SubWindows
                 noBolts = dt.Rows[i].Field<double>("Num Bolt Holes");
                 txtGasketOD_L.Text = dtGasketDim.Rows[i].Field<double>("gaskOD").ToString("F4");
                 txtGasketID_L.Text = dtGasketDim.Rows[i].Field<double>("gaskID").ToString("F4");
+                if (uc3.ud.units == "SI")
+                {
+                    btnBoltLookUp.Text = (25.4 * dt.Rows[i].Field<double>("Bolt Dia")).ToString("F0");
+                    GetBoltArea objBoltArea = new GetBoltArea(dt.Rows[i].Field<double>("Bolt Dia"), boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(objBoltArea.Ab_each);
+                    Ab = noBolts * Ab_each;
+                }
             }
             // In SI units the text boxes filled above with inch values are converted in place. Ab
-            // was already set in mm² inside the loop.
+            // was already set in mm² above.
             if (uc3.ud.units == "SI") { PVPUtility.FormBoxUnitConverter(this); }
             else
             {
