@@ -113,7 +113,7 @@ namespace SubWindows
 
                 // A mate is turned around: it is placed from its hub end, beyond the gasket on
                 // the face of the flange it pairs with.
-                double flangeLength = Convert.ToDouble(txtFlgLength_L.Text) + Convert.ToDouble(txtRfThk_L.Text);
+                double flangeLength = Convert.ToDouble(txtFlgLength_L.Text) + objAppendix2FlangeASME.RfThk;
                 if (RefToAppendix2FlangeWin.isPairedFlg)
                 {
                     objAppendix2FlangeASME.RotatingAngle = 180;
@@ -185,14 +185,14 @@ namespace SubWindows
                 fAppendix2BoltedCover.BDC = Convert.ToDouble(txtBDC_L.Text);
                 fAppendix2BoltedCover.numOfBolts = Convert.ToInt32(numBolts.Value);
                 // In SI a clearance of 1/8 inch, converted to mm, is added to the bolt diameter to
-                // get the hole size; in US units no clearance is added.
+                // get the hole size; in US units 1/8 inch is added.
                 if (this.uc3.ud.units == "SI")
                 {
                     fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
                 }
                 else
                 {
-                    fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0;
+                    fAppendix2BoltedCover.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
                 }
                 fAppendix2BoltedCover.Sa = Sa;
                 fAppendix2BoltedCover.Sb = Sb;
@@ -560,11 +560,18 @@ namespace SubWindows
                 numBolts.Value = (decimal)flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Num Bolt Holes");
                 boltSize = flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Bolt Dia");
                 noBolts = flgDim.Rows[flgDim.Rows.Count - 1].Field<Double>("Num Bolt Holes");
+                if (this.uc3.ud.units == "SI")
+                {
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                    GetBoltArea objGetBoltAreaLast = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = UnitsConverter.Inch2Tomm2(objGetBoltAreaLast.Ab_each);
+                    Ab = noBolts * Ab_each;
+                }
                 txtGasketOD_L.Text = gsktDim.Rows[flgDim.Rows.Count - 1].Field<Double>("gaskOD").ToString("F4");
                 txtGasketID_L.Text = gsktDim.Rows[flgDim.Rows.Count - 1].Field<Double>("gaskID").ToString("F4");
             }
             // The text boxes were filled with inch values, so in SI they are converted afterwards;
-            // the bolt area for SI was already set inside the loop.
+            // the bolt area for SI was already set when the row was chosen.
             if (this.uc3.ud.units == "SI")
             {
                 PVPUtility.FormBoxUnitConverter(this);
