@@ -154,11 +154,15 @@ namespace SubWindows
 				appendix2FlangeASME.frmAppendix2SlipOnLooseWin = this;
 				appendix2FlangeASME.frmAppendix2FlangeWin = RefToAppendix2FlangeWin;
 				appendix2FlangeASME.frmAppendix2FlangeTypeWin = RefToAppendix2FlangeTypeWin;
-				// le is read only for sketch 3; for the other sketches it keeps whatever value an
-				// earlier call left in the field.
-				if (rdSketch3.Checked)
+				// le is read from its box for sketches 3 and 4; sketch 4c has no projection, so it
+				// is zero.
+				if (!rdSketch4c.Checked)
 				{
 					le = Convert.ToDouble(txtLe_L.Text);
+				}
+				else
+				{
+					le = 0.0;
 				}
 				if (RefToAppendix2FlangeWin.isPairedFlg)
 				{
@@ -250,14 +254,14 @@ namespace SubWindows
 				boltedCoverWin.BDC = Convert.ToDouble(txtBDC_L.Text);
 				boltedCoverWin.numOfBolts = Convert.ToInt32(numBolts.Value);
 				// In SI units the bolt hole is the bolt diameter plus 1/8 inch converted to mm. In
-				// US units the hole equals the bolt diameter.
+				// US units the hole is the bolt diameter plus 1/8 inch.
 				if (uc3.ud.units == "SI")
 				{
 					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + UnitsConverter.InchTomm(0.125);
 				}
 				else
 				{
-					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.0;
+					boltedCoverWin.boltHoleDiameter = Convert.ToDouble(btnBoltLookUp.Text) + 0.125;
 				}
 				boltedCoverWin.uc4 = uc3;
 				boltedCoverWin.isAppendix2Flg = true;
@@ -380,7 +384,7 @@ namespace SubWindows
 				objLoadResultsWin = new LoadResultsWin(this, frmAppendix2FlgResults);
 			}
 			FindCylinder findCylinder = new FindCylinder(uc3.SolidModels, RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
-			if (findCylinder != null)
+			if (findCylinder.cylinderFound != null)
 			{
 				currentShellID = findCylinder.cylinderFound.InnerDiameter;
 				tn = Convert.ToDouble(findCylinder.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
@@ -626,6 +630,13 @@ namespace SubWindows
 			}
 			if (uc3.ud.units == "SI")
 			{
+				if (!flag)
+				{
+					btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+					GetBoltArea getBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+					Ab_each = UnitsConverter.Inch2Tomm2(getBoltArea.Ab_each);
+					Ab = noBolts * Ab_each;
+				}
 				PVPUtility.FormBoxUnitConverter(this);
 				return;
 			}
