@@ -380,7 +380,7 @@ namespace SubWindows
             FindCylinder findCylinder = new FindCylinder(uc3.SolidModels, this.RefToAppendix2FlangeTypeWin.cmbAttachedTo.SelectedItem.ToString());
             // The code reads the first cylinder's thickness, ID and OD before sizing anything
             // else. Flange ID is taken from the shell OD.
-            if (findCylinder != null)
+            if (findCylinder.cylinderFound != null)
             {
                 tn = System.Convert.ToDouble(findCylinder.cylinderFound.frmCylinderDimensions.txtShellThk_L.Text);
                 tnd = findCylinder.cylinderFound.frmCylinderDimensions.td;
@@ -618,7 +618,7 @@ namespace SubWindows
                         // G is the mean of the gasket ID and OD. Example: 41.5 and 42.75 give
                         // 42.125.
                         txtGasketG_L.Text = ((Convert.ToDouble(txtGasketID_L.Text) +
-                            Convert.ToDouble(txtGasketOD_L.Text)) / 2).ToString("F0");
+                            Convert.ToDouble(txtGasketOD_L.Text)) / 2).ToString("F4");
                         notExactNominal = true;
 
                         GetBoltArea getBoltArea = new GetBoltArea(dt_10wn.Rows[i].Field<Double>("Bolt Dia"),
@@ -683,6 +683,13 @@ namespace SubWindows
             // FormBoxUnitConverter.
             if (uc3.ud.units == "SI")
             {
+                if (!notExactNominal)
+                {
+                    GetBoltArea getBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
+                    Ab_each = Common.UnitsConverter.Inch2Tomm2(getBoltArea.Ab_each);
+                    Ab = noBolts * Ab_each;
+                    btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
+                }
                 Common.PVPUtility.FormBoxUnitConverter(this);
             }
             else
