@@ -557,14 +557,11 @@ namespace SubWindows
                 MDMTNorminal = o.MDMTbase(UnitsConverter.mmToInch(tg), UCS66Curve, uc2.ds.Tables["UCS66"]);
                 if (materialP_No == "1" && UnitsConverter.mmToInch(tg) < 1.25 && isPWHT == true)
                 {
-                    ReductionPWHT = UnitsConverter.FToC(30);
+                    ReductionPWHT = 30.0 * 5.0 / 9.0;
                 }
 
                 MDMTNorminal = UnitsConverter.FToC(MDMTNorminal);
                 MDMTReduction = o.MDMTCreditsC(stressRatio);
-                // The credit is converted as an absolute temperature, not as a difference. Any
-                // tweak here changes the SI result compared with the USC path.
-                MDMTReduction = UnitsConverter.FToC(MDMTReduction);
 
                 if (impactTested == true)
                 {
