@@ -21,7 +21,7 @@ namespace SubWindows
 
 			objWindCodeData.qz = objWindCodeData.qzFactor * Convert.ToDouble(objWindCodeData.Kz);
 
-			objWindCodeData.z_ = Math.Max(0.06 * Convert.ToDouble(objWindCodeData.h), Convert.ToDouble(objWindCodeData.Zmin));
+			objWindCodeData.z_ = Math.Max(0.6 * Convert.ToDouble(objWindCodeData.h), Convert.ToDouble(objWindCodeData.Zmin));
 
 			// The turbulence intensity falls as z_ grows. For example, z_ = 33 gives exactly c1.
 			objWindCodeData.Iz_ = Convert.ToDouble(objWindCodeData.c1) * (Math.Pow((33 / objWindCodeData.z_), 1.0 / 6));
