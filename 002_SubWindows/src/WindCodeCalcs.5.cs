@@ -116,7 +116,7 @@ namespace SubWindows
                         // below it, inside it for the top or bottom half, or above it. If none of
                         // these applies, the row keeps only the identifier and the fields that
                         // CommonRowFields sets.
-                        if (baseAboveGround < bottomElevation)
+                        if (baseAboveGround <= bottomElevation)
                         {
                             objWindCodeData.CorOperElevation = bottomElevation - baseAboveGround;
                             objWindCodeData.CorEmptyElevation = objWindCodeData.CorOperElevation.ToString("F2");
@@ -198,7 +198,7 @@ namespace SubWindows
                             objWindCodeData.CorVcmBendingMomentBtm = ((ASMECylinder)item).bottomWindMoment.ToString("#,#0");
                             objWindCodeData.FieldHydroNewBendingMomentBtm = ((ASMECylinder)item).bottomWindMoment.ToString("#,#0");
                         }
-                        else if (baseAboveGround > (bottomElevation + sectionLength))
+                        else if (baseAboveGround >= (bottomElevation + sectionLength))
                         {
                             objWindCodeData.Component = ((ASMECylinder)item).frmCylinder.txtIdentifier.Text;
                             objWindCodeData.CorOperElevation = bottomElevation - baseAboveGround;
