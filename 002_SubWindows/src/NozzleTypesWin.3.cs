@@ -632,9 +632,9 @@ namespace SubWindows
 						}
 						else if ((cmbDimesionDatum.SelectedIndex == 2 || cmbDimesionDatum.SelectedIndex == 3))
 						{
-							// The Count guard does not cover SelectedItem being null, which
-							// happens when nothing is selected.
-							if (cmbComponentAttachedTo.Items.Count > 0)
+							// The Count guard covers an empty list, and the null check covers a list
+							// where nothing is selected.
+							if (cmbComponentAttachedTo.Items.Count > 0 && cmbComponentAttachedTo.SelectedItem != null)
 							{
 								objFindPart2Tag = new FindPart2Tag(uc1.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
 
@@ -724,7 +724,7 @@ namespace SubWindows
 						}
 						else if ((cmbDimesionDatum.SelectedIndex == 2 || cmbDimesionDatum.SelectedIndex == 3))
 						{
-							if (cmbComponentAttachedTo.Items.Count > 0)
+							if (cmbComponentAttachedTo.Items.Count > 0 && cmbComponentAttachedTo.SelectedItem != null)
 							{
 								objFindPart2Tag = new FindPart2Tag(uc1.SolidModels, cmbComponentAttachedTo.SelectedItem.ToString());
 
