@@ -146,9 +146,7 @@ namespace SubWindows
         /// </summary>
         public Model3DGroup Mesh3D
         {
-            // Each read rebuilds the whole model, and every build adds 180 to LugOrientation, so
-            // two reads in a row leave the orientation 360 apart and an odd number of builds
-            // leaves it turned by 180. Cache the result if it is needed more than once.
+            // Each read rebuilds the whole model. Cache the result if it is needed more than once.
             get { return GetMesh3D(); }
         }
 
@@ -181,9 +179,11 @@ namespace SubWindows
             // Create 3d Mesh for two lugs and attach to trunnion pipe
             Model3DGroup Lug1 = CreateMesh3D();
             // The second lug is built with LugOrientation 180 greater, so it sits opposite the
-            // first. The property keeps the changed value after this method returns.
+            // first. The stored value is put back once the second lug is built.
+            var orientation = LugOrientation;
             LugOrientation += 180;
             Model3DGroup Lug2 = CreateMesh3D();
+            LugOrientation = orientation;
 
             // Add the mesh components to the Model3DGroup that represents the entire trunnion
             TrunModel.Children.Add(Lug1);
