@@ -30,7 +30,7 @@ namespace SubWindows
         public GeometryModel3D GetMesh3D()
         {
             double phi;
-            
+            meshBuilder = new MeshBuilder();
             pts = new Point3D[4, n + 1];
             phi = 2 * Math.PI / n;
             // Mutates the public field ril, so every call pushes the surface out by another ts /
@@ -79,8 +79,6 @@ namespace SubWindows
             // outer-edge/far face; the triangle winding keeps normals pointing outward.
             for (int j = 0; j < n; j++)
             {
-                // The meshBuilder field is never cleared, so a second call adds a second set of
-                // triangles to the same mesh.
                 meshBuilder.AddTriangle(pts[1, j + 1], pts[1, j], pts[0, j]);
                 meshBuilder.AddTriangle(pts[0, j], pts[0, j + 1], pts[1, j + 1]);
 
