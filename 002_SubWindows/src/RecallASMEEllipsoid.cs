@@ -201,7 +201,7 @@ namespace SubWindows
             }
             // Takes the lower-right corner of the tab form's client area so its Y can be compared
             // with the seam group's bottom edge in screen coordinates.
-            Point calcPtFrmTabsLoLft = (new Point(frmTabs.ClientRectangle.Location.X + frmTabs.ClientRectangle.Width, frmTabs.ClientRectangle.Location.Y + frmTabs.ClientRectangle.Height));
+            Point calcPtFrmTabsLoLft = frmTabs.PointToScreen(new Point(frmTabs.ClientRectangle.Location.X + frmTabs.ClientRectangle.Width, frmTabs.ClientRectangle.Location.Y + frmTabs.ClientRectangle.Height));
             // This is the height below the seam group. If the client bottom is at Y 600 and the
             // seam group's corner is at Y 450, then remainng is 150.
             int remainng = calcPtFrmTabsLoLft.Y - grbLongSeamLowerRight.Y;
