@@ -47,9 +47,9 @@ namespace SubWindows
         public LinesVisual3D Draw_SeamLine(double outsieRadius, double z1, double z2, double seamAngle)
         {
 
-            // Converts degrees to radians and halves the angle; 90 degrees gives π/4, so the seam
-            // sits 45 degrees from +Y.
-            double theta = seamAngle * Math.PI / 180 / 2;
+            // Converts degrees to radians; 90 degrees gives π/2, so the seam sits 90 degrees
+            // from +Y.
+            double theta = seamAngle * Math.PI / 180;
 
             LinesVisual3D linesVisual = new LinesVisual3D
             {
