@@ -1351,9 +1351,11 @@ namespace SubWindows
             // TotalWeightAboveSeam.
             CalculateTotalWeightAbove(item, uc1);
             double P_tmp = IDP_len + PsOPR_small;
-            // Every moment passed to the thickness checks is multiplied by 12. M_tmp already
-            // includes that factor, so it must not be scaled again.
-            double M_tmp = 12 * topWindMoment;
+            // Every moment passed to the thickness checks, kept in lbf·ft, is multiplied by
+            // momentFactor: 12 to lbf·in, or in SI to N·mm. M_tmp already includes that factor,
+            // so it must not be scaled again.
+            double momentFactor = uc1.ud.units == "SI" ? UnitsConverter.lbftToNmm(1) : 12;
+            double M_tmp = momentFactor * topWindMoment;
             // The corroded cases add inner corrosion to the radius and use the corroded thickness
             // tc_len. The new cases further down use IDSmall/2 and tn_len.
             double D_tmp = IDSmall / 2 + innerCor;
@@ -1372,15 +1374,15 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(vtz);
 
             VerticalTransitionThickness vtzS = new VerticalTransitionThickness(weightCorAboveTopSeam, P_tmp,
-                D_tmp, S, ScHC, E_tmp, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                D_tmp, S, ScHC, E_tmp, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(vtzS);
 
             VerticalTransitionThickness vho = new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
-                 D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, S, ScHC, E_tmp, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(vho);
 
             VerticalTransitionThickness vhoS =  new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
-                 D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, S, ScHC, E_tmp, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(vhoS);
 
 
@@ -1397,17 +1399,17 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(htz);
 
             VerticalTransitionThickness htzS = new VerticalTransitionThickness(weightNewAboveTopSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htzS);
 
             P_tmp = IDP_len+PsOPR_small; 
             D_tmp = IDSmall / 2;
             VerticalTransitionThickness htoS = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(htoS);
 
             VerticalTransitionThickness htoss = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htoss);
 
             //Hot Shut Down
@@ -1415,7 +1417,7 @@ namespace SubWindows
             D_tmp = IDSmall / 2 + innerCor;
             T_tmp = tc_len;
             VerticalTransitionThickness wtz = new VerticalTransitionThickness(weightCorAboveTopSeam, P_tmp,
-                 D_tmp, S, ScHC, E_tmp, Ec, 12 * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, S, ScHC, E_tmp, Ec, momentFactor * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             wtz.Condition = HotShutDown_Corroded;
             // add 09/28
             wtz.IDT_tmp = IDT_tmp;
@@ -1423,22 +1425,22 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(wtz);
 
             VerticalTransitionThickness wtzS =  new VerticalTransitionThickness(weightCorAboveTopSeam, P_tmp,
-                D_tmp, S, ScHC, E_tmp, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                D_tmp, S, ScHC, E_tmp, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(wtzS);
 
             VerticalTransitionThickness wo = new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
-                 D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, S, ScHC, E_tmp, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(wo);
 
             VerticalTransitionThickness woS =  new VerticalTransitionThickness(weightCorAboveBottomSeam, P_tmp,
-                 D_tmp, S, ScHC, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, S, ScHC, E_tmp, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(woS);
 
             P_tmp = 0; 
             D_tmp = IDSmall / 2;
             T_tmp = tn_len;
             VerticalTransitionThickness htz2 = new VerticalTransitionThickness(weightNewAboveTopSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             htz2.Condition = HotShutDown_New;
             // add 09/28
             htz2.IDT_tmp = IDT_tmp;
@@ -1446,15 +1448,15 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(htz2);
 
             VerticalTransitionThickness htz2S =  new VerticalTransitionThickness(weightNewAboveTopSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htz2S);
 
             VerticalTransitionThickness htzo = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
-                D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                D_tmp, S, ScHN, E_tmp, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(htzo);
 
             VerticalTransitionThickness htzoS = new VerticalTransitionThickness(weightNewAboveBottomSeam, P_tmp,
-                 D_tmp, S, ScHN, E_tmp, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, S, ScHN, E_tmp, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(htzoS);
 
             //Empty
@@ -1462,7 +1464,7 @@ namespace SubWindows
             D_tmp = IDSmall / 2 + innerCor;
             T_tmp = tc_len;
             VerticalTransitionThickness etz = new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
-                 D_tmp, Samb, ScCC, 1, Ec, 12 * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, Samb, ScCC, 1, Ec, momentFactor * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             etz.Condition = Empty_Corroded;
             // add 09/28
             etz.IDT_tmp = IDT_tmp;
@@ -1470,15 +1472,15 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(etz);
 
             VerticalTransitionThickness etzS =  new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
-                 D_tmp, Samb, ScCC, 1, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Samb, ScCC, 1, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(etzS);
 
             VerticalTransitionThickness eo =  new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
-                 D_tmp, Samb, ScCC, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, Samb, ScCC, 1, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(eo);
 
             VerticalTransitionThickness eoS = new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
-                 D_tmp, Samb, ScCC, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Samb, ScCC, 1, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(eoS);
 
             P_tmp = 0;
@@ -1493,15 +1495,15 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(etz2);
 
             VerticalTransitionThickness etz2S = new VerticalTransitionThickness(emptyNewAboveTopSeam, P_tmp,
-                 D_tmp, Samb, ScCN, 1, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Samb, ScCN, 1, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(etz2S);
 
             VerticalTransitionThickness eto =  new VerticalTransitionThickness(emptyNewAboveBottomSeam, P_tmp,
-                 D_tmp, Samb, ScCN, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, Samb, ScCN, 1, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(eto);
 
             VerticalTransitionThickness etoS =  new VerticalTransitionThickness(emptyNewAboveBottomSeam, P_tmp,
-                 D_tmp, Samb, ScCN, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Samb, ScCN, 1, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(etoS);
 
             // Vacuum is passed as a negative pressure, so the pressure term adds to axial
@@ -1510,7 +1512,7 @@ namespace SubWindows
             D_tmp = IDSmall / 2 + innerCor;
             T_tmp = tc_len;
             VerticalTransitionThickness evtz = new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
-                 D_tmp, Sextn, ScVC, 1, Ec, 12 * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, Sextn, ScVC, 1, Ec, momentFactor * topWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             evtz.Condition = Vacuum;
             // add 09/28
             evtz.IDT_tmp = IDT_tmp;
@@ -1518,15 +1520,15 @@ namespace SubWindows
             lstVerticalTransitionThickness.Add(evtz);
 
             VerticalTransitionThickness evtzS = new VerticalTransitionThickness(emptyCorAboveTopSeam, P_tmp,
-                 D_tmp, Sextn, ScVC, 1, Ec, 12 * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Sextn, ScVC, 1, Ec, momentFactor * topSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(evtzS);
 
             VerticalTransitionThickness evo = new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
-                 D_tmp, Sextn, ScVC, 1, Ec, 12 * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
+                 D_tmp, Sextn, ScVC, 1, Ec, momentFactor * bottomWindMoment, R1_tmp, T_tmp, SDS, alpha, true);
             lstVerticalTransitionThickness.Add(evo);
 
             VerticalTransitionThickness evoS = new VerticalTransitionThickness(emptyCorAboveBottomSeam, P_tmp,
-                 D_tmp, Sextn, ScVC, 1, Ec, 12 * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
+                 D_tmp, Sextn, ScVC, 1, Ec, momentFactor * bottomSeismicMoment, R1_tmp, T_tmp, SDS, alpha, false);
             lstVerticalTransitionThickness.Add(evoS);
 
             //WeightEccent only. moment = 0
