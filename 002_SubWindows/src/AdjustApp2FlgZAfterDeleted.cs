@@ -17,21 +17,21 @@ namespace SubWindows
                 // rule is used for most window types below.
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeIntegralWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2RingTypeIntegralWin.rdSketch9.Checked ? 0 : Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeIntegralWin.txtLe_L.Text);
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2RingTypeFullGasketWin != null)
             {
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeFullGasketWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2RingTypeFullGasketWin.rdFig4b.Checked ? 0 : Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeFullGasketWin.txtLe_L.Text);
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2RingTypeLooseWin != null)
             {
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeLooseWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2RingTypeLooseWin.rdFig4b.Checked ? 0 : Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2RingTypeLooseWin.txtLe_L.Text);
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2WeldNeckIntegralWin != null)
@@ -40,34 +40,34 @@ namespace SubWindows
                 {
                     // For the weld neck window, the length taken off is the flange length plus the
                     // raised face thickness, e.g. 100 + 2 moves z1 back by 102.
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2WeldNeckIntegralWin.txtFlgLength_L.Text) + Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2WeldNeckIntegralWin.txtRfThk_L.Text);
+                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2WeldNeckIntegralWin.txtFlgLength_L.Text) + uc3.testedAppendix2Flg.RfThk;
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2SlipOnFullGasketWin != null)
             {
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnFullGasketWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2SlipOnFullGasketWin.rdSketch4c.Checked ? 0 : Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnFullGasketWin.txtLe_L.Text);
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2SlipOnLooseWin != null)
             {
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnLooseWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2SlipOnLooseWin.rdSketch4c.Checked ? 0 : Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnLooseWin.txtLe_L.Text);
                 }
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2SlipOnIntegralWin != null)
             {
                 if (!uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairedFlg || !uc3.testedAppendix2Flg.frmAppendix2FlangeWin.isPairingFlg)
                 {
-                    uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnIntegralWin.txtLe_L.Text);
+                    uc3.ud.z1 -= uc3.testedAppendix2Flg.frmAppendix2SlipOnIntegralWin.rdSketch8a.Checked ? Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2SlipOnIntegralWin.txtLe_L.Text) : 0;
                 }
             }
             // The reverse integral window always subtracts, with no paired/pairing check.
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2ReverseIntegralWin != null)
             {
-                uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2ReverseIntegralWin.txtFlgLength_L.Text) + Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2ReverseIntegralWin.txtRfThk_L.Text);
+                uc3.ud.z1 -= Convert.ToDouble(uc3.testedAppendix2Flg.frmAppendix2ReverseIntegralWin.txtFlgLength_L.Text) + uc3.testedAppendix2Flg.RfThk;
             }
             if (uc3.testedAppendix2Flg != null && uc3.testedAppendix2Flg.frmAppendix2ReverseLooseWin != null)
             {
