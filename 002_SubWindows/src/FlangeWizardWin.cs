@@ -109,7 +109,7 @@ namespace SubWindows
         {
             if (caller != null && layouts != null && dgvLayouts.CurrentRow != null && dgvLayouts.CurrentRow.Index >= 0)
             {
-                DataRow row = layouts.Rows[dgvLayouts.CurrentRow.Index];
+                DataRow row = ((DataRowView)dgvLayouts.CurrentRow.DataBoundItem).Row;
                 string fmt = IsSI ? "F1" : "F4";
                 int n = (int)row[2];
                 Set("txtBDC_L", ((double)row[3]).ToString(fmt));
