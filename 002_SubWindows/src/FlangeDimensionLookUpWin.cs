@@ -83,7 +83,7 @@ namespace SubWindows
                 Close();
                 return;
             }
-            DataRow row = flanges.Rows[dgvFlanges.CurrentRow.Index];
+            DataRow row = ((DataRowView)dgvFlanges.CurrentRow.DataBoundItem).Row;
             bool si = uc.ud.units == "SI";
             string fmt = si ? "F1" : "F4";
             Func<double, string> length = v => (si ? UnitsConverter.InchTomm(v) : v).ToString(fmt);
