@@ -799,7 +799,7 @@ namespace SubWindows
                             }
                             if (nozzle.frmNozzleTypesWin.rdBtnNozzleType12.Checked && nozzleUOffsetOnHead == 0)
                             {
-                                double FlangeOD = Convert.ToDouble(nozzle.frmNozzleTypesWin.txtPipeOD_L.Text);
+                                double FlangeOD = Convert.ToDouble(nozzle.frmNozzleDetailsWin.txtType12PadFlgOD_L.Text);
                                 // The flange edge drop on the crown sphere is R(1 -
                                 // cos(asin(D/2R))). For example, D 200 on R 1000 gives about 5.0.
                                 double alphaF = Math.Asin(FlangeOD / 2 / FDHeadFound.CrownRadious);
@@ -808,7 +808,7 @@ namespace SubWindows
                             }
                             else if (nozzle.frmNozzleTypesWin.rdBtnNozzleType12.Checked)
                             {
-                                double FlangeOD = Convert.ToDouble(nozzle.frmNozzleTypesWin.txtPipeOD_L.Text);
+                                double FlangeOD = Convert.ToDouble(nozzle.frmNozzleDetailsWin.txtType12PadFlgOD_L.Text);
                                 double alphaF = Math.Asin(FlangeOD / 2 / FDHeadFound.CrownRadious);
                                 double deltaFt = FDHeadFound.CrownRadious * (1 - Math.Cos(alphaF));
                                 nozzleDistanceOnHead = FDHNozzle.y / Math.Cos(FDHNozzle.alpha) + nozzle.frmNozzleDetailsWin.studPadThk
