@@ -22,7 +22,7 @@ namespace SubWindows {
             if (!IsNozzleOnNozzle) { shellThk  = ellipsoidalHeadFound.Headthickness; }
             nozzleFlange.R0 = r0;
             nozzleFlange.sfLength = sfLength;
-            //save r0 information to nozzleFlange for Issue823 0830 solution.
+            //save r0 information to nozzleFlange.
             if (RefToNozzleTypesWin.rdBtnNozzleType2.Checked || RefToNozzleTypesWin.rdBtnNozzleType4.Checked || RefToNozzleTypesWin.rdBtnNozzleType8.Checked)
             {
                 nozzleFlange.HasPad = true;
@@ -202,7 +202,7 @@ namespace SubWindows {
                 // y1 is the head's half width at height y0 + barrelOD/2, scaled by the X/Z ratio.
                 // It is NaN once (y0 + barrelOD/2)·ratio is larger than XLength.
                 double y1 = Math.Sqrt(Math.Pow(ellipsoidalHeadFound.XLength, 2) - Math.Pow((y0 + 0.5 * barrelOD) * ratio, 2));
-                nozzleFlange.R0 = y1;//only for Issue 509 calculation.
+                nozzleFlange.R0 = y1;
                 nozzleFlange.CurrentShellID = 2 * y1;
                 // The pipe runs from the flange face (r0) in to the head surface (y1), less the
                 // flange itself.
@@ -236,7 +236,6 @@ namespace SubWindows {
             if (!IsNozzleOnNozzle) { shellThk = FDHeadFound.HeadMinThickness; }
             // Here a is the outer radius of the straight part, head ID/2 plus thickness.
             a = FDHeadFound.HeadID / 2 + shellThk;
-            //*************ISSUE 1116:Nozzle on Spheroidal Head Pad Printing Wrong*************
             L = FDHeadFound.CrownRadious;
             r = FDHeadFound.NuckleRadius; 
             R = FDHeadFound.HeadID / 2;
@@ -245,16 +244,15 @@ namespace SubWindows {
             // b is the depth from the crown centre to the knuckle tangent. With L = 1000, r = 100
             // and R = 500: A = 900, B = 400, Sqrt(810000 - 160000) = 806.2, so b = 193.8.
             b = L-Math.Sqrt(Math.Pow(A, 2) - Math.Pow(B, 2));
-            //*********************************************************************************
 
             if (IsNozzleOnNozzle) { r0 = Convert.ToDouble(pareNozzle.frmNozzleTypesWin.txtNozzleDistance_L.Text); }
             else { r0 = Convert.ToDouble(RefToNozzleTypesWin.txtNozzleDistance_L.Text); }
-            nozzleFlange.R0 = r0;//only for Issue 509 and 1032 calculation.
+            nozzleFlange.R0 = r0;
             if (IsNozzleOnNozzle) {
                 pipeLength = Convert.ToDouble(RefToNozzleTypesWin.txtNozzleDistance_L.Text) - Convert.ToDouble(pareNozzle.frmNozzleTypesWin.txtPipeOD_L.Text) / 2 - nozzleFlange.FlangeLength;
                 nozzleFlange.PipeLength = pipeLength;
             }
-            //save r0 information to nozzleFlange for Issue823 0830 solution.
+            //save r0 information to nozzleFlange.
             if (RefToNozzleTypesWin.rdBtnNozzleType2.Checked || RefToNozzleTypesWin.rdBtnNozzleType4.Checked || RefToNozzleTypesWin.rdBtnNozzleType8.Checked)
             {
                 if (RefToNozzleTypesWin.rdBtnNozzleType2.Checked)
@@ -279,23 +277,18 @@ namespace SubWindows {
                 // The first head lies at the low end, so the straight flange is subtracted here.
                 // The second head on line 248 adds it.
                 nozzleFlange.NozzleOffsetDatum = FDHeadFound.existingElevation - FDHeadFound.StraightFlangeLength;
-                //*************ISSUE 1116:Nozzle on Spheroidal Head Pad Printing Wrong*************
                 crownOffset = L + shellThk - b;
-                //*********************************************************************************
 
                 nozzleFlange.HasPad = true;
                 nozzleFlange.a = L + shellThk;
                 nozzleFlange.c = L + shellThk;
-                //the Below is the issue 1032.
                 nozzleFlange.sfLength = -(FDHeadFound.existingElevation - FDHeadFound.StraightFlangeLength) - crownOffset + shellThk;
             }
             //For Second East or West head
             if (FDHeadFound.headName == "secondSealHead")
             {
                 nozzleFlange.NozzleOffsetDatum = FDHeadFound.existingElevation + FDHeadFound.StraightFlangeLength;
-                //*************ISSUE 1116:Nozzle on Spheroidal Head Pad Printing Wrong*************
                 crownOffset = L + shellThk - b;
-                //*********************************************************************************
 
                 nozzleFlange.HasPad = true;
                 nozzleFlange.OnFDHead = true;
@@ -388,7 +381,7 @@ namespace SubWindows {
                 // This is Sqrt((ID/2)² - 4·h²), a 2:1 profile with h = y0 + barrelOD/2. With
                 // HeadID = 1000 and h = 100, y1 = 0.5 × Sqrt(1000000 - 160000) = 458.3.
                 double y1 = 0.5 * Math.Sqrt(Math.Pow(FDHeadFound.HeadID, 2) - 16 * Math.Pow(y0 + 0.5 * barrelOD, 2));
-                nozzleFlange.R0 = y1;//only for Issue 509 calculation.
+                nozzleFlange.R0 = y1;
                 nozzleFlange.CurrentShellID = 2 * y1;
                 if (!IsNozzleOnNozzle) { pipeLength = r0 - y1 - flangeLength; }
                 nozzleFlange.y0 = y0;
@@ -420,7 +413,7 @@ namespace SubWindows {
             b = 0;
 
             r0 = Convert.ToDouble(RefToNozzleTypesWin.txtNozzleDistance_L.Text);
-            nozzleFlange.R0 = r0;//only for Issue 509 calculation.
+            nozzleFlange.R0 = r0;
             nozzleFlange.CurrentShellThickness = appenix2BlindFound.FlatHeadThickness;//Used to evaluate the Mx and My load.
 
             nozzleFlange.RftFlatHead = appenix2BlindFound.RfThk;
@@ -469,7 +462,7 @@ namespace SubWindows {
 
             
             r0 = Convert.ToDouble(RefToNozzleTypesWin.txtNozzleDistance_L.Text);
-            nozzleFlange.R0 = r0;//only for Issue 509 calculation.
+            nozzleFlange.R0 = r0;
             nozzleFlange.CurrentShellThickness = weldedCover.HeadThk;//Used to evaluate the Mx and My load.
 
             // The cover's OffsetZ is used directly, with no flange length added as for the blind

@@ -721,7 +721,7 @@ namespace SubWindows
         }
 
         /// <summary>
-        /// Initiate grp pad (2015/02/04, Issue004-35, Bug008, Problem)
+        /// Initiate grp pad
         /// </summary>
         /// <param name="TrueOrFalse"></param>
         private void InitiateGrpPad(bool TrueOrFalse)
@@ -744,7 +744,7 @@ namespace SubWindows
         }
 
         /// <summary>
-        /// Initiate Others(2015/02/04, Issue004-35, Bug008, Problem)
+        /// Initiate Others
         /// </summary>
         /// <param name="TrueOrFalse"></param>
         private void InitiateOthers(bool TrueOrFalse)
