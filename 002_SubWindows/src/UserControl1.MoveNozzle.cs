@@ -109,7 +109,7 @@ namespace SubWindows
 
                 double NozzleOrientationAngle = Math.Round(pointHit.Z, 2);
                 double NozzleOD = testedNozzle.FlangeNeckDiameter;
-                // The cone diameter is taken to vary linearly between z1 (small end) and z2 (large
+                // The cone diameter is taken to vary linearly between z1 (large end) and z2 (small
                 // end). For example, with smallEndID 600, largeEndID 1000, z1 0, z2 400, offset
                 // 100 and neck OD 50: LengthArfterNeck = 125, the growth over the remaining 275 is
                 // 275, and DiameterNozzleFaceCenter = 300 + 137.5 = 437.5.

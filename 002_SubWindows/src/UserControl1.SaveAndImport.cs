@@ -609,8 +609,6 @@ namespace SubWindows
                 }
                 else
                 {
-                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter fmt = new
-                        System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                     // Any other extension exports the viewport rather than ud, in the format the
                     // extension names.
                     SaveToFile(file1);
