@@ -107,11 +107,6 @@ namespace Common
             // With fewer than two rows the loop never runs and the result is 0.
             for (int i = 0; i < dt.Rows.Count - 1; i++)
             {
-                double thickness1 = dt.Rows[i].Field<double>(curve);
-                double thickness2 = dt.Rows[i].Field<double>("Thickness");
-                double thickness3 = dt.Rows[i + 1].Field<double>(curve);
-                double thickness4 = dt.Rows[i + 1].Field<double>("Thickness");
-
                 // Example: rows (1.0, 30) and (1.5, 40) with t = 1.25 give (40 - 30) / 0.5 * 0.25
                 // + 30 = 35.
                 if (t >= dt.Rows[i].Field<double>("Thickness") && t <= dt.Rows[i + 1].Field<double>("Thickness"))
@@ -156,11 +151,6 @@ namespace Common
 
             for (int i = 0; i < dt.Rows.Count - 1; i++)
             {
-                double thickness1 = dt.Rows[i].Field<double>(curve);
-                double thickness2 = dt.Rows[i].Field<double>("Thickness");
-                double thickness3 = dt.Rows[i + 1].Field<double>(curve);
-                double thickness4 = dt.Rows[i + 1].Field<double>("Thickness");
-
                 if (t >= dt.Rows[i].Field<double>("Thickness") && t <= dt.Rows[i + 1].Field<double>("Thickness"))
                 {
                     MDMT = (dt.Rows[i + 1].Field<double>(curve) - dt.Rows[i].Field<double>(curve)) / (dt.Rows[i + 1].Field<double>("Thickness") - dt.Rows[i].Field<double>("Thickness"))
