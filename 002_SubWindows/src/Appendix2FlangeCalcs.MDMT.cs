@@ -45,10 +45,6 @@ namespace SubWindows
             // when nothing matches, and rows[0] then throws.
             var id = (int)((Common.ComboboxItem)svdAppendix2FlangeWin.cmbMaterial.SelectedItem).Value + 1;
             DataRow[] rows = uc1.materialTable.Select("ID='" + id.ToString() + "'");
-            string uns = rows[0]["Alloy Desig/UNS No"].ToString();
-            string grade = rows[0]["Type/Grade"].ToString();
-            string pno = rows[0]["P-No"].ToString();
-            string gnum = rows[0]["Group No"].ToString();
             string cls = rows[0]["Class/Cond/Temper"].ToString();
             if (MaterialArray[0] == "SA/EN" || MaterialArray[0] == "SA/AS")
             {
@@ -351,16 +347,12 @@ namespace SubWindows
 
             string uns;
             string grade;
-            string pno;
-            string gnum;
 
             var id = (int)((Common.ComboboxItem)svdAppendix2FlangeWin.cmbMaterial.SelectedItem).Value + 1;
 
             DataRow[] rows = uc1.materialTable.Select("ID='" + id.ToString() + "'");
             uns = rows[0]["Alloy Desig/UNS No"].ToString();
             grade = rows[0]["Type/Grade"].ToString();
-            pno = rows[0]["P-No"].ToString();
-            gnum = rows[0]["Group No"].ToString();
             string filteredData = rows[0]["Material Table"].ToString();
             string cls = rows[0]["Class/Cond/Temper"].ToString();
 
