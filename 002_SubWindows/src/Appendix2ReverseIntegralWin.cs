@@ -775,12 +775,9 @@ namespace SubWindows
             SolidColorBrush mySolidColorBrushBlack = new SolidColorBrush(Colors.Black);
 
             SolidColorBrush mySolidColorBrushEdge = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FF89ECDF"));
-            SolidColorBrush mySolidColorBrushWater = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FFE0EAAD"));
             SolidColorBrush mySolidColorBrushCanvas = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FFBFDFF5"));
             SolidColorBrush mySolidColorBrushForest = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FF9FBC3B"));
             SolidColorBrush mySolidColorBrushBlue = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FF13386F"));
-            SolidColorBrush MyColorGreen = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FF00EE28"));
-            SolidColorBrush MyColorBrown = (SolidColorBrush)(new BrushConverter().ConvertFrom("#FFD95527"));
 
             polyg.Stroke = mySolidColorBrushBlack;
             polyg.StrokeThickness = 2;

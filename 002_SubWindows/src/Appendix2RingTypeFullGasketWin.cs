@@ -748,11 +748,9 @@ namespace SubWindows
             var drawingbrush1 = new SolidColorBrush(Colors.Black);
             var drawingbrush2 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FF89ECDF");
             var drawingbrush5 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FF9FBC3B");
-            var drawingbrush4 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FF13386F");
             var drawingbrush3 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FFE0EAAD");
             var drawingbrush6 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FFBFDFF5");
             var drawingbrush8 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FF00EE28");
-            var drawingbrush7 = (SolidColorBrush)new BrushConverter().ConvertFrom("#FFD95527");
 
             p1.Stroke = drawingbrush1;
             p1.StrokeThickness = 2;

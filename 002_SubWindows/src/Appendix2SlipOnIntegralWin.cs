@@ -1018,7 +1018,6 @@ namespace SubWindows
             BrushConverter bc = new BrushConverter();
             SolidColorBrush blue = (SolidColorBrush)bc.ConvertFrom("#FF89ECDF");
             SolidColorBrush brown = (SolidColorBrush)bc.ConvertFrom("#FF9FBC3B");
-            SolidColorBrush yellow = (SolidColorBrush)bc.ConvertFrom("#FF13386F");
             SolidColorBrush silver = (SolidColorBrush)bc.ConvertFrom("#FFE0EAAD");
             SolidColorBrush lightBlue = (SolidColorBrush)bc.ConvertFrom("#FFBFDFF5");
             SolidColorBrush green = (SolidColorBrush)bc.ConvertFrom("#FF00EE28");
