@@ -646,10 +646,6 @@ namespace SubWindows
                     this.Ab_each = this.uc2.testedAppendix2Flg.frmAppendix2SplitLooseWin.Ab_each;
                 }
             }
-            else if (!(this.uc2.testedDishedCover is null) && this.uc2.hitTested)
-            {
-                var frmDishedHeadWin = this.uc2.testedDishedCover.frmDishedHeadWin;
-            }
             // Change handlers act normally from here on.
             this.dontRunHandler = false;
 
@@ -722,7 +718,6 @@ namespace SubWindows
             this.txtGasketFactorM.Text = dataRow["Factorm"].ToString();
             // The y value is stored in psi. In SI it is shown in MPa with three decimals; for
             // example, 2500 psi shows as about 17.237. In US units it is shown as stored.
-            double factorY_P = (double)dataRow["SeatingStressy"];
             if (uc2.ud.units == "SI")
             {
                 this.txtGasketFactorY_P.Text = UnitsConverter.psiToMPa((double)dataRow["SeatingStressy"]).ToString("F3");
