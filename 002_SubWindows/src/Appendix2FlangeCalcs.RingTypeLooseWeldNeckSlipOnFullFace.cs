@@ -72,7 +72,7 @@ namespace SubWindows
             Am = Math.Max(Am1, Am2);
             // This is the root diameter of one bolt. For Am = 2.0 over 8 bolts: sqrt(4 * 2 / pi /
             // 8) = 0.564. It divides by NumOfBolts, so zero bolts gives infinity.
-            dm = Math.Sqrt(4.0 * Am / Math.PI / (double)NumOfBolts);
+            dm = Math.Sqrt(4.0 * Am / Math.PI / NumOfBolts);
             if (isBoltFullLoad)
             {
                 W = Ab * Sa;
@@ -324,7 +324,7 @@ namespace SubWindows
             Am1 = Wm1 / Sb;
             Am2 = Wm2 / Sa;
             Am = Math.Max(Am1, Am2);
-            dm = Math.Sqrt(4.0 * Am / Math.PI / (double)NumOfBolts);
+            dm = Math.Sqrt(4.0 * Am / Math.PI / NumOfBolts);
             if (isBoltFullLoad)
             {
                 W = Ab * Sa;
@@ -733,7 +733,7 @@ namespace SubWindows
             Am1 = Wm1 / Sb;
             Am2 = Wm2 / Sa;
             Am = Math.Max(Am1, Am2);
-            dm = Math.Sqrt(4.0 * Am / Math.PI / (double)NumOfBolts);
+            dm = Math.Sqrt(4.0 * Am / Math.PI / NumOfBolts);
             if (isBoltFullLoad)
             {
                 W = Ab * Sa;

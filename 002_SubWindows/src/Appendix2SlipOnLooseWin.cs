@@ -1189,7 +1189,7 @@ namespace SubWindows
 			// during designer setup, so the area is not rescaled then.
 			if (Ab_each != 0.0 && frmAppendix2FlgResults != null)
 			{
-				Ab = Ab_each * (double)(int)numBolts.Value;
+				Ab = Ab_each * (int)numBolts.Value;
 				frmAppendix2FlgResults.lbBoltArea.Text = Ab.ToString("F2") + objUnitStrings.unitArea;
 			}
 		}
