@@ -297,7 +297,7 @@ namespace Common
             var xArray = new double[] { 0, 0.001, 0.002, 0.003, 0.004, 0.005, 0.006, 0.007, 0.008, 0.009 };
             var yArray = new double[] { 0, 11, 15, 18, 21, 23, 25, 27, 28.5, 30 };
             var x = P / Ss / El;
-            double Corr_To_All_Formulas = 0;
+            double delta = 0;
             // The limit 0.009 is the last table entry, so the search below always stops inside the
             // array.
             if (x<=0.009)
@@ -309,17 +309,17 @@ namespace Common
                 }
                 // This is linear interpolation in the bracket. For x = 0.0025, i = 3 and the angle
                 // is 15 + 0.0005*3/0.001 = 16.5 degrees.
-                Corr_To_All_Formulas = yArray[i - 1] + (x - xArray[i - 1]) * (yArray[i] - yArray[i - 1]) / (xArray[i] - xArray[i - 1]);
+                delta = yArray[i - 1] + (x - xArray[i - 1]) * (yArray[i] - yArray[i - 1]) / (xArray[i] - xArray[i - 1]);
             }
             else
             {
-                Corr_To_All_Formulas = 30;
+                delta = 30;
             }
 
             // The table is in degrees, but alpha is in radians, so the angle is converted before
             // the ratio is taken.
-            Corr_To_All_Formulas *= Math.PI / 180;
-            return k * Ql * Rl / (Ss * El) * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
+            delta *= Math.PI / 180;
+            return k * Ql * Rl / (Ss * El) * (1 - delta / alpha) * Math.Tan(alpha);
         }
 
         private double AreaExcessLargeEnd(double ts, double t, double Rl, double tc_len, double tr, double alpha)
@@ -334,7 +334,7 @@ namespace Common
             var xArray = new double[] { 0, 0.002, 0.005, 0.01, 0.02, 0.04, 0.08, 0.1, 0.125 };
             var yArray = new double[] { 0, 4, 6, 9, 12.5, 17.5, 24, 27, 30 };
             var x = P / Ss / El;
-            double Corr_To_All_Formulas = 0;
+            double delta = 0;
                       
             if (x <= 0.125)
             {
@@ -346,16 +346,16 @@ namespace Common
                 }
                 // For x = 0.03 the bracket is 0.02 to 0.04, giving 12.5 + 0.01*5/0.02 = 15
                 // degrees.
-                Corr_To_All_Formulas = yArray[i - 1] + (x - xArray[i - 1]) * (yArray[i] - yArray[i - 1]) / (xArray[i] - xArray[i - 1]);
+                delta = yArray[i - 1] + (x - xArray[i - 1]) * (yArray[i] - yArray[i - 1]) / (xArray[i] - xArray[i - 1]);
             }
             else
             {
 
-                Corr_To_All_Formulas = 30;
+                delta = 30;
             }
 
-            Corr_To_All_Formulas *= Math.PI / 180;
-            return k * Qs * Rs / (Ss * El) * (1 - Corr_To_All_Formulas / alpha) * Math.Tan(alpha);
+            delta *= Math.PI / 180;
+            return k * Qs * Rs / (Ss * El) * (1 - delta / alpha) * Math.Tan(alpha);
         }
 
         private double AreaExcessSmallEnd(double ts, double t, double Rs, double tc_len, double tr, double alpha)
