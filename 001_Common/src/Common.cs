@@ -266,7 +266,7 @@ namespace Common
             }
             else
             {
-                mawpHead = mawpHead = 2 * S * E * tk / (Dr * M- tk*(M-0.2));
+                mawpHead = 2 * S * E * tk / (Dr * M- tk*(M-0.2));
             }
             return mawpHead;
         }
