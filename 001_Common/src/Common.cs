@@ -137,8 +137,7 @@ namespace Common
             // the exponential thick-wall form replaces it.
             if (P>0.665*S*E||minDesignThickness>0.356*L)
             {
-                HemisphericalHeadASME hemissphericalHead = new HemisphericalHeadASME();
-                minDesignThickness = hemissphericalHead.MinimumDesignThicknessAppendix1_3(P, L, S, E, isInnerRadius);
+                minDesignThickness = MinimumDesignThicknessAppendix1_3(P, L, S, E, isInnerRadius);
             }
             return minDesignThickness;
         }
