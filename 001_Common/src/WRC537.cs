@@ -451,8 +451,8 @@ namespace Common
                 //角南, 坡北
                 TableNames(lou2, tao1);
                 dt = dsWRC.Tables[tableSP];
-                double NpNee = YU(dt, colN),		//角南
-                               NpM2 = YU(dt, colM);		//角南
+                double NpN1 = YU(dt, colN),		//角南
+                               NpM1 = YU(dt, colM);		//角南
                 dt = dsWRC.Tables[tableSM];
                 double NmN1 = YU(dt, colN),		//坡北
                                NmM1 = YU(dt, colM);		//坡北
@@ -467,21 +467,21 @@ namespace Common
                                SmM1 = YU(dt, colM);		//坡西
 
                 //继续根据Tao差值计算小B点/大A点在角90度平面的应力修正系数
-                double tmpNpN1 = NpNee - (NpNee - SpN1) / (tao1 - tao2) * (tao1 - Tao);
-                double tmpNpM1 = NpM2 - (NpM2 - SpM1) / (tao1 - tao2) * (tao1 - Tao);
+                double tmpNpN1 = NpN1 - (NpN1 - SpN1) / (tao1 - tao2) * (tao1 - Tao);
+                double tmpNpM1 = NpM1 - (NpM1 - SpM1) / (tao1 - tao2) * (tao1 - Tao);
                 double tmpNmN1 = NmN1 - (NmN1 - SmN1) / (tao1 - tao2) * (tao1 - Tao);
                 double tmpNmM1 = NmM1 - (NmM1 - SmM1) / (tao1 - tao2) * (tao1 - Tao);
                 if (tao_small_expolation)
                 {
-                    tmpNpN1 = NpNee + (NpNee - SpN1) / (tao1 - tao2) * (Tao - tao1);
-                    tmpNpM1 = NpM2 + (NpM2 - SpM1) / (tao1 - tao2) * (Tao - tao1);
+                    tmpNpN1 = NpN1 + (NpN1 - SpN1) / (tao1 - tao2) * (Tao - tao1);
+                    tmpNpM1 = NpM1 + (NpM1 - SpM1) / (tao1 - tao2) * (Tao - tao1);
                     tmpNmN1 = NmN1 + (NmN1 - SmN1) / (tao1 - tao2) * (Tao - tao1);
                     tmpNmM1 = NmM1 + (NmM1 - SmM1) / (tao1 - tao2) * (Tao - tao1);
                 }
                 else if (tao_large_expolation)
                 {
-                    tmpNpN1 = SpN1 - (NpNee - SpN1) / (tao1 - tao2) * (tao2 - Tao);
-                    tmpNpM1 = SpM1 - (NpM2 - SpM1) / (tao1 - tao2) * (tao2 - Tao);
+                    tmpNpN1 = SpN1 - (NpN1 - SpN1) / (tao1 - tao2) * (tao2 - Tao);
+                    tmpNpM1 = SpM1 - (NpM1 - SpM1) / (tao1 - tao2) * (tao2 - Tao);
                     tmpNmN1 = SmN1 - (NmN1 - SmN1) / (tao1 - tao2) * (tao2 - Tao);
                     tmpNmM1 = SmM1 - (NmM1 - SmM1) / (tao1 - tao2) * (tao2 - Tao);
                 }
