@@ -22,9 +22,9 @@ namespace SubWindows
 		private void treeIndex_AfterSelect(object sender, TreeViewEventArgs e)
 		{
 			DateTime now = DateTime.Now;
-			string text = now.ToString("yyyy-MM-dd");
+			string today = now.ToString("yyyy-MM-dd");
 			string userName = Environment.UserName;
-			string text2 = "";
+			string notes = "";
 			TreeNode selectedNode = treeIndex.SelectedNode;
 			// Only the first index entry, the cover page, disables drag and drop on the tree.
 			// Every other entry enables it.
@@ -36,20 +36,20 @@ namespace SubWindows
 			{
 				treeIndex.AllowDrop = true;
 			}
-			string text3 = selectedNode.Text;
+			string sectionTitle = selectedNode.Text;
 			// When printing, the page to build comes from nodeChecked rather than the selection,
 			// so the tree can be walked entry by entry without changing what is shown.
 			if (isPrintPDF)
 			{
-				text3 = nodeChecked.Text;
+				sectionTitle = nodeChecked.Text;
 			}
-			string text4 = "";
+			string pageHtml = "";
 			HtmlDocument htmlDocument;
 			// The Chinese branch keys on Chinese section titles. A title that is renamed in the
 			// tree without a matching change here will silently produce no page.
 			if (uc1.isChineseReport)
 			{
-				switch (text3)
+				switch (sectionTitle)
 				{
 				case "封面":
 				{
@@ -62,15 +62,15 @@ namespace SubWindows
 					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
 					int width2 = 400;
 					int num2 = Convert.ToInt16(width2 * ratio);
-					text4 = SubWindows.Properties.Resources.CoverPageNew_CN;
+					pageHtml = SubWindows.Properties.Resources.CoverPageNew_CN;
 					// The template refers to a bare Main.gif. It is rewritten to the temp folder
 					// path, so the snapshot saved there is the one the browser loads.
 					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
-					text4 = text4.Replace("Main.gif", arg);
+					pageHtml = pageHtml.Replace("Main.gif", arg);
 					// These replacements depend on the template carrying exactly height="193" and
 					// width="401". If either literal changes, the image keeps its template size.
-					text4 = text4.Replace("height=\"193\"", "height=\"" + num2 + "\"");
-					text4 = text4.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + num2 + "\"");
+					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + width2 + "\"");
 					if (isPrintPDF)
 					{
 						// When printing while the cover itself is selected, the live browser DOM
@@ -88,7 +88,7 @@ namespace SubWindows
 					else if (htmlCover == "" && uc1.ud.lstCoverCNInputs != null)
 					{
 						htmlDocument = new HtmlDocument();
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						int index = 0;
 						if (uc1.ud.lstCoverCNInputs.Count != 0)
 						{
@@ -116,53 +116,53 @@ namespace SubWindows
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
 				case "液位":
 				{
-					text4 = SubWindows.Properties.Resources.LL_CN;
+					pageHtml = SubWindows.Properties.Resources.LL_CN;
 					string dataLocationDatum = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
 					string dataLiquidSpecificGravity = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
 					string currentCode2 = uc1.ud.currentCode;
 					// Units runs before the placeholders are filled, so the values substituted
 					// afterwards are not touched by the unit rewrite.
-					text4 = Units(text4);
-					text4 = text4.Replace("%LocationDatum%", dataLocationDatum);
-					text4 = text4.Replace("%OperLiqSG%", dataLiquidSpecificGravity);
-					text4 = text4.Replace("%ASMEEdition%", currentCode2);
+					pageHtml = Units(pageHtml);
+					pageHtml = pageHtml.Replace("%LocationDatum%", dataLocationDatum);
+					pageHtml = pageHtml.Replace("%OperLiqSG%", dataLiquidSpecificGravity);
+					pageHtml = pageHtml.Replace("%ASMEEdition%", currentCode2);
 					// Translation runs only when the report language differs from the UI language,
 					// on the assumption that the template text follows the UI language.
 					if (uc1.isChineseReport != uc1.isChineseUI)
 					{
-						objTranslateReport = new Common.TranslateReport(text4, uc1.isChineseReport, uc1.ud.currentCode);
-						text4 = objTranslateReport.htmlTranslated;
+						objTranslateReport = new Common.TranslateReport(pageHtml, uc1.isChineseReport, uc1.ud.currentCode);
+						pageHtml = objTranslateReport.htmlTranslated;
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
 				case "不足总结":
-					text4 = SubWindows.Properties.Resources.DeficSum_CN;
+					pageHtml = SubWindows.Properties.Resources.DeficSum_CN;
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "接管总结":
 				{
-					text4 = SubWindows.Properties.Resources.Nozzle_Summary_CN;
+					pageHtml = SubWindows.Properties.Resources.Nozzle_Summary_CN;
 					htmlDocument = new HtmlDocument();
 					// Each pass reparses the growing HTML and inserts a fresh placeholder row
 					// right after the table's sixth child node. TransferDataHtml then fills that
@@ -172,27 +172,27 @@ namespace SubWindows
 					// formatting.
 					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
 						HtmlNode htmlNode = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Summary']");
 						HtmlNode referenceNode = htmlNode.ChildNodes[5];
 						htmlNode.InsertAfter(newChild, referenceNode);
-						text4 = htmlDocument.DocumentNode.OuterHtml;
-						text4 = TransferDataHtml(lstNozzleSummaryData[num2], text4, null);
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = TransferDataHtml(lstNozzleSummaryData[num2], pageHtml, null);
 					}
 					// This is plain substring replacement over the whole page, so every "No" and
 					// "Yes" inside other words, attributes or markup is rewritten too. For
 					// example, "Nozzle" becomes "无zzle". It has to run after the data is filled so
 					// that the filled values are covered.
-					text4 = text4.Replace("No", "无");
-					text4 = text4.Replace("Yes", "有");
+					pageHtml = pageHtml.Replace("No", "无");
+					pageHtml = pageHtml.Replace("Yes", "有");
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -214,51 +214,51 @@ namespace SubWindows
 					}
 					break;
 				case "修订记录":
-					text4 = SubWindows.Properties.Resources.Revision_Hist_CN;
-					text4 = text4.Replace("%Operator%", userName);
-					text4 = text4.Replace("%Date%", text);
-					// text2 is always empty, so the notes placeholder is cleared.
-					text4 = text4.Replace("%Notes%", text2);
+					pageHtml = SubWindows.Properties.Resources.Revision_Hist_CN;
+					pageHtml = pageHtml.Replace("%Operator%", userName);
+					pageHtml = pageHtml.Replace("%Date%", today);
+					// notes is always empty, so the placeholder is cleared.
+					pageHtml = pageHtml.Replace("%Notes%", notes);
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "设置摘要":
 				{
-					text4 = SubWindows.Properties.Resources.SettingsSum_CN;
+					pageHtml = SubWindows.Properties.Resources.SettingsSum_CN;
 					SettingsSummary settingsSummary = new SettingsSummary(uc1);
-					text4 = TransferDataHtml(settingsSummary, text4, null);
+					pageHtml = TransferDataHtml(settingsSummary, pageHtml, null);
 					// This checks uc1.ud.isChineseReport, while the surrounding switch uses
 					// uc1.isChineseReport. The test-method labels from the settings data are
 					// mapped to match whichever flag this reads, in both directions.
 					if (uc1.ud.isChineseReport)
 					{
-						text4 = text4.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
-						text4 = text4.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
-						text4 = text4.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
-						text4 = text4.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
-						text4 = text4.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
+						pageHtml = pageHtml.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
+						pageHtml = pageHtml.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
+						pageHtml = pageHtml.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
+						pageHtml = pageHtml.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
+						pageHtml = pageHtml.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
 					}
 					else
 					{
-						text4 = text4.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
-						text4 = text4.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
-						text4 = text4.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
-						text4 = text4.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
-						text4 = text4.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
+						pageHtml = pageHtml.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
+						pageHtml = pageHtml.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
+						pageHtml = pageHtml.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
+						pageHtml = pageHtml.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
+						pageHtml = pageHtml.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -286,7 +286,7 @@ namespace SubWindows
 				case "气动测试":
 				case "水压试验":
 				{
-					text4 = SubWindows.Properties.Resources.Hydrotest_CN;
+					pageHtml = SubWindows.Properties.Resources.Hydrotest_CN;
 					htmlDocument = new HtmlDocument();
 					// The shop and field test selections are compared as their ToString text, "0"
 					// to "3". Any other value leaves the gauge pressure fields empty.
@@ -298,15 +298,15 @@ namespace SubWindows
 					{
 						arg7 = "水平";
 					}
-					text4 = text4.Replace("%UGHydrotest%", arg);
-					text4 = text4.Replace("%UGHydrotestFieldNew%", arg6);
-					text4 = text4.Replace("%TestTemperature%", testTemperature_T);
-					text4 = text4.Replace("%MAWP%", MAWP.ToString("F2"));
-					text4 = text4.Replace("%MAP%", MAP.ToString("F2"));
-					text4 = text4.Replace("%MDMT%", MDMT.ToString("F2"));
-					text4 = text4.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
-					text4 = text4.Replace("%MAPlimitedPart%", MAPlimitedPart);
-					text4 = text4.Replace("%ShopTestPosition%", arg7);
+					pageHtml = pageHtml.Replace("%UGHydrotest%", arg);
+					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", arg6);
+					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T);
+					pageHtml = pageHtml.Replace("%MAWP%", MAWP.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MAP%", MAP.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MDMT%", MDMT.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
+					pageHtml = pageHtml.Replace("%MAPlimitedPart%", MAPlimitedPart);
+					pageHtml = pageHtml.Replace("%ShopTestPosition%", arg7);
 					double num3 = 0.0;
 					double num4 = 0.0;
 					// num3 tracks the largest LSR and num4 the largest static head seen so far.
@@ -333,7 +333,7 @@ namespace SubWindows
 							num4 = Convert.ToDouble(lstHydrostaticTest[num2].StaticHead);
 						}
 						lstHydrostaticTest[num2].localTestPressure = uc1.ud.testPressure + num4;
-						text4 = AddHydroTableRows(text4, htmlDocument, lstHydrostaticTest[num2]);
+						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[num2]);
 					}
 					string s = "";
 					string s2 = "";
@@ -438,59 +438,59 @@ namespace SubWindows
 					// The plain placeholders are replaced before their _0 and _1 variants, so the
 					// templates must keep them distinguishable. Here %GaugePressureShop% does not
 					// occur inside %GaugePressureShop_0% because of the closing percent sign.
-					text4 = text4.Replace("%GaugePressureShop%", s);
-					text4 = text4.Replace("%GaugePressureShop_0%", s2);
-					text4 = text4.Replace("%GaugePressureShop_1%", text5);
-					text4 = text4.Replace("%GaugePressureField%", text11);
-					text4 = text4.Replace("%GaugePressureField_0%", text15);
-					text4 = text4.Replace("%GaugePressureField_1%", text16);
-					text4 = text4.Replace("%testType%", text7);
-					text4 = text4.Replace("%testTypeField%", text10);
-					text4 = text4.Replace("%pBase%", s3);
-					text4 = text4.Replace("%pBaseField%", text12);
-					text4 = text4.Replace("%UGType%", s4);
-					text4 = text4.Replace("%UGTypeField%", text18);
+					pageHtml = pageHtml.Replace("%GaugePressureShop%", s);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", s2);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", text5);
+					pageHtml = pageHtml.Replace("%GaugePressureField%", text11);
+					pageHtml = pageHtml.Replace("%GaugePressureField_0%", text15);
+					pageHtml = pageHtml.Replace("%GaugePressureField_1%", text16);
+					pageHtml = pageHtml.Replace("%testType%", text7);
+					pageHtml = pageHtml.Replace("%testTypeField%", text10);
+					pageHtml = pageHtml.Replace("%pBase%", s3);
+					pageHtml = pageHtml.Replace("%pBaseField%", text12);
+					pageHtml = pageHtml.Replace("%UGType%", s4);
+					pageHtml = pageHtml.Replace("%UGTypeField%", text18);
 					// Horizontal vessels, or designs with the field test unchecked, drop the
 					// vertical field test tables and paragraph. The page is reparsed after every
 					// placeholder has been filled.
 					if (uc1.ud.isHorVessel || !uc1.ud.frmSetDesignModeWinData.chFieldTestNew)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						RemoveTable(htmlDocument, "v_table");
 						RemoveTable(htmlDocument, "Vertical field hydrostatic test");
 						RemoveParagraph(htmlDocument, "p_v");
-						text4 = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
 					}
 					// This swaps every "No" and "Yes" in the whole page, the same blanket
 					// substring replacement as in the nozzle summary.
-					text4 = text4.Replace("No", "无");
-					text4 = text4.Replace("Yes", "有");
+					pageHtml = pageHtml.Replace("No", "无");
+					pageHtml = pageHtml.Replace("Yes", "有");
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
 				case "真空总结":
-					text4 = SubWindows.Properties.Resources.Vacuum_Summary_CN;
+					pageHtml = SubWindows.Properties.Resources.Vacuum_Summary_CN;
 					htmlDocument = new HtmlDocument();
 					// AddVacuumTableRows takes the working HTML and returns it with one row added,
-					// so the rows build up through text4.
+					// so the rows build up through pageHtml.
 					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
 					{
-						text4 = AddVacuumTableRows(text4, htmlDocument, lstVacuumSummaryData[width2]);
+						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[width2]);
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "风载规范":
@@ -514,27 +514,27 @@ namespace SubWindows
 					}
 					break;
 				case "接管表":
-					text4 = SubWindows.Properties.Resources.Nozzle_Schedule_CN;
+					pageHtml = SubWindows.Properties.Resources.Nozzle_Schedule_CN;
 					htmlDocument = new HtmlDocument();
 					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						// The %Mark% cell in this row template has a stray closing A tag, and
 						// HtmlAgilityPack repairs it while parsing.
 						HtmlNode newChild2 = HtmlNode.CreateNode("<tr>\r\n                                        <TD ALIGN=CENTER BGCOLOR=#F5F6CE><SMALL>%Mark%</A></SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Identifier%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Size%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialPart%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialSpec%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%ImpactTested%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Normalized%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%FineGrain%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Flange%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Blind%</SMALL></TD>\r\n                                        </tr>");
 						HtmlNode htmlNode2 = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Schedule']");
 						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
 						htmlNode2.InsertAfter(newChild2, referenceNode2);
-						text4 = htmlDocument.DocumentNode.OuterHtml;
-						text4 = TransferDataHtml(lstNozzleScheduleData[width2], text4, null);
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = TransferDataHtml(lstNozzleScheduleData[width2], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "射线测试总结":
@@ -551,31 +551,31 @@ namespace SubWindows
 			}
 			else
 			{
-				switch (text3)
+				switch (sectionTitle)
 				{
 				// The English branch mirrors the Chinese one without the Yes/No replacements,
 				// except that Pressure Summary here shows the cached field unchanged.
 				case "Nozzle Summary":
 				{
-					text4 = SubWindows.Properties.Resources.Nozzle_Summary;
+					pageHtml = SubWindows.Properties.Resources.Nozzle_Summary;
 					htmlDocument = new HtmlDocument();
 					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
 						HtmlNode htmlNode = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Summary']");
 						HtmlNode referenceNode = htmlNode.ChildNodes[5];
 						htmlNode.InsertAfter(newChild, referenceNode);
-						text4 = htmlDocument.DocumentNode.OuterHtml;
-						text4 = TransferDataHtml(lstNozzleSummaryData[num2], text4, null);
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = TransferDataHtml(lstNozzleSummaryData[num2], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -590,19 +590,19 @@ namespace SubWindows
 					}
 					break;
 				case "Vacuum Summary":
-					text4 = SubWindows.Properties.Resources.Vacuum_Summary;
+					pageHtml = SubWindows.Properties.Resources.Vacuum_Summary;
 					htmlDocument = new HtmlDocument();
 					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
 					{
-						text4 = AddVacuumTableRows(text4, htmlDocument, lstVacuumSummaryData[width2]);
+						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[width2]);
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "Pressure Summary":
@@ -616,47 +616,47 @@ namespace SubWindows
 					}
 					break;
 				case "Revision History":
-					text4 = SubWindows.Properties.Resources.Revision_Hist;
-					text4 = text4.Replace("%Operator%", userName);
-					text4 = text4.Replace("%Date%", text);
-					text4 = text4.Replace("%Notes%", text2);
+					pageHtml = SubWindows.Properties.Resources.Revision_Hist;
+					pageHtml = pageHtml.Replace("%Operator%", userName);
+					pageHtml = pageHtml.Replace("%Date%", today);
+					pageHtml = pageHtml.Replace("%Notes%", notes);
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "Settings Summary":
 				{
-					text4 = SubWindows.Properties.Resources.SettingsSum;
+					pageHtml = SubWindows.Properties.Resources.SettingsSum;
 					SettingsSummary settingsSummary = new SettingsSummary(uc1);
-					text4 = TransferDataHtml(settingsSummary, text4, null);
+					pageHtml = TransferDataHtml(settingsSummary, pageHtml, null);
 					if (uc1.ud.isChineseReport)
 					{
-						text4 = text4.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
-						text4 = text4.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
-						text4 = text4.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
-						text4 = text4.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
-						text4 = text4.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
+						pageHtml = pageHtml.Replace("Hydrotest @ 1.3 Vessel MAWP per UG-99(b)", "根据 UG-99(b)，水的测试压力");
+						pageHtml = pageHtml.Replace("Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)", "根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试");
+						pageHtml = pageHtml.Replace("Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)", "根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试");
+						pageHtml = pageHtml.Replace("Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)", "气动测试根据 UG-100(b)在1.1 倍计算的测试压力");
+						pageHtml = pageHtml.Replace("User Defined Test Pressure (Gauge, Top)", "用户定义的测试压力（表压，顶部）");
 					}
 					else
 					{
-						text4 = text4.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
-						text4 = text4.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
-						text4 = text4.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
-						text4 = text4.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
-						text4 = text4.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
+						pageHtml = pageHtml.Replace("根据 UG-99(b)，水的测试压力", "Hydrotest @ 1.3 Vessel MAWP per UG-99(b)");
+						pageHtml = pageHtml.Replace("根据 UG-99(c) 的 1.3 倍计算测试压力进行水压测试", "Hydrotest @ 1.3 Calculated Test Pressure per UG-99(c)");
+						pageHtml = pageHtml.Replace("根据 UG-100(b) 在 1.1 倍容器 MAWP 下进行气动测试", "Pneumatic Test @ 1.1 Vessel MAWP per UG-100(b)");
+						pageHtml = pageHtml.Replace("气动测试根据 UG-100(b)在1.1 倍计算的测试压力", "Pneumatic Test @ 1.1 Calculated Test Pressure per UG-100(b)");
+						pageHtml = pageHtml.Replace("用户定义的测试压力（表压，顶部）", "User Defined Test Pressure (Gauge, Top)");
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -664,7 +664,7 @@ namespace SubWindows
 				case "Pneumatic Test":
 				case "Pressure Test":
 				{
-					text4 = SubWindows.Properties.Resources.Hydrotest;
+					pageHtml = SubWindows.Properties.Resources.Hydrotest;
 					htmlDocument = new HtmlDocument();
 					string arg = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
 					string arg8 = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
@@ -674,15 +674,15 @@ namespace SubWindows
 					{
 						arg9 = "Horizontal";
 					}
-					text4 = text4.Replace("%UGHydrotest%", arg);
-					text4 = text4.Replace("%UGHydrotestFieldNew%", arg8);
-					text4 = text4.Replace("%TestTemperature%", testTemperature_T2);
-					text4 = text4.Replace("%MAWP%", MAWP.ToString("F2"));
-					text4 = text4.Replace("%MAP%", MAP.ToString("F2"));
-					text4 = text4.Replace("%MDMT%", MDMT.ToString("F2"));
-					text4 = text4.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
-					text4 = text4.Replace("%MAPlimitedPart%", MAPlimitedPart);
-					text4 = text4.Replace("%ShopTestPosition%", arg9);
+					pageHtml = pageHtml.Replace("%UGHydrotest%", arg);
+					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", arg8);
+					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T2);
+					pageHtml = pageHtml.Replace("%MAWP%", MAWP.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MAP%", MAP.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MDMT%", MDMT.ToString("F2"));
+					pageHtml = pageHtml.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
+					pageHtml = pageHtml.Replace("%MAPlimitedPart%", MAPlimitedPart);
+					pageHtml = pageHtml.Replace("%ShopTestPosition%", arg9);
 					double num3 = 0.0;
 					double num4 = 0.0;
 					for (int width2 = 0; width2 < lstHydrostaticTest.Count; width2++)
@@ -704,7 +704,7 @@ namespace SubWindows
 							num4 = Convert.ToDouble(lstHydrostaticTest[width2].StaticHead);
 						}
 						lstHydrostaticTest[width2].localTestPressure = uc1.ud.testPressure + num4;
-						text4 = AddHydroTableRows(text4, htmlDocument, lstHydrostaticTest[width2]);
+						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[width2]);
 					}
 					string s = "";
 					string s2 = "";
@@ -801,33 +801,33 @@ namespace SubWindows
 						text12 = "MAP";
 						text18 = "UG-100(b)";
 					}
-					text4 = text4.Replace("%GaugePressureShop%", s);
-					text4 = text4.Replace("%GaugePressureShop_0%", s2);
-					text4 = text4.Replace("%GaugePressureShop_1%", text5);
-					text4 = text4.Replace("%GaugePressureField%", text11);
-					text4 = text4.Replace("%GaugePressureField_0%", text15);
-					text4 = text4.Replace("%GaugePressureField_1%", text16);
-					text4 = text4.Replace("%testType%", text7);
-					text4 = text4.Replace("%testTypeField%", text10);
-					text4 = text4.Replace("%pBase%", s3);
-					text4 = text4.Replace("%pBaseField%", text12);
-					text4 = text4.Replace("%UGType%", s4);
-					text4 = text4.Replace("%UGTypeField%", text18);
+					pageHtml = pageHtml.Replace("%GaugePressureShop%", s);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", s2);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", text5);
+					pageHtml = pageHtml.Replace("%GaugePressureField%", text11);
+					pageHtml = pageHtml.Replace("%GaugePressureField_0%", text15);
+					pageHtml = pageHtml.Replace("%GaugePressureField_1%", text16);
+					pageHtml = pageHtml.Replace("%testType%", text7);
+					pageHtml = pageHtml.Replace("%testTypeField%", text10);
+					pageHtml = pageHtml.Replace("%pBase%", s3);
+					pageHtml = pageHtml.Replace("%pBaseField%", text12);
+					pageHtml = pageHtml.Replace("%UGType%", s4);
+					pageHtml = pageHtml.Replace("%UGTypeField%", text18);
 					if (uc1.ud.isHorVessel || !uc1.ud.frmSetDesignModeWinData.chFieldTestNew)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						RemoveTable(htmlDocument, "v_table");
 						RemoveTable(htmlDocument, "Vertical field hydrostatic test");
 						RemoveParagraph(htmlDocument, "p_v");
-						text4 = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -843,26 +843,26 @@ namespace SubWindows
 					break;
 				case "Liquid Level":
 				{
-					text4 = SubWindows.Properties.Resources.LL;
+					pageHtml = SubWindows.Properties.Resources.LL;
 					string text18 = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
 					string text22 = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
 					string currentCode = uc1.ud.currentCode;
-					text4 = Units(text4);
-					text4 = text4.Replace("%LocationDatum%", text18);
-					text4 = text4.Replace("%OperLiqSG%", text22);
-					text4 = text4.Replace("%ASMEEdition%", currentCode);
+					pageHtml = Units(pageHtml);
+					pageHtml = pageHtml.Replace("%LocationDatum%", text18);
+					pageHtml = pageHtml.Replace("%OperLiqSG%", text22);
+					pageHtml = pageHtml.Replace("%ASMEEdition%", currentCode);
 					if (uc1.isChineseReport != uc1.isChineseUI)
 					{
-						objTranslateReport = new Common.TranslateReport(text4, uc1.isChineseReport, uc1.ud.currentCode);
-						text4 = objTranslateReport.htmlTranslated;
+						objTranslateReport = new Common.TranslateReport(pageHtml, uc1.isChineseReport, uc1.ud.currentCode);
+						pageHtml = objTranslateReport.htmlTranslated;
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
@@ -872,11 +872,11 @@ namespace SubWindows
 					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
 					int width2 = 400;
 					int num2 = Convert.ToInt16(width2 * ratio);
-					text4 = SubWindows.Properties.Resources.CoverPageNew;
+					pageHtml = SubWindows.Properties.Resources.CoverPageNew;
 					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
-					text4 = text4.Replace("Main.gif", arg);
-					text4 = text4.Replace("height=\"193\"", "height=\"" + num2 + "\"");
-					text4 = text4.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					pageHtml = pageHtml.Replace("Main.gif", arg);
+					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + num2 + "\"");
+					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + width2 + "\"");
 					if (isPrintPDF)
 					{
 						if (treeIndex.SelectedNode.Index == 0)
@@ -889,7 +889,7 @@ namespace SubWindows
 					else if (htmlCover == "" && uc1.ud.lstCoverInputs != null)
 					{
 						htmlDocument = new HtmlDocument();
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						int index = 0;
 						if (uc1.ud.lstCoverInputs.Count != 0)
 						{
@@ -912,41 +912,41 @@ namespace SubWindows
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				}
 				case "Deficiencies Summary":
-					text4 = SubWindows.Properties.Resources.DeficSum;
+					pageHtml = SubWindows.Properties.Resources.DeficSum;
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "Nozzle Schedule":
-					text4 = SubWindows.Properties.Resources.Nozzle_Schedule;
+					pageHtml = SubWindows.Properties.Resources.Nozzle_Schedule;
 					htmlDocument = new HtmlDocument();
 					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
 					{
-						htmlDocument.LoadHtml(text4);
+						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild2 = HtmlNode.CreateNode("<tr>\r\n                                        <TD ALIGN=CENTER BGCOLOR=#F5F6CE><SMALL>%Mark%</A></SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Identifier%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Size%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialPart%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialSpec%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%ImpactTested%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Normalized%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%FineGrain%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Flange%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Blind%</SMALL></TD>\r\n                                        </tr>");
 						HtmlNode htmlNode2 = htmlDocument.DocumentNode.SelectSingleNode("//table[@id='Nozzle Schedule']");
 						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
 						htmlNode2.InsertAfter(newChild2, referenceNode2);
-						text4 = htmlDocument.DocumentNode.OuterHtml;
-						text4 = TransferDataHtml(lstNozzleScheduleData[width2], text4, null);
+						pageHtml = htmlDocument.DocumentNode.OuterHtml;
+						pageHtml = TransferDataHtml(lstNozzleScheduleData[width2], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
-						totalHTML = totalHTML + " " + text4;
+						totalHTML = totalHTML + " " + pageHtml;
 					}
 					else
 					{
-						webBrowserContent.DocumentText = text4;
+						webBrowserContent.DocumentText = pageHtml;
 					}
 					break;
 				case "Radiography Summary":
@@ -991,22 +991,22 @@ namespace SubWindows
 				// match.
 				if (child.GetType() == typeof(ASMECylinder))
 				{
-					if (((ASMECylinder)child).frmCylinder.txtIdentifier.Text == text3)
+					if (((ASMECylinder)child).frmCylinder.txtIdentifier.Text == sectionTitle)
 					{
 						// The calculation list and its HTML list are indexed in parallel. Entry i
 						// of the HTML list must belong to entry i of the calculation list.
 						for (int l = 0; l < lstCylinderCalcsReport.Count; l++)
 						{
-							if (lstCylinderCalcsReport[l].PartIdentifier == text3)
+							if (lstCylinderCalcsReport[l].PartIdentifier == sectionTitle)
 							{
-								text4 = lstCylinderHTML[l];
+								pageHtml = lstCylinderHTML[l];
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + text4;
+									totalHTML = totalHTML + " " + pageHtml;
 								}
 								else
 								{
-									webBrowserContent.DocumentText = text4;
+									webBrowserContent.DocumentText = pageHtml;
 								}
 								break;
 							}
@@ -1020,20 +1020,20 @@ namespace SubWindows
 					// Nozzle entries in the tree are titled as mark followed by the identifier in
 					// parentheses, with no space. The calculation PartIdentifier must use the same
 					// format.
-					if (((NozzleASME)child).frmNozzleTypesWin.txtNozzleMark.Text + "(" + ((NozzleASME)child).frmNozzleTypesWin.txtNozzleIdentifer.Text + ")" == text3)
+					if (((NozzleASME)child).frmNozzleTypesWin.txtNozzleMark.Text + "(" + ((NozzleASME)child).frmNozzleTypesWin.txtNozzleIdentifer.Text + ")" == sectionTitle)
 					{
 						for (int m = 0; m < lstNozzleCalcsReport.Count; m++)
 						{
-							if (lstNozzleCalcsReport[m].PartIdentifier == text3)
+							if (lstNozzleCalcsReport[m].PartIdentifier == sectionTitle)
 							{
-								text4 = lstNozzleHTML[m];
+								pageHtml = lstNozzleHTML[m];
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + text4;
+									totalHTML = totalHTML + " " + pageHtml;
 								}
 								else
 								{
-									webBrowserContent.DocumentText = text4;
+									webBrowserContent.DocumentText = pageHtml;
 								}
 								break;
 							}
@@ -1044,35 +1044,35 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(Ellipsoid))
 				{
-					if (((Ellipsoid)child).frmEllipsoidal.txtIdentifier.Text == text3)
+					if (((Ellipsoid)child).frmEllipsoidal.txtIdentifier.Text == sectionTitle)
 					{
 						for (int j = 0; j < lstEllipsoidCalcsReport.Count; j++)
 						{
-							if (lstEllipsoidCalcsReport[j].PartIdentifier == text3)
+							if (lstEllipsoidCalcsReport[j].PartIdentifier == sectionTitle)
 							{
 								// A head that is neither ellipsoidal nor hemispherical leaves
-								// text4 as it was set before this point, which may be empty or
+								// pageHtml as it was set before this point, which may be empty or
 								// another section's page.
 								if (lstEllipsoidCalcsReport[j].IsEllipsoidalHead)
 								{
 									if (uc1.isChineseReport)
 									{
-										text4 = SubWindows.Properties.Resources.EllipHead_CN;
+										pageHtml = SubWindows.Properties.Resources.EllipHead_CN;
 									}
 									else
 									{
-										text4 = SubWindows.Properties.Resources.EllipHead;
+										pageHtml = SubWindows.Properties.Resources.EllipHead;
 									}
 								}
 								else if (lstEllipsoidCalcsReport[j].IsHemiHead)
 								{
 									if (uc1.isChineseReport)
 									{
-										text4 = SubWindows.Properties.Resources.HemiHead_CN;
+										pageHtml = SubWindows.Properties.Resources.HemiHead_CN;
 									}
 									else
 									{
-										text4 = SubWindows.Properties.Resources.HemiHead;
+										pageHtml = SubWindows.Properties.Resources.HemiHead;
 									}
 								}
 								ProcessHeadReport processHeadReport = new ProcessHeadReport();
@@ -1110,23 +1110,23 @@ namespace SubWindows
 								processHeadReport.isHorVessel = uc1.ud.isHorVessel;
 								// The head template is reduced to the applicable sections before
 								// TransferDataHtml fills the values.
-								text4 = processHeadReport.HeadReportProcessed(text4);
-								text4 = TransferDataHtml(lstEllipsoidCalcsReport[j], text4, null);
+								pageHtml = processHeadReport.HeadReportProcessed(pageHtml);
+								pageHtml = TransferDataHtml(lstEllipsoidCalcsReport[j], pageHtml, null);
 								// In head pages, Yes/No are replaced only for the Chinese report,
 								// after the data is filled, so the filled values are included. The
 								// replacement has the same substring side effects as elsewhere.
 								if (uc1.isChineseReport)
 								{
-									text4 = text4.Replace("No", "无");
-									text4 = text4.Replace("Yes", "有");
+									pageHtml = pageHtml.Replace("No", "无");
+									pageHtml = pageHtml.Replace("Yes", "有");
 								}
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + text4;
+									totalHTML = totalHTML + " " + pageHtml;
 								}
 								else
 								{
-									webBrowserContent.DocumentText = text4;
+									webBrowserContent.DocumentText = pageHtml;
 								}
 								break;
 							}
@@ -1137,19 +1137,19 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(FlangeDishedHeadASME))
 				{
-					if (((FlangeDishedHeadASME)child).frmEllipsoidal.txtIdentifier.Text == text3)
+					if (((FlangeDishedHeadASME)child).frmEllipsoidal.txtIdentifier.Text == sectionTitle)
 					{
 						for (int k = 0; k < lstFDHeadCalcsReport.Count; k++)
 						{
-							if (lstFDHeadCalcsReport[k].PartIdentifier == text3)
+							if (lstFDHeadCalcsReport[k].PartIdentifier == sectionTitle)
 							{
 								if (uc1.isChineseReport)
 								{
-									text4 = SubWindows.Properties.Resources.FDHead_CN;
+									pageHtml = SubWindows.Properties.Resources.FDHead_CN;
 								}
 								else
 								{
-									text4 = SubWindows.Properties.Resources.FDHead;
+									pageHtml = SubWindows.Properties.Resources.FDHead;
 								}
 								ProcessHeadReport processHeadReport2 = new ProcessHeadReport();
 								if (lstFDHeadCalcsReport[k].ImpactTested == yes)
@@ -1179,20 +1179,20 @@ namespace SubWindows
 									processHeadReport2.noExPressue = false;
 								}
 								processHeadReport2.isHorVessel = uc1.ud.isHorVessel;
-								text4 = processHeadReport2.HeadReportProcessed(text4);
-								text4 = TransferDataHtml(lstFDHeadCalcsReport[k], text4, null);
+								pageHtml = processHeadReport2.HeadReportProcessed(pageHtml);
+								pageHtml = TransferDataHtml(lstFDHeadCalcsReport[k], pageHtml, null);
 								if (uc1.isChineseReport)
 								{
-									text4 = text4.Replace("No", "无");
-									text4 = text4.Replace("Yes", "有");
+									pageHtml = pageHtml.Replace("No", "无");
+									pageHtml = pageHtml.Replace("Yes", "有");
 								}
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + text4;
+									totalHTML = totalHTML + " " + pageHtml;
 								}
 								else
 								{
-									webBrowserContent.DocumentText = text4;
+									webBrowserContent.DocumentText = pageHtml;
 								}
 								break;
 							}
@@ -1203,7 +1203,7 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(TransitionASME))
 				{
-					if (((TransitionASME)child).frmTransitionWin.txtIdentifier.Text == text3)
+					if (((TransitionASME)child).frmTransitionWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
@@ -1228,20 +1228,20 @@ namespace SubWindows
 				// Those that have one fall through to the B16.5 page below.
 				if (child.GetType() == typeof(Appendix2FlangeASME) && ((Appendix2FlangeASME)child).frmASMEB16XFlangeWin == null)
 				{
-					if (((Appendix2FlangeASME)child).frmAppendix2FlangeWin.txtIdentifier.Text == text3)
+					if (((Appendix2FlangeASME)child).frmAppendix2FlangeWin.txtIdentifier.Text == sectionTitle)
 					{
 						// The combo index selects both the template and the 2D view whose snapshot
 						// is saved as Appendix2Flg.gif. Index 9 and 10 also depend on the hub
-						// checkbox. Any other index leaves text4 unchanged and takes no snapshot.
+						// checkbox. Any other index leaves pageHtml unchanged and takes no snapshot.
 						if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 0)
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeIntegral_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeIntegral_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeIntegral;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeIntegral;
 							}
 							// The SnapshotView is constructed only for its side effect of writing
 							// the image file. Every flange type reuses the same temp file name, so
@@ -1252,11 +1252,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeFullGasket;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2RingTypeFullGasketWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1264,11 +1264,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeLoose_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeLoose_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2RingTypeLoose;
+								pageHtml = SubWindows.Properties.Resources.Appendix2RingTypeLoose;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2RingTypeLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1276,11 +1276,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral;
+								pageHtml = SubWindows.Properties.Resources.Appendix2WeldNeckIntegral;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2WeldNeckIntegralWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1288,11 +1288,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnFullGasket;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnFullGasketWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1300,11 +1300,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnLoose_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnLoose_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnLoose;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnLoose;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1312,11 +1312,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnIntegral_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnIntegral_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2SlipOnIntegral;
+								pageHtml = SubWindows.Properties.Resources.Appendix2SlipOnIntegral;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SlipOnIntegralWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1324,11 +1324,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2ReverseIntegral_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2ReverseIntegral_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2ReverseIntegral;
+								pageHtml = SubWindows.Properties.Resources.Appendix2ReverseIntegral;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2ReverseIntegralWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1336,31 +1336,31 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2ReverseLoose_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2ReverseLoose_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2ReverseLoose;
+								pageHtml = SubWindows.Properties.Resources.Appendix2ReverseLoose;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2ReverseLooseWin.userControl2D1, "Appendix2Flg.gif");
 							// The UW-13.2 table applies only when the UW figure option is checked.
 							if (!((Appendix2FlangeASME)child).frmAppendix2ReverseLooseWin.rdFigUWd.Checked)
 							{
 								htmlDocument = new HtmlDocument();
-								htmlDocument.LoadHtml(text4);
+								htmlDocument.LoadHtml(pageHtml);
 								RemoveTable(htmlDocument, "UW-13.2");
-								text4 = htmlDocument.DocumentNode.OuterHtml;
+								pageHtml = htmlDocument.DocumentNode.OuterHtml;
 							}
 						}
 						else if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.cmbFlgType.SelectedIndex == 9 && ((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.chHasHub.Checked)
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointLoose_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointLoose_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointLoose;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointLoose;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1368,11 +1368,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointLooseNoHub;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2LapJointLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1380,11 +1380,11 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointSplitLoose;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
@@ -1392,24 +1392,24 @@ namespace SubWindows
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub_CN;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub;
+								pageHtml = SubWindows.Properties.Resources.Appendix2LapJointSplitLooseNoHub;
 							}
 							SnapshotView snapshotView = new SnapshotView(((Appendix2FlangeASME)child).frmAppendix2SplitLooseWin.userControl2D1, "Appendix2Flg.gif");
 						}
 						// The image reference is pointed at the temp folder copy written by the
 						// snapshot.
 						string arg3 = Path.Combine(Path.GetTempPath(), "Appendix2Flg.gif");
-						text4 = text4.Replace("Appendix2Flg.gif", arg3);
+						pageHtml = pageHtml.Replace("Appendix2Flg.gif", arg3);
 						for (int n = 0; n < lstAppendix2FlangeCalcs.Count; n++)
 						{
-							if (lstAppendix2FlangeCalcs[n].PartIdentifier == text3)
+							if (lstAppendix2FlangeCalcs[n].PartIdentifier == sectionTitle)
 							{
 								htmlDocument = new HtmlDocument();
-								htmlDocument.LoadHtml(text4);
+								htmlDocument.LoadHtml(pageHtml);
 								// Impact test sections depend on the stress ratio against 0.35.
 								// Above 0.35, only the table for the actual impact status is kept.
 								// At or below 0.35, only the low stress ratio table is kept. Both
@@ -1512,44 +1512,44 @@ namespace SubWindows
 										}
 									}
 								}
-								text4 = htmlDocument.DocumentNode.OuterHtml;
-								text4 = TransferDataHtml(lstAppendix2FlangeCalcs[n], text4, null);
+								pageHtml = htmlDocument.DocumentNode.OuterHtml;
+								pageHtml = TransferDataHtml(lstAppendix2FlangeCalcs[n], pageHtml, null);
 								break;
 							}
 						}
 						if (uc1.isChineseReport)
 						{
-							text4 = text4.Replace("No", "无");
-							text4 = text4.Replace("Yes", "有");
+							pageHtml = pageHtml.Replace("No", "无");
+							pageHtml = pageHtml.Replace("Yes", "有");
 						}
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 						break;
 					}
 					// A bolted cover included with the flange is titled separately. With no break
 					// after it, the search continues through later children.
-					if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.chIncludeBoltedCover.Checked && ((Appendix2FlangeASME)child).frmBoltedCoverWin.txtIdentifier.Text == text3)
+					if (((Appendix2FlangeASME)child).frmAppendix2FlangeTypeWin.chIncludeBoltedCover.Checked && ((Appendix2FlangeASME)child).frmBoltedCoverWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
-							text4 = SubWindows.Properties.Resources.Bolted_Cover_CN;
+							pageHtml = SubWindows.Properties.Resources.Bolted_Cover_CN;
 						}
 						else
 						{
-							text4 = SubWindows.Properties.Resources.Bolted_Cover;
+							pageHtml = SubWindows.Properties.Resources.Bolted_Cover;
 						}
 						for (int num5 = 0; num5 < lstBlindCoverReport.Count; num5++)
 						{
-							if (lstBlindCoverReport[num5].PartIdentifier == text3)
+							if (lstBlindCoverReport[num5].PartIdentifier == sectionTitle)
 							{
 								htmlDocument = new HtmlDocument();
-								htmlDocument.LoadHtml(text4);
+								htmlDocument.LoadHtml(pageHtml);
 								if ((lstBlindCoverReport[num5].ImpactTested == "不是" || lstBlindCoverReport[num5].ImpactTested == "No") && lstBlindCoverReport[num5].stressRatio > 0.35)
 								{
 									RemoveTable(htmlDocument, "Impact Test");
@@ -1565,61 +1565,61 @@ namespace SubWindows
 									RemoveTable(htmlDocument, "No Impact Test");
 									RemoveTable(htmlDocument, "Impact Test");
 								}
-								text4 = htmlDocument.DocumentNode.OuterHtml;
-								text4 = TransferDataHtml(lstBlindCoverReport[num5], text4, null);
+								pageHtml = htmlDocument.DocumentNode.OuterHtml;
+								pageHtml = TransferDataHtml(lstBlindCoverReport[num5], pageHtml, null);
 								break;
 							}
 						}
 						if (uc1.isChineseReport)
 						{
-							text4 = text4.Replace("No", "无");
-							text4 = text4.Replace("Yes", "有");
+							pageHtml = pageHtml.Replace("No", "无");
+							pageHtml = pageHtml.Replace("Yes", "有");
 						}
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 					}
 					continue;
 				}
 				if (child.GetType() == typeof(Appendix2FlangeASME) && ((Appendix2FlangeASME)child).frmASMEB16XFlangeWin != null)
 				{
-					if (((Appendix2FlangeASME)child).frmASMEB16XFlangeWin.txtIdentifier.Text == text3)
+					if (((Appendix2FlangeASME)child).frmASMEB16XFlangeWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
-							text4 = SubWindows.Properties.Resources.FlangeB315_CN;
+							pageHtml = SubWindows.Properties.Resources.FlangeB315_CN;
 						}
 						else
 						{
-							text4 = SubWindows.Properties.Resources.FlangeB315;
+							pageHtml = SubWindows.Properties.Resources.FlangeB315;
 						}
 						// There is no break after a match, so if identifiers repeat, the last
 						// matching calculation fills the page. After the first fill, later fills
 						// find no placeholders left.
 						for (int num6 = 0; num6 < lstAppendix2FlangeCalcs.Count; num6++)
 						{
-							if (lstAppendix2FlangeCalcs[num6].PartIdentifier == text3)
+							if (lstAppendix2FlangeCalcs[num6].PartIdentifier == sectionTitle)
 							{
-								text4 = TransferDataHtml(lstAppendix2FlangeCalcs[num6], text4, null);
+								pageHtml = TransferDataHtml(lstAppendix2FlangeCalcs[num6], pageHtml, null);
 							}
 						}
 						if (uc1.isChineseReport)
 						{
-							text4 = text4.Replace("No", "无");
-							text4 = text4.Replace("Yes", "有");
+							pageHtml = pageHtml.Replace("No", "无");
+							pageHtml = pageHtml.Replace("Yes", "有");
 						}
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 						break;
 					}
@@ -1627,32 +1627,32 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(SkirtASME))
 				{
-					if (((SkirtASME)child).frmSkirtSupportWin.txtIdentifier.Text == text3)
+					if (((SkirtASME)child).frmSkirtSupportWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
-							text4 = SubWindows.Properties.Resources.Skirt_Support_CN;
+							pageHtml = SubWindows.Properties.Resources.Skirt_Support_CN;
 						}
 						else
 						{
-							text4 = SubWindows.Properties.Resources.Skirt_Support;
+							pageHtml = SubWindows.Properties.Resources.Skirt_Support;
 						}
 						// The skirt page always uses the first skirt calculation, whatever the
 						// identifier. With no skirt calculations, this throws.
-						text4 = TransferDataHtml(lstSkirtCalcsReport[0], text4, null);
+						pageHtml = TransferDataHtml(lstSkirtCalcsReport[0], pageHtml, null);
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 						break;
 					}
 					// The base ring belongs to the skirt object but has its own identifier and a
 					// page built elsewhere.
-					if (((SkirtASME)child).frmBaseRingWin.txtIdentifier.Text == text3)
+					if (((SkirtASME)child).frmBaseRingWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
@@ -1668,7 +1668,7 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(SupportLegsASME))
 				{
-					if (((SupportLegsASME)child).frmSupportLegsWin1.txtIdentifier.Text == text3)
+					if (((SupportLegsASME)child).frmSupportLegsWin1.txtIdentifier.Text == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
@@ -1684,7 +1684,7 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(SupportLugsASME))
 				{
-					if (((SupportLugsASME)child).frmSupportLugsWin.txtIdentifier.Text == text3)
+					if (((SupportLugsASME)child).frmSupportLugsWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
@@ -1700,7 +1700,7 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(SaddlesASME))
 				{
-					if (((SaddlesASME)child).frmSaddleDesignWin.txtIdentifier.Text == text3)
+					if (((SaddlesASME)child).frmSaddleDesignWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
@@ -1716,26 +1716,26 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(RectangularPlatformASME))
 				{
-					if (((RectangularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == text3)
+					if (((RectangularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
-							text4 = SubWindows.Properties.Resources.Top_Platform_CN;
+							pageHtml = SubWindows.Properties.Resources.Top_Platform_CN;
 						}
 						else
 						{
-							text4 = SubWindows.Properties.Resources.Top_Platform;
+							pageHtml = SubWindows.Properties.Resources.Top_Platform;
 						}
 						// Rectangular platforms always use the first calculation entry, unlike
 						// circular platforms, which match by identifier.
-						text4 = TransferDataHtml(lstTopPlatformCalcsReport[0], text4, null);
+						pageHtml = TransferDataHtml(lstTopPlatformCalcsReport[0], pageHtml, null);
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 						break;
 					}
@@ -1743,31 +1743,31 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(CircularPlatformASME))
 				{
-					if (((CircularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == text3)
+					if (((CircularPlatformASME)child).frmLadderAndPlatformWin.txtIdentifier.Text == sectionTitle)
 					{
 						if (uc1.isChineseReport)
 						{
-							text4 = SubWindows.Properties.Resources.Circ_Platform_CN;
+							pageHtml = SubWindows.Properties.Resources.Circ_Platform_CN;
 						}
 						else
 						{
-							text4 = SubWindows.Properties.Resources.Circ_Platform;
+							pageHtml = SubWindows.Properties.Resources.Circ_Platform;
 						}
 						for (int num7 = 0; num7 < lstPlatformCalcsReport.Count; num7++)
 						{
-							if (lstPlatformCalcsReport[num7].PartIdentifier == text3)
+							if (lstPlatformCalcsReport[num7].PartIdentifier == sectionTitle)
 							{
-								text4 = TransferDataHtml(lstPlatformCalcsReport[num7], text4, null);
+								pageHtml = TransferDataHtml(lstPlatformCalcsReport[num7], pageHtml, null);
 								break;
 							}
 						}
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + text4;
+							totalHTML = totalHTML + " " + pageHtml;
 						}
 						else
 						{
-							webBrowserContent.DocumentText = text4;
+							webBrowserContent.DocumentText = pageHtml;
 						}
 						break;
 					}
@@ -1780,30 +1780,30 @@ namespace SubWindows
 					// break, so the remaining children are still checked after a match.
 					for (int num8 = 0; num8 < ((VacuumRingASME)child).RingNumber; num8++)
 					{
-						if (((VacuumRingASME)child).frmStiffenerRingWin.txtIdentifier.Text + " (ring #" + (num8 + 1) + ")" == text3)
+						if (((VacuumRingASME)child).frmStiffenerRingWin.txtIdentifier.Text + " (ring #" + (num8 + 1) + ")" == sectionTitle)
 						{
 							if (uc1.isChineseReport)
 							{
-								text4 = SubWindows.Properties.Resources.VRings_CN;
+								pageHtml = SubWindows.Properties.Resources.VRings_CN;
 							}
 							else
 							{
-								text4 = SubWindows.Properties.Resources.VRings;
+								pageHtml = SubWindows.Properties.Resources.VRings;
 							}
 							for (int num9 = 0; num9 < lstVringCalcsReport.Count; num9++)
 							{
-								if (lstVringCalcsReport[num9].PartIdentifier == text3)
+								if (lstVringCalcsReport[num9].PartIdentifier == sectionTitle)
 								{
-									text4 = TransferDataHtml(lstVringCalcsReport[num9], text4, null);
+									pageHtml = TransferDataHtml(lstVringCalcsReport[num9], pageHtml, null);
 								}
 							}
 							if (isPrintPDF)
 							{
-								totalHTML = totalHTML + " " + text4;
+								totalHTML = totalHTML + " " + pageHtml;
 							}
 							else
 							{
-								webBrowserContent.DocumentText = text4;
+								webBrowserContent.DocumentText = pageHtml;
 							}
 						}
 					}
@@ -1811,11 +1811,11 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(LiftingLug))
 				{
-					if (((LiftingLug)child).frmLiftingLugsWin.txtIdentifier.Text == text3)
+					if (((LiftingLug)child).frmLiftingLugsWin.txtIdentifier.Text == sectionTitle)
 					{
 						for (int num10 = 0; num10 < lstLiftingLugCalcsReport.Count; num10++)
 						{
-							if (lstLiftingLugCalcsReport[num10].PartIdentifier == text3)
+							if (lstLiftingLugCalcsReport[num10].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
@@ -1834,11 +1834,11 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(TrunnionASME))
 				{
-					if (((TrunnionASME)child).frmTrunnionLiftLugs.txtIdentifier.Text == text3)
+					if (((TrunnionASME)child).frmTrunnionLiftLugs.txtIdentifier.Text == sectionTitle)
 					{
 						for (int num11 = 0; num11 < lstTrunnionCalcsReport.Count; num11++)
 						{
-							if (lstTrunnionCalcsReport[num11].PartIdentifier == text3)
+							if (lstTrunnionCalcsReport[num11].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
@@ -1857,11 +1857,11 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(EarLiftingLugASME))
 				{
-					if (((EarLiftingLugASME)child).frmEarTypeLiftLugs.txtIdentifier.Text == text3)
+					if (((EarLiftingLugASME)child).frmEarTypeLiftLugs.txtIdentifier.Text == sectionTitle)
 					{
 						for (int num12 = 0; num12 < lstLiftingEarCalcsReport.Count; num12++)
 						{
-							if (lstLiftingEarCalcsReport[num12].PartIdentifier == text3)
+							if (lstLiftingEarCalcsReport[num12].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
@@ -1880,11 +1880,11 @@ namespace SubWindows
 				}
 				if (child.GetType() == typeof(DishedCoverASME))
 				{
-					if (((DishedCoverASME)child).frmDishedHeadWin.txtIdentifier.Text == text3)
+					if (((DishedCoverASME)child).frmDishedHeadWin.txtIdentifier.Text == sectionTitle)
 					{
 						for (int num13 = 0; num13 < lstDishedCoverCalcsReport.Count; num13++)
 						{
-							if (lstDishedCoverCalcsReport[num13].PartIdentifier == text3)
+							if (lstDishedCoverCalcsReport[num13].PartIdentifier == sectionTitle)
 							{
 								// Each dished cover gets its own image file, named by its list
 								// index, so several covers do not overwrite each other's
@@ -1913,13 +1913,13 @@ namespace SubWindows
 				}
 				// This is the last component type checked. Anything that is not a welded cover
 				// with a matching identifier moves on to the next child.
-				if (child.GetType() != typeof(WeldedCoverASME) || !(((WeldedCoverASME)child).frmWeldedCoverWin.txtIdentifier.Text == text3))
+				if (child.GetType() != typeof(WeldedCoverASME) || !(((WeldedCoverASME)child).frmWeldedCoverWin.txtIdentifier.Text == sectionTitle))
 				{
 					continue;
 				}
 				for (int num14 = 0; num14 < lstWeldedCoverCalcsReport.Count; num14++)
 				{
-					if (lstWeldedCoverCalcsReport[num14].PartIdentifier == text3)
+					if (lstWeldedCoverCalcsReport[num14].PartIdentifier == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
