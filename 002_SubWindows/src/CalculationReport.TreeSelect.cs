@@ -60,17 +60,17 @@ namespace SubWindows
 					// which then fails the same conversion.
 					int width = (int)uc1.RenderSize.Width;
 					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
-					int width2 = 400;
-					int num2 = Convert.ToInt16(width2 * ratio);
+					int imageWidth = 400;
+					int imageHeight = Convert.ToInt16(imageWidth * ratio);
 					pageHtml = SubWindows.Properties.Resources.CoverPageNew_CN;
 					// The template refers to a bare Main.gif. It is rewritten to the temp folder
 					// path, so the snapshot saved there is the one the browser loads.
-					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
-					pageHtml = pageHtml.Replace("Main.gif", arg);
+					string coverImagePath = Path.Combine(Path.GetTempPath(), "Main.gif");
+					pageHtml = pageHtml.Replace("Main.gif", coverImagePath);
 					// These replacements depend on the template carrying exactly height="193" and
 					// width="401". If either literal changes, the image keeps its template size.
-					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + num2 + "\"");
-					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + imageHeight + "\"");
+					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + imageWidth + "\"");
 					if (isPrintPDF)
 					{
 						// When printing while the cover itself is selected, the live browser DOM
@@ -170,7 +170,7 @@ namespace SubWindows
 					// at the same position, rows appear in reverse list order. Whitespace text
 					// nodes count as children, so index 5 depends on the template's exact
 					// formatting.
-					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
+					for (int i = 0; i < lstNozzleSummaryData.Count; i++)
 					{
 						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
@@ -178,7 +178,7 @@ namespace SubWindows
 						HtmlNode referenceNode = htmlNode.ChildNodes[5];
 						htmlNode.InsertAfter(newChild, referenceNode);
 						pageHtml = htmlDocument.DocumentNode.OuterHtml;
-						pageHtml = TransferDataHtml(lstNozzleSummaryData[num2], pageHtml, null);
+						pageHtml = TransferDataHtml(lstNozzleSummaryData[i], pageHtml, null);
 					}
 					// This is plain substring replacement over the whole page, so every "No" and
 					// "Yes" inside other words, attributes or markup is rewritten too. For
@@ -314,26 +314,26 @@ namespace SubWindows
 					// local test pressure uses the running maximum head up to that row, not the
 					// overall maximum. For heads of 2, 5 and 3, the rows get testPressure + 2, + 5
 					// and + 5.
-					for (int num2 = 0; num2 < lstHydrostaticTest.Count; num2++)
+					for (int i = 0; i < lstHydrostaticTest.Count; i++)
 					{
 						if (num3 == 0.0)
 						{
-							num3 = lstHydrostaticTest[num2].LSR;
+							num3 = lstHydrostaticTest[i].LSR;
 						}
 						if (num4 == 0.0)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[num2].StaticHead);
+							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						if (lstHydrostaticTest[num2].LSR > num3)
+						if (lstHydrostaticTest[i].LSR > num3)
 						{
-							num3 = lstHydrostaticTest[num2].LSR;
+							num3 = lstHydrostaticTest[i].LSR;
 						}
-						if (Convert.ToDouble(lstHydrostaticTest[num2].StaticHead) > num4)
+						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > num4)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[num2].StaticHead);
+							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						lstHydrostaticTest[num2].localTestPressure = uc1.ud.testPressure + num4;
-						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[num2]);
+						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + num4;
+						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[i]);
 					}
 					string s = "";
 					string s2 = "";
@@ -480,9 +480,9 @@ namespace SubWindows
 					htmlDocument = new HtmlDocument();
 					// AddVacuumTableRows takes the working HTML and returns it with one row added,
 					// so the rows build up through pageHtml.
-					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
+					for (int i = 0; i < lstVacuumSummaryData.Count; i++)
 					{
-						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[width2]);
+						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[i]);
 					}
 					if (isPrintPDF)
 					{
@@ -516,7 +516,7 @@ namespace SubWindows
 				case "接管表":
 					pageHtml = SubWindows.Properties.Resources.Nozzle_Schedule_CN;
 					htmlDocument = new HtmlDocument();
-					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
+					for (int i = 0; i < lstNozzleScheduleData.Count; i++)
 					{
 						htmlDocument.LoadHtml(pageHtml);
 						// The %Mark% cell in this row template has a stray closing A tag, and
@@ -526,7 +526,7 @@ namespace SubWindows
 						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
 						htmlNode2.InsertAfter(newChild2, referenceNode2);
 						pageHtml = htmlDocument.DocumentNode.OuterHtml;
-						pageHtml = TransferDataHtml(lstNozzleScheduleData[width2], pageHtml, null);
+						pageHtml = TransferDataHtml(lstNozzleScheduleData[i], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
@@ -559,7 +559,7 @@ namespace SubWindows
 				{
 					pageHtml = SubWindows.Properties.Resources.Nozzle_Summary;
 					htmlDocument = new HtmlDocument();
-					for (int num2 = 0; num2 < lstNozzleSummaryData.Count; num2++)
+					for (int i = 0; i < lstNozzleSummaryData.Count; i++)
 					{
 						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild = HtmlNode.CreateNode("<tr>\r\n                                        <td align=CENTER bgcolor=#F5F6CE><small>%Mark%</small></td>\r\n                                        <td align=CENTER><small>%OD%</small></td>\r\n                                        <td align=CENTER><small>%tn_len%</small></td>\r\n                                        <td align=CENTER><small>%Reqtn%</small></td>\r\n                                        <td align=CENTER><small>%A1%</small></td>\r\n                                        <td align=CENTER><small>%A2%</small></td>\r\n                                        <td align=CENTER><small>%ShellNormT%</small></td>\r\n                                        <td align=CENTER><small>%ShellDesignT%</small></td>\r\n                                        <td align=CENTER><small>--</small></td>\r\n                                        <td align=CENTER><small>%PadWidth%</small></td>\r\n                                        <td align=CENTER><small>%tpad%</small></td>\r\n                                        <td align=CENTER><small>%Corr%</small></td>\r\n                                        <td align=CENTER><small>%AaAr%</small></td>\r\n                                        </tr>");
@@ -567,7 +567,7 @@ namespace SubWindows
 						HtmlNode referenceNode = htmlNode.ChildNodes[5];
 						htmlNode.InsertAfter(newChild, referenceNode);
 						pageHtml = htmlDocument.DocumentNode.OuterHtml;
-						pageHtml = TransferDataHtml(lstNozzleSummaryData[num2], pageHtml, null);
+						pageHtml = TransferDataHtml(lstNozzleSummaryData[i], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
@@ -592,9 +592,9 @@ namespace SubWindows
 				case "Vacuum Summary":
 					pageHtml = SubWindows.Properties.Resources.Vacuum_Summary;
 					htmlDocument = new HtmlDocument();
-					for (int width2 = 0; width2 < lstVacuumSummaryData.Count; width2++)
+					for (int i = 0; i < lstVacuumSummaryData.Count; i++)
 					{
-						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[width2]);
+						pageHtml = AddVacuumTableRows(pageHtml, htmlDocument, lstVacuumSummaryData[i]);
 					}
 					if (isPrintPDF)
 					{
@@ -685,26 +685,26 @@ namespace SubWindows
 					pageHtml = pageHtml.Replace("%ShopTestPosition%", arg9);
 					double num3 = 0.0;
 					double num4 = 0.0;
-					for (int width2 = 0; width2 < lstHydrostaticTest.Count; width2++)
+					for (int i = 0; i < lstHydrostaticTest.Count; i++)
 					{
 						if (num3 == 0.0)
 						{
-							num3 = lstHydrostaticTest[width2].LSR;
+							num3 = lstHydrostaticTest[i].LSR;
 						}
 						if (num4 == 0.0)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[width2].StaticHead);
+							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						if (lstHydrostaticTest[width2].LSR > num3)
+						if (lstHydrostaticTest[i].LSR > num3)
 						{
-							num3 = lstHydrostaticTest[width2].LSR;
+							num3 = lstHydrostaticTest[i].LSR;
 						}
-						if (Convert.ToDouble(lstHydrostaticTest[width2].StaticHead) > num4)
+						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > num4)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[width2].StaticHead);
+							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						lstHydrostaticTest[width2].localTestPressure = uc1.ud.testPressure + num4;
-						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[width2]);
+						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + num4;
+						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[i]);
 					}
 					string s = "";
 					string s2 = "";
@@ -870,13 +870,13 @@ namespace SubWindows
 				{
 					int width = (int)uc1.RenderSize.Width;
 					double ratio = (int)uc1.RenderSize.Height / (width / 2.0);
-					int width2 = 400;
-					int num2 = Convert.ToInt16(width2 * ratio);
+					int imageWidth = 400;
+					int imageHeight = Convert.ToInt16(imageWidth * ratio);
 					pageHtml = SubWindows.Properties.Resources.CoverPageNew;
-					string arg = Path.Combine(Path.GetTempPath(), "Main.gif");
-					pageHtml = pageHtml.Replace("Main.gif", arg);
-					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + num2 + "\"");
-					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + width2 + "\"");
+					string coverImagePath = Path.Combine(Path.GetTempPath(), "Main.gif");
+					pageHtml = pageHtml.Replace("Main.gif", coverImagePath);
+					pageHtml = pageHtml.Replace("height=\"193\"", "height=\"" + imageHeight + "\"");
+					pageHtml = pageHtml.Replace("width=\"401\"", "width=\"" + imageWidth + "\"");
 					if (isPrintPDF)
 					{
 						if (treeIndex.SelectedNode.Index == 0)
@@ -930,7 +930,7 @@ namespace SubWindows
 				case "Nozzle Schedule":
 					pageHtml = SubWindows.Properties.Resources.Nozzle_Schedule;
 					htmlDocument = new HtmlDocument();
-					for (int width2 = 0; width2 < lstNozzleScheduleData.Count; width2++)
+					for (int i = 0; i < lstNozzleScheduleData.Count; i++)
 					{
 						htmlDocument.LoadHtml(pageHtml);
 						HtmlNode newChild2 = HtmlNode.CreateNode("<tr>\r\n                                        <TD ALIGN=CENTER BGCOLOR=#F5F6CE><SMALL>%Mark%</A></SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Identifier%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Size%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialPart%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%MaterialSpec%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%ImpactTested%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Normalized%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%FineGrain%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Flange%</SMALL></TD>\r\n                                        <TD ALIGN=CENTER><SMALL>%Blind%</SMALL></TD>\r\n                                        </tr>");
@@ -938,7 +938,7 @@ namespace SubWindows
 						HtmlNode referenceNode2 = htmlNode2.ChildNodes[5];
 						htmlNode2.InsertAfter(newChild2, referenceNode2);
 						pageHtml = htmlDocument.DocumentNode.OuterHtml;
-						pageHtml = TransferDataHtml(lstNozzleScheduleData[width2], pageHtml, null);
+						pageHtml = TransferDataHtml(lstNozzleScheduleData[i], pageHtml, null);
 					}
 					if (isPrintPDF)
 					{
