@@ -290,166 +290,166 @@ namespace SubWindows
 					htmlDocument = new HtmlDocument();
 					// The shop and field test selections are compared as their ToString text, "0"
 					// to "3". Any other value leaves the gauge pressure fields empty.
-					string arg = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
-					string arg6 = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
+					string shopTestSelection = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
+					string fieldTestSelection = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
 					string testTemperature_T = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
-					string arg7 = "垂直";
+					string shopTestPosition = "垂直";
 					if (uc1.ud.frmSetDesignModeWinData.rdHorizonal)
 					{
-						arg7 = "水平";
+						shopTestPosition = "水平";
 					}
-					pageHtml = pageHtml.Replace("%UGHydrotest%", arg);
-					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", arg6);
+					pageHtml = pageHtml.Replace("%UGHydrotest%", shopTestSelection);
+					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", fieldTestSelection);
 					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T);
 					pageHtml = pageHtml.Replace("%MAWP%", MAWP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MAP%", MAP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MDMT%", MDMT.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
 					pageHtml = pageHtml.Replace("%MAPlimitedPart%", MAPlimitedPart);
-					pageHtml = pageHtml.Replace("%ShopTestPosition%", arg7);
-					double num3 = 0.0;
-					double num4 = 0.0;
-					// num3 tracks the largest LSR and num4 the largest static head seen so far.
+					pageHtml = pageHtml.Replace("%ShopTestPosition%", shopTestPosition);
+					double maxLSR = 0.0;
+					double maxStaticHead = 0.0;
+					// maxLSR and maxStaticHead track the largest LSR and static head seen so far.
 					// The "== 0" checks seed each value from the first nonzero entry. Each row's
 					// local test pressure uses the running maximum head up to that row, not the
 					// overall maximum. For heads of 2, 5 and 3, the rows get testPressure + 2, + 5
 					// and + 5.
 					for (int i = 0; i < lstHydrostaticTest.Count; i++)
 					{
-						if (num3 == 0.0)
+						if (maxLSR == 0.0)
 						{
-							num3 = lstHydrostaticTest[i].LSR;
+							maxLSR = lstHydrostaticTest[i].LSR;
 						}
-						if (num4 == 0.0)
+						if (maxStaticHead == 0.0)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
+							maxStaticHead = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						if (lstHydrostaticTest[i].LSR > num3)
+						if (lstHydrostaticTest[i].LSR > maxLSR)
 						{
-							num3 = lstHydrostaticTest[i].LSR;
+							maxLSR = lstHydrostaticTest[i].LSR;
 						}
-						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > num4)
+						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > maxStaticHead)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
+							maxStaticHead = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + num4;
+						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + maxStaticHead;
 						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[i]);
 					}
-					string s = "";
-					string s2 = "";
-					string text5 = "";
-					string text7 = "";
-					string text10 = "";
-					string s3 = "";
-					string text12 = "";
-					string s4 = "";
-					string text18 = "";
-					double num8;
+					string shopPressure = "";
+					string shopFormula = "";
+					string shopFormulaValues = "";
+					string shopTestType = "";
+					string fieldTestType = "";
+					string shopPressureBasis = "";
+					string fieldPressureBasis = "";
+					string shopUGParagraph = "";
+					string fieldUGParagraph = "";
+					double gaugePressure;
 					// Shop test pressures by selection. Selection 0 is 1.3 × MAWP × LSR
 					// (UG-99(b)). Selection 1 is 1.3 × MAP minus the largest static head
 					// (UG-99(c)). Selection 2 is 1.1 × MAWP × LSR, and selection 3 is 1.1 × MAP
 					// (both UG-100(b)). For example, MAWP 100 and LSR 1.2 give 156.00. With no
 					// test rows, LSR and head stay at 0, so selection 0 gives 0.00.
-					if (arg == "0")
+					if (shopTestSelection == "0")
 					{
-						num8 = 1.3 * MAWP * num3;
-						s = num8.ToString("F2");
-						s2 = "1.3 &times; MAWP &times; LSR";
-						text5 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text7 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
-						s3 = "MAWP";
-						s4 = "UG-99(b)";
+						gaugePressure = 1.3 * MAWP * maxLSR;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.3 &times; MAWP &times; LSR";
+						shopFormulaValues = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						shopTestType = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						shopPressureBasis = "MAWP";
+						shopUGParagraph = "UG-99(b)";
 					}
-					else if (arg == "1")
+					else if (shopTestSelection == "1")
 					{
-						num8 = 1.3 * MAP - num4;
-						s = num8.ToString("F2");
-						s2 = "1.3 &times; MAP - Ps";
-						text5 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
-						text7 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
-						s3 = "MAP";
-						s4 = "UG-99(c)";
+						gaugePressure = 1.3 * MAP - maxStaticHead;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.3 &times; MAP - Ps";
+						shopFormulaValues = "1.3 &times; " + MAP.ToString("F2") + "- " + maxStaticHead.ToString("F3");
+						shopTestType = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						shopPressureBasis = "MAP";
+						shopUGParagraph = "UG-99(c)";
 					}
-					else if (arg == "2")
+					else if (shopTestSelection == "2")
 					{
-						num8 = 1.1 * MAWP * num3;
-						s = num8.ToString("F2");
-						s2 = "1.1 &times; MAWP &times; LSR";
-						text5 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text7 = uc1.isChineseReport ? "气压" : "Pneumatic";
-						s3 = "MAWP";
-						s4 = "UG-100(b)";
+						gaugePressure = 1.1 * MAWP * maxLSR;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.1 &times; MAWP &times; LSR";
+						shopFormulaValues = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						shopTestType = uc1.isChineseReport ? "气压" : "Pneumatic";
+						shopPressureBasis = "MAWP";
+						shopUGParagraph = "UG-100(b)";
 					}
-					else if (arg == "3")
+					else if (shopTestSelection == "3")
 					{
-						num8 = 1.1 * MAP;
-						s = num8.ToString("F2");
-						s2 = "1.1 &times; MAP";
-						text5 = "1.1 &times; " + MAP.ToString("F2");
-						text7 = uc1.isChineseReport ? "气压" : "Pneumatic";
-						s3 = "MAP";
-						s4 = "UG-100(b)";
+						gaugePressure = 1.1 * MAP;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.1 &times; MAP";
+						shopFormulaValues = "1.1 &times; " + MAP.ToString("F2");
+						shopTestType = uc1.isChineseReport ? "气压" : "Pneumatic";
+						shopPressureBasis = "MAP";
+						shopUGParagraph = "UG-100(b)";
 					}
-					string text11 = "";
-					string text15 = "";
-					string text16 = "";
+					string fieldPressure = "";
+					string fieldFormula = "";
+					string fieldFormulaValues = "";
 					// The field test uses the same four formulas as the shop test, keyed on the
 					// field selection.
-					if (arg6 == "0")
+					if (fieldTestSelection == "0")
 					{
-						num8 = 1.3 * MAWP * num3;
-						text11 = num8.ToString("F2");
-						text15 = "1.3 &times; MAWP &times; LSR";
-						text16 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text10 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
-						text12 = "MAWP";
-						text18 = "UG-99(b)";
+						gaugePressure = 1.3 * MAWP * maxLSR;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.3 &times; MAWP &times; LSR";
+						fieldFormulaValues = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						fieldTestType = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						fieldPressureBasis = "MAWP";
+						fieldUGParagraph = "UG-99(b)";
 					}
-					else if (arg6 == "1")
+					else if (fieldTestSelection == "1")
 					{
-						num8 = 1.3 * MAP - num4;
-						text11 = num8.ToString("F2");
-						text15 = "1.3 &times; MAP - Ps";
-						text16 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
-						text10 = uc1.isChineseReport ? "静液压" : "Hydrostatic";
-						text12 = "MAP";
-						text18 = "UG-99(c)";
+						gaugePressure = 1.3 * MAP - maxStaticHead;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.3 &times; MAP - Ps";
+						fieldFormulaValues = "1.3 &times; " + MAP.ToString("F2") + "- " + maxStaticHead.ToString("F3");
+						fieldTestType = uc1.isChineseReport ? "静液压" : "Hydrostatic";
+						fieldPressureBasis = "MAP";
+						fieldUGParagraph = "UG-99(c)";
 					}
-					else if (arg6 == "2")
+					else if (fieldTestSelection == "2")
 					{
-						num8 = 1.1 * MAWP * num3;
-						text11 = num8.ToString("F2");
-						text15 = "1.1 &times; MAWP &times; LSR";
-						text16 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text10 = uc1.isChineseReport ? "气压" : "Pneumatic";
-						text12 = "MAWP";
-						text18 = "UG-100(b)";
+						gaugePressure = 1.1 * MAWP * maxLSR;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.1 &times; MAWP &times; LSR";
+						fieldFormulaValues = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						fieldTestType = uc1.isChineseReport ? "气压" : "Pneumatic";
+						fieldPressureBasis = "MAWP";
+						fieldUGParagraph = "UG-100(b)";
 					}
-					else if (arg6 == "3")
+					else if (fieldTestSelection == "3")
 					{
-						num8 = 1.1 * MAP;
-						text11 = num8.ToString("F2");
-						text15 = "1.1 &times; MAP";
-						text16 = "1.1 &times; " + MAP.ToString("F2");
-						text10 = uc1.isChineseReport ? "气压" : "Pneumatic";
-						text12 = "MAP";
-						text18 = "UG-100(b)";
+						gaugePressure = 1.1 * MAP;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.1 &times; MAP";
+						fieldFormulaValues = "1.1 &times; " + MAP.ToString("F2");
+						fieldTestType = uc1.isChineseReport ? "气压" : "Pneumatic";
+						fieldPressureBasis = "MAP";
+						fieldUGParagraph = "UG-100(b)";
 					}
 					// The plain placeholders are replaced before their _0 and _1 variants, so the
 					// templates must keep them distinguishable. Here %GaugePressureShop% does not
 					// occur inside %GaugePressureShop_0% because of the closing percent sign.
-					pageHtml = pageHtml.Replace("%GaugePressureShop%", s);
-					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", s2);
-					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", text5);
-					pageHtml = pageHtml.Replace("%GaugePressureField%", text11);
-					pageHtml = pageHtml.Replace("%GaugePressureField_0%", text15);
-					pageHtml = pageHtml.Replace("%GaugePressureField_1%", text16);
-					pageHtml = pageHtml.Replace("%testType%", text7);
-					pageHtml = pageHtml.Replace("%testTypeField%", text10);
-					pageHtml = pageHtml.Replace("%pBase%", s3);
-					pageHtml = pageHtml.Replace("%pBaseField%", text12);
-					pageHtml = pageHtml.Replace("%UGType%", s4);
-					pageHtml = pageHtml.Replace("%UGTypeField%", text18);
+					pageHtml = pageHtml.Replace("%GaugePressureShop%", shopPressure);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", shopFormula);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", shopFormulaValues);
+					pageHtml = pageHtml.Replace("%GaugePressureField%", fieldPressure);
+					pageHtml = pageHtml.Replace("%GaugePressureField_0%", fieldFormula);
+					pageHtml = pageHtml.Replace("%GaugePressureField_1%", fieldFormulaValues);
+					pageHtml = pageHtml.Replace("%testType%", shopTestType);
+					pageHtml = pageHtml.Replace("%testTypeField%", fieldTestType);
+					pageHtml = pageHtml.Replace("%pBase%", shopPressureBasis);
+					pageHtml = pageHtml.Replace("%pBaseField%", fieldPressureBasis);
+					pageHtml = pageHtml.Replace("%UGType%", shopUGParagraph);
+					pageHtml = pageHtml.Replace("%UGTypeField%", fieldUGParagraph);
 					// Horizontal vessels, or designs with the field test unchecked, drop the
 					// vertical field test tables and paragraph. The page is reparsed after every
 					// placeholder has been filled.
@@ -666,153 +666,153 @@ namespace SubWindows
 				{
 					pageHtml = SubWindows.Properties.Resources.Hydrotest;
 					htmlDocument = new HtmlDocument();
-					string arg = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
-					string arg8 = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
+					string shopTestSelection = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
+					string fieldTestSelection = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
 					string testTemperature_T2 = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
-					string arg9 = "Vertical";
+					string shopTestPosition = "Vertical";
 					if (uc1.ud.frmSetDesignModeWinData.rdHorizonal)
 					{
-						arg9 = "Horizontal";
+						shopTestPosition = "Horizontal";
 					}
-					pageHtml = pageHtml.Replace("%UGHydrotest%", arg);
-					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", arg8);
+					pageHtml = pageHtml.Replace("%UGHydrotest%", shopTestSelection);
+					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", fieldTestSelection);
 					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T2);
 					pageHtml = pageHtml.Replace("%MAWP%", MAWP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MAP%", MAP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MDMT%", MDMT.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MAWPlimitedPart%", MAWPlimitedPart);
 					pageHtml = pageHtml.Replace("%MAPlimitedPart%", MAPlimitedPart);
-					pageHtml = pageHtml.Replace("%ShopTestPosition%", arg9);
-					double num3 = 0.0;
-					double num4 = 0.0;
+					pageHtml = pageHtml.Replace("%ShopTestPosition%", shopTestPosition);
+					double maxLSR = 0.0;
+					double maxStaticHead = 0.0;
 					for (int i = 0; i < lstHydrostaticTest.Count; i++)
 					{
-						if (num3 == 0.0)
+						if (maxLSR == 0.0)
 						{
-							num3 = lstHydrostaticTest[i].LSR;
+							maxLSR = lstHydrostaticTest[i].LSR;
 						}
-						if (num4 == 0.0)
+						if (maxStaticHead == 0.0)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
+							maxStaticHead = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						if (lstHydrostaticTest[i].LSR > num3)
+						if (lstHydrostaticTest[i].LSR > maxLSR)
 						{
-							num3 = lstHydrostaticTest[i].LSR;
+							maxLSR = lstHydrostaticTest[i].LSR;
 						}
-						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > num4)
+						if (Convert.ToDouble(lstHydrostaticTest[i].StaticHead) > maxStaticHead)
 						{
-							num4 = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
+							maxStaticHead = Convert.ToDouble(lstHydrostaticTest[i].StaticHead);
 						}
-						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + num4;
+						lstHydrostaticTest[i].localTestPressure = uc1.ud.testPressure + maxStaticHead;
 						pageHtml = AddHydroTableRows(pageHtml, htmlDocument, lstHydrostaticTest[i]);
 					}
-					string s = "";
-					string s2 = "";
-					string text5 = "";
-					string text7 = "";
-					string text10 = "";
-					string s3 = "";
-					string text12 = "";
-					string s4 = "";
-					string text18 = "";
-					double num8;
-					if (arg == "0")
+					string shopPressure = "";
+					string shopFormula = "";
+					string shopFormulaValues = "";
+					string shopTestType = "";
+					string fieldTestType = "";
+					string shopPressureBasis = "";
+					string fieldPressureBasis = "";
+					string shopUGParagraph = "";
+					string fieldUGParagraph = "";
+					double gaugePressure;
+					if (shopTestSelection == "0")
 					{
-						num8 = 1.3 * MAWP * num3;
-						s = num8.ToString("F2");
-						s2 = "1.3 &times; MAWP &times; LSR";
-						text5 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
+						gaugePressure = 1.3 * MAWP * maxLSR;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.3 &times; MAWP &times; LSR";
+						shopFormulaValues = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
 						// The English report hard-codes the English test type names, while the
 						// Chinese branch picks them by uc1.isChineseReport.
-						text7 = "Hydrostatic";
-						s3 = "MAWP";
-						s4 = "UG-99(b)";
+						shopTestType = "Hydrostatic";
+						shopPressureBasis = "MAWP";
+						shopUGParagraph = "UG-99(b)";
 					}
-					else if (arg == "1")
+					else if (shopTestSelection == "1")
 					{
-						num8 = 1.3 * MAP - num4;
-						s = num8.ToString("F2");
-						s2 = "1.3 &times; MAP - Ps";
-						text5 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
-						text7 = "Hydrostatic";
-						s3 = "MAP";
-						s4 = "UG-99(c)";
+						gaugePressure = 1.3 * MAP - maxStaticHead;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.3 &times; MAP - Ps";
+						shopFormulaValues = "1.3 &times; " + MAP.ToString("F2") + "- " + maxStaticHead.ToString("F3");
+						shopTestType = "Hydrostatic";
+						shopPressureBasis = "MAP";
+						shopUGParagraph = "UG-99(c)";
 					}
-					else if (arg == "2")
+					else if (shopTestSelection == "2")
 					{
-						num8 = 1.1 * MAWP * num3;
-						s = num8.ToString("F2");
-						s2 = "1.1 &times; MAWP &times; LSR";
-						text5 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text7 = "Pneumatic";
-						s3 = "MAWP";
-						s4 = "UG-100(b)";
+						gaugePressure = 1.1 * MAWP * maxLSR;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.1 &times; MAWP &times; LSR";
+						shopFormulaValues = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						shopTestType = "Pneumatic";
+						shopPressureBasis = "MAWP";
+						shopUGParagraph = "UG-100(b)";
 					}
-					else if (arg == "3")
+					else if (shopTestSelection == "3")
 					{
-						num8 = 1.1 * MAP;
-						s = num8.ToString("F2");
-						s2 = "1.1 &times; MAP";
-						text5 = "1.1 &times; " + MAP.ToString("F2");
-						text7 = "Pneumatic";
-						s3 = "MAP";
-						s4 = "UG-100(b)";
+						gaugePressure = 1.1 * MAP;
+						shopPressure = gaugePressure.ToString("F2");
+						shopFormula = "1.1 &times; MAP";
+						shopFormulaValues = "1.1 &times; " + MAP.ToString("F2");
+						shopTestType = "Pneumatic";
+						shopPressureBasis = "MAP";
+						shopUGParagraph = "UG-100(b)";
 					}
-					string text11 = "";
-					string text15 = "";
-					string text16 = "";
-					if (arg8 == "0")
+					string fieldPressure = "";
+					string fieldFormula = "";
+					string fieldFormulaValues = "";
+					if (fieldTestSelection == "0")
 					{
-						num8 = 1.3 * MAWP * num3;
-						text11 = num8.ToString("F2");
-						text15 = "1.3 &times; MAWP &times; LSR";
-						text16 = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text10 = "Hydrostatic";
-						text12 = "MAWP";
-						text18 = "UG-99(b)";
+						gaugePressure = 1.3 * MAWP * maxLSR;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.3 &times; MAWP &times; LSR";
+						fieldFormulaValues = "1.3 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						fieldTestType = "Hydrostatic";
+						fieldPressureBasis = "MAWP";
+						fieldUGParagraph = "UG-99(b)";
 					}
-					else if (arg8 == "1")
+					else if (fieldTestSelection == "1")
 					{
-						num8 = 1.3 * MAP - num4;
-						text11 = num8.ToString("F2");
-						text15 = "1.3 &times; MAP - Ps";
-						text16 = "1.3 &times; " + MAP.ToString("F2") + "- " + num4.ToString("F3");
-						text10 = "Hydrostatic";
-						text12 = "MAP";
-						text18 = "UG-99(c)";
+						gaugePressure = 1.3 * MAP - maxStaticHead;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.3 &times; MAP - Ps";
+						fieldFormulaValues = "1.3 &times; " + MAP.ToString("F2") + "- " + maxStaticHead.ToString("F3");
+						fieldTestType = "Hydrostatic";
+						fieldPressureBasis = "MAP";
+						fieldUGParagraph = "UG-99(c)";
 					}
-					else if (arg8 == "2")
+					else if (fieldTestSelection == "2")
 					{
-						num8 = 1.1 * MAWP * num3;
-						text11 = num8.ToString("F2");
-						text15 = "1.1 &times; MAWP &times; LSR";
-						text16 = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + num3.ToString("F3");
-						text10 = "Pneumatic";
-						text12 = "MAWP";
-						text18 = "UG-100(b)";
+						gaugePressure = 1.1 * MAWP * maxLSR;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.1 &times; MAWP &times; LSR";
+						fieldFormulaValues = "1.1 &times; " + MAWP.ToString("F2") + " &times; " + maxLSR.ToString("F3");
+						fieldTestType = "Pneumatic";
+						fieldPressureBasis = "MAWP";
+						fieldUGParagraph = "UG-100(b)";
 					}
-					else if (arg8 == "3")
+					else if (fieldTestSelection == "3")
 					{
-						num8 = 1.1 * MAP;
-						text11 = num8.ToString("F2");
-						text15 = "1.1 &times; MAP";
-						text16 = "1.1 &times; " + MAP.ToString("F2");
-						text10 = "Pneumatic";
-						text12 = "MAP";
-						text18 = "UG-100(b)";
+						gaugePressure = 1.1 * MAP;
+						fieldPressure = gaugePressure.ToString("F2");
+						fieldFormula = "1.1 &times; MAP";
+						fieldFormulaValues = "1.1 &times; " + MAP.ToString("F2");
+						fieldTestType = "Pneumatic";
+						fieldPressureBasis = "MAP";
+						fieldUGParagraph = "UG-100(b)";
 					}
-					pageHtml = pageHtml.Replace("%GaugePressureShop%", s);
-					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", s2);
-					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", text5);
-					pageHtml = pageHtml.Replace("%GaugePressureField%", text11);
-					pageHtml = pageHtml.Replace("%GaugePressureField_0%", text15);
-					pageHtml = pageHtml.Replace("%GaugePressureField_1%", text16);
-					pageHtml = pageHtml.Replace("%testType%", text7);
-					pageHtml = pageHtml.Replace("%testTypeField%", text10);
-					pageHtml = pageHtml.Replace("%pBase%", s3);
-					pageHtml = pageHtml.Replace("%pBaseField%", text12);
-					pageHtml = pageHtml.Replace("%UGType%", s4);
-					pageHtml = pageHtml.Replace("%UGTypeField%", text18);
+					pageHtml = pageHtml.Replace("%GaugePressureShop%", shopPressure);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_0%", shopFormula);
+					pageHtml = pageHtml.Replace("%GaugePressureShop_1%", shopFormulaValues);
+					pageHtml = pageHtml.Replace("%GaugePressureField%", fieldPressure);
+					pageHtml = pageHtml.Replace("%GaugePressureField_0%", fieldFormula);
+					pageHtml = pageHtml.Replace("%GaugePressureField_1%", fieldFormulaValues);
+					pageHtml = pageHtml.Replace("%testType%", shopTestType);
+					pageHtml = pageHtml.Replace("%testTypeField%", fieldTestType);
+					pageHtml = pageHtml.Replace("%pBase%", shopPressureBasis);
+					pageHtml = pageHtml.Replace("%pBaseField%", fieldPressureBasis);
+					pageHtml = pageHtml.Replace("%UGType%", shopUGParagraph);
+					pageHtml = pageHtml.Replace("%UGTypeField%", fieldUGParagraph);
 					if (uc1.ud.isHorVessel || !uc1.ud.frmSetDesignModeWinData.chFieldTestNew)
 					{
 						htmlDocument.LoadHtml(pageHtml);
@@ -844,12 +844,12 @@ namespace SubWindows
 				case "Liquid Level":
 				{
 					pageHtml = SubWindows.Properties.Resources.LL;
-					string text18 = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
-					string text22 = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
+					string dataLocationDatum = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
+					string dataLiquidSpecificGravity = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
 					string currentCode = uc1.ud.currentCode;
 					pageHtml = Units(pageHtml);
-					pageHtml = pageHtml.Replace("%LocationDatum%", text18);
-					pageHtml = pageHtml.Replace("%OperLiqSG%", text22);
+					pageHtml = pageHtml.Replace("%LocationDatum%", dataLocationDatum);
+					pageHtml = pageHtml.Replace("%OperLiqSG%", dataLiquidSpecificGravity);
 					pageHtml = pageHtml.Replace("%ASMEEdition%", currentCode);
 					if (uc1.isChineseReport != uc1.isChineseUI)
 					{
