@@ -668,7 +668,7 @@ namespace SubWindows
 					htmlDocument = new HtmlDocument();
 					string shopTestSelection = uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest.ToString();
 					string fieldTestSelection = uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew.ToString();
-					string testTemperature_T2 = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
+					string testTemperature_T = uc1.ud.frmSetDesignModeWinData.txtTestTemperature_T;
 					string shopTestPosition = "Vertical";
 					if (uc1.ud.frmSetDesignModeWinData.rdHorizonal)
 					{
@@ -676,7 +676,7 @@ namespace SubWindows
 					}
 					pageHtml = pageHtml.Replace("%UGHydrotest%", shopTestSelection);
 					pageHtml = pageHtml.Replace("%UGHydrotestFieldNew%", fieldTestSelection);
-					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T2);
+					pageHtml = pageHtml.Replace("%TestTemperature%", testTemperature_T);
 					pageHtml = pageHtml.Replace("%MAWP%", MAWP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MAP%", MAP.ToString("F2"));
 					pageHtml = pageHtml.Replace("%MDMT%", MDMT.ToString("F2"));
@@ -881,8 +881,8 @@ namespace SubWindows
 					{
 						if (treeIndex.SelectedNode.Index == 0)
 						{
-							HtmlElementCollection elementsByTagName2 = webBrowserContent.Document.GetElementsByTagName("HTML");
-							htmlCover = elementsByTagName2[0].OuterHtml;
+							HtmlElementCollection elementsByTagName = webBrowserContent.Document.GetElementsByTagName("HTML");
+							htmlCover = elementsByTagName[0].OuterHtml;
 						}
 						objPDFCombination = new Common.PDFCombination(htmlCover);
 					}
@@ -893,9 +893,9 @@ namespace SubWindows
 						int index = 0;
 						if (uc1.ud.lstCoverInputs.Count != 0)
 						{
-							foreach (HtmlNode item2 in (IEnumerable<HtmlNode>)htmlDocument.DocumentNode.SelectNodes("//input"))
+							foreach (HtmlNode item in (IEnumerable<HtmlNode>)htmlDocument.DocumentNode.SelectNodes("//input"))
 							{
-								HtmlAttribute htmlAttribute = item2.Attributes["value"];
+								HtmlAttribute htmlAttribute = item.Attributes["value"];
 								if (htmlAttribute != null)
 								{
 									htmlAttribute.Value = uc1.ud.lstCoverInputs[index];
@@ -1402,8 +1402,8 @@ namespace SubWindows
 						}
 						// The image reference is pointed at the temp folder copy written by the
 						// snapshot.
-						string arg3 = Path.Combine(Path.GetTempPath(), "Appendix2Flg.gif");
-						pageHtml = pageHtml.Replace("Appendix2Flg.gif", arg3);
+						string flangeImagePath = Path.Combine(Path.GetTempPath(), "Appendix2Flg.gif");
+						pageHtml = pageHtml.Replace("Appendix2Flg.gif", flangeImagePath);
 						for (int n = 0; n < lstAppendix2FlangeCalcs.Count; n++)
 						{
 							if (lstAppendix2FlangeCalcs[n].PartIdentifier == sectionTitle)
@@ -1473,10 +1473,10 @@ namespace SubWindows
 								{
 									RemoveParagraph(htmlDocument, "BoltFullLoad");
 								}
-								string text9 = SubWindows.Properties.Resources.Appendix2b0_bCalculations;
+								string b0CalculationsHtml = SubWindows.Properties.Resources.Appendix2b0_bCalculations;
 								if (uc1.ud.isChineseReport)
 								{
-									text9 = SubWindows.Properties.Resources.Appendix2b0_bCalculations_CN;
+									b0CalculationsHtml = SubWindows.Properties.Resources.Appendix2b0_bCalculations_CN;
 								}
 								if (!lstAppendix2FlangeCalcs[n].isAluminumAlloy && !lstAppendix2FlangeCalcs[n].isHighAlloy)
 								{
@@ -1492,7 +1492,7 @@ namespace SubWindows
 								{
 									foreach (HtmlNode item in htmlNodeCollection.ToList())
 									{
-										InsertHTMLNodeP(htmlDocument, text9, item.Id);
+										InsertHTMLNodeP(htmlDocument, b0CalculationsHtml, item.Id);
 										item.Remove();
 										htmlDocument = sketchFilter(lstAppendix2FlangeCalcs[n].sketch, htmlDocument);
 										// Only the matching b adjustment paragraph is kept. Any
@@ -1544,29 +1544,29 @@ namespace SubWindows
 						{
 							pageHtml = SubWindows.Properties.Resources.Bolted_Cover;
 						}
-						for (int num5 = 0; num5 < lstBlindCoverReport.Count; num5++)
+						for (int i = 0; i < lstBlindCoverReport.Count; i++)
 						{
-							if (lstBlindCoverReport[num5].PartIdentifier == sectionTitle)
+							if (lstBlindCoverReport[i].PartIdentifier == sectionTitle)
 							{
 								htmlDocument = new HtmlDocument();
 								htmlDocument.LoadHtml(pageHtml);
-								if ((lstBlindCoverReport[num5].ImpactTested == "不是" || lstBlindCoverReport[num5].ImpactTested == "No") && lstBlindCoverReport[num5].stressRatio > 0.35)
+								if ((lstBlindCoverReport[i].ImpactTested == "不是" || lstBlindCoverReport[i].ImpactTested == "No") && lstBlindCoverReport[i].stressRatio > 0.35)
 								{
 									RemoveTable(htmlDocument, "Impact Test");
 									RemoveTable(htmlDocument, "Low Stress Ratio");
 								}
-								else if ((lstBlindCoverReport[num5].ImpactTested == "是" || lstBlindCoverReport[num5].ImpactTested == "Yes") && lstBlindCoverReport[num5].stressRatio > 0.35)
+								else if ((lstBlindCoverReport[i].ImpactTested == "是" || lstBlindCoverReport[i].ImpactTested == "Yes") && lstBlindCoverReport[i].stressRatio > 0.35)
 								{
 									RemoveTable(htmlDocument, "No Impact Test");
 									RemoveTable(htmlDocument, "Low Stress Ratio");
 								}
-								else if (lstBlindCoverReport[num5].stressRatio <= 0.35)
+								else if (lstBlindCoverReport[i].stressRatio <= 0.35)
 								{
 									RemoveTable(htmlDocument, "No Impact Test");
 									RemoveTable(htmlDocument, "Impact Test");
 								}
 								pageHtml = htmlDocument.DocumentNode.OuterHtml;
-								pageHtml = TransferDataHtml(lstBlindCoverReport[num5], pageHtml, null);
+								pageHtml = TransferDataHtml(lstBlindCoverReport[i], pageHtml, null);
 								break;
 							}
 						}
@@ -1601,11 +1601,11 @@ namespace SubWindows
 						// There is no break after a match, so if identifiers repeat, the last
 						// matching calculation fills the page. After the first fill, later fills
 						// find no placeholders left.
-						for (int num6 = 0; num6 < lstAppendix2FlangeCalcs.Count; num6++)
+						for (int i = 0; i < lstAppendix2FlangeCalcs.Count; i++)
 						{
-							if (lstAppendix2FlangeCalcs[num6].PartIdentifier == sectionTitle)
+							if (lstAppendix2FlangeCalcs[i].PartIdentifier == sectionTitle)
 							{
-								pageHtml = TransferDataHtml(lstAppendix2FlangeCalcs[num6], pageHtml, null);
+								pageHtml = TransferDataHtml(lstAppendix2FlangeCalcs[i], pageHtml, null);
 							}
 						}
 						if (uc1.isChineseReport)
@@ -1753,11 +1753,11 @@ namespace SubWindows
 						{
 							pageHtml = SubWindows.Properties.Resources.Circ_Platform;
 						}
-						for (int num7 = 0; num7 < lstPlatformCalcsReport.Count; num7++)
+						for (int i = 0; i < lstPlatformCalcsReport.Count; i++)
 						{
-							if (lstPlatformCalcsReport[num7].PartIdentifier == sectionTitle)
+							if (lstPlatformCalcsReport[i].PartIdentifier == sectionTitle)
 							{
-								pageHtml = TransferDataHtml(lstPlatformCalcsReport[num7], pageHtml, null);
+								pageHtml = TransferDataHtml(lstPlatformCalcsReport[i], pageHtml, null);
 								break;
 							}
 						}
@@ -1778,9 +1778,9 @@ namespace SubWindows
 					// A vacuum ring object holds several rings, and each is titled as the
 					// identifier followed by " (ring #n)", with n starting at 1. There is no
 					// break, so the remaining children are still checked after a match.
-					for (int num8 = 0; num8 < ((VacuumRingASME)child).RingNumber; num8++)
+					for (int ringIndex = 0; ringIndex < ((VacuumRingASME)child).RingNumber; ringIndex++)
 					{
-						if (((VacuumRingASME)child).frmStiffenerRingWin.txtIdentifier.Text + " (ring #" + (num8 + 1) + ")" == sectionTitle)
+						if (((VacuumRingASME)child).frmStiffenerRingWin.txtIdentifier.Text + " (ring #" + (ringIndex + 1) + ")" == sectionTitle)
 						{
 							if (uc1.isChineseReport)
 							{
@@ -1790,11 +1790,11 @@ namespace SubWindows
 							{
 								pageHtml = SubWindows.Properties.Resources.VRings;
 							}
-							for (int num9 = 0; num9 < lstVringCalcsReport.Count; num9++)
+							for (int i = 0; i < lstVringCalcsReport.Count; i++)
 							{
-								if (lstVringCalcsReport[num9].PartIdentifier == sectionTitle)
+								if (lstVringCalcsReport[i].PartIdentifier == sectionTitle)
 								{
-									pageHtml = TransferDataHtml(lstVringCalcsReport[num9], pageHtml, null);
+									pageHtml = TransferDataHtml(lstVringCalcsReport[i], pageHtml, null);
 								}
 							}
 							if (isPrintPDF)
@@ -1813,17 +1813,17 @@ namespace SubWindows
 				{
 					if (((LiftingLug)child).frmLiftingLugsWin.txtIdentifier.Text == sectionTitle)
 					{
-						for (int num10 = 0; num10 < lstLiftingLugCalcsReport.Count; num10++)
+						for (int i = 0; i < lstLiftingLugCalcsReport.Count; i++)
 						{
-							if (lstLiftingLugCalcsReport[num10].PartIdentifier == sectionTitle)
+							if (lstLiftingLugCalcsReport[i].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + lstLiftingLugHTML[num10];
+									totalHTML = totalHTML + " " + lstLiftingLugHTML[i];
 								}
 								else
 								{
-									webBrowserContent.DocumentText = lstLiftingLugHTML[num10];
+									webBrowserContent.DocumentText = lstLiftingLugHTML[i];
 								}
 								break;
 							}
@@ -1836,17 +1836,17 @@ namespace SubWindows
 				{
 					if (((TrunnionASME)child).frmTrunnionLiftLugs.txtIdentifier.Text == sectionTitle)
 					{
-						for (int num11 = 0; num11 < lstTrunnionCalcsReport.Count; num11++)
+						for (int i = 0; i < lstTrunnionCalcsReport.Count; i++)
 						{
-							if (lstTrunnionCalcsReport[num11].PartIdentifier == sectionTitle)
+							if (lstTrunnionCalcsReport[i].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + lstTrunnionHTML[num11];
+									totalHTML = totalHTML + " " + lstTrunnionHTML[i];
 								}
 								else
 								{
-									webBrowserContent.DocumentText = lstTrunnionHTML[num11];
+									webBrowserContent.DocumentText = lstTrunnionHTML[i];
 								}
 								break;
 							}
@@ -1859,17 +1859,17 @@ namespace SubWindows
 				{
 					if (((EarLiftingLugASME)child).frmEarTypeLiftLugs.txtIdentifier.Text == sectionTitle)
 					{
-						for (int num12 = 0; num12 < lstLiftingEarCalcsReport.Count; num12++)
+						for (int i = 0; i < lstLiftingEarCalcsReport.Count; i++)
 						{
-							if (lstLiftingEarCalcsReport[num12].PartIdentifier == sectionTitle)
+							if (lstLiftingEarCalcsReport[i].PartIdentifier == sectionTitle)
 							{
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + lstLiftingEarHTML[num12];
+									totalHTML = totalHTML + " " + lstLiftingEarHTML[i];
 								}
 								else
 								{
-									webBrowserContent.DocumentText = lstLiftingEarHTML[num12];
+									webBrowserContent.DocumentText = lstLiftingEarHTML[i];
 								}
 								break;
 							}
@@ -1882,27 +1882,27 @@ namespace SubWindows
 				{
 					if (((DishedCoverASME)child).frmDishedHeadWin.txtIdentifier.Text == sectionTitle)
 					{
-						for (int num13 = 0; num13 < lstDishedCoverCalcsReport.Count; num13++)
+						for (int i = 0; i < lstDishedCoverCalcsReport.Count; i++)
 						{
-							if (lstDishedCoverCalcsReport[num13].PartIdentifier == sectionTitle)
+							if (lstDishedCoverCalcsReport[i].PartIdentifier == sectionTitle)
 							{
 								// Each dished cover gets its own image file, named by its list
 								// index, so several covers do not overwrite each other's
 								// snapshots.
-								string text6 = "_dishedCover" + num13 + ".gif";
-								SnapshotView snapshotView = new SnapshotView(((DishedCoverASME)child).frmDishedCover2Win.userControl2D1, text6);
-								string arg4 = Path.Combine(Path.GetTempPath(), text6);
+								string dishedCoverImageName = "_dishedCover" + i + ".gif";
+								SnapshotView snapshotView = new SnapshotView(((DishedCoverASME)child).frmDishedCover2Win.userControl2D1, dishedCoverImageName);
+								string dishedCoverImagePath = Path.Combine(Path.GetTempPath(), dishedCoverImageName);
 								// The stored HTML is rewritten in place. After the first visit,
 								// the placeholder file name is gone, so later visits keep the path
 								// set the first time.
-								lstDishedCoverHTML[num13] = lstDishedCoverHTML[num13].Replace("_dishedCover.gif", arg4);
+								lstDishedCoverHTML[i] = lstDishedCoverHTML[i].Replace("_dishedCover.gif", dishedCoverImagePath);
 								if (isPrintPDF)
 								{
-									totalHTML = totalHTML + " " + lstDishedCoverHTML[num13];
+									totalHTML = totalHTML + " " + lstDishedCoverHTML[i];
 								}
 								else
 								{
-									webBrowserContent.DocumentText = lstDishedCoverHTML[num13];
+									webBrowserContent.DocumentText = lstDishedCoverHTML[i];
 								}
 								break;
 							}
@@ -1917,17 +1917,17 @@ namespace SubWindows
 				{
 					continue;
 				}
-				for (int num14 = 0; num14 < lstWeldedCoverCalcsReport.Count; num14++)
+				for (int i = 0; i < lstWeldedCoverCalcsReport.Count; i++)
 				{
-					if (lstWeldedCoverCalcsReport[num14].PartIdentifier == sectionTitle)
+					if (lstWeldedCoverCalcsReport[i].PartIdentifier == sectionTitle)
 					{
 						if (isPrintPDF)
 						{
-							totalHTML = totalHTML + " " + lstWeldedCoverHTML[num14];
+							totalHTML = totalHTML + " " + lstWeldedCoverHTML[i];
 						}
 						else
 						{
-							webBrowserContent.DocumentText = lstWeldedCoverHTML[num14];
+							webBrowserContent.DocumentText = lstWeldedCoverHTML[i];
 						}
 						break;
 					}
