@@ -125,13 +125,13 @@ namespace SubWindows
 					pageHtml = SubWindows.Properties.Resources.LL_CN;
 					string dataLocationDatum = uc1.ud.frmLiquidLevelWinData.txtLiquidLevel;
 					string dataLiquidSpecificGravity = uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity;
-					string currentCode2 = uc1.ud.currentCode;
+					string currentCode = uc1.ud.currentCode;
 					// Units runs before the placeholders are filled, so the values substituted
 					// afterwards are not touched by the unit rewrite.
 					pageHtml = Units(pageHtml);
 					pageHtml = pageHtml.Replace("%LocationDatum%", dataLocationDatum);
 					pageHtml = pageHtml.Replace("%OperLiqSG%", dataLiquidSpecificGravity);
-					pageHtml = pageHtml.Replace("%ASMEEdition%", currentCode2);
+					pageHtml = pageHtml.Replace("%ASMEEdition%", currentCode);
 					// Translation runs only when the report language differs from the UI language,
 					// on the assumption that the template text follows the UI language.
 					if (uc1.isChineseReport != uc1.isChineseUI)
