@@ -39,15 +39,15 @@ namespace SubWindows
             tmpLine.Color = Colors.Black;
             tmpLine.Thickness = 1.0;
 
-            double deltaPhi = 2.0 * Math.PI / (double)Resolution;
+            double deltaPhi = 2.0 * Math.PI / Resolution;
 
             for (int i = 0; i < Resolution; i++)
             {
                 // The negated sine runs the rings clockwise in the XY plane.
-                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (double)(i)), -OutsideRadius * Math.Sin(deltaPhi * (double)(i)), Z1));
-                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (double)(i + 1)), -OutsideRadius * Math.Sin(deltaPhi * (double)(i + 1)), Z1));
-                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (double)(i)), -OutsideRadius * Math.Sin(deltaPhi * (double)(i)), Z2));
-                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (double)(i + 1)), -OutsideRadius * Math.Sin(deltaPhi * (double)(i + 1)), Z2));
+                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * i), -OutsideRadius * Math.Sin(deltaPhi * i), Z1));
+                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (i + 1)), -OutsideRadius * Math.Sin(deltaPhi * (i + 1)), Z1));
+                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * i), -OutsideRadius * Math.Sin(deltaPhi * i), Z2));
+                tmpLine.Points.Add(new Point3D(OutsideRadius * Math.Cos(deltaPhi * (i + 1)), -OutsideRadius * Math.Sin(deltaPhi * (i + 1)), Z2));
             }
 
             return tmpLine;
