@@ -667,8 +667,8 @@ namespace SubWindows
                 // values.
                 if (uc.ud.units == "SI" && (boltTypeSelected != "公制螺栓" && boltTypeSelected != "Metric Bolt"))
                 {
-                    boltSizeSelected = UnitsConverter.mmToInch((double)boltSizeSelected);
-                    boltSizeSelected = Math.Round((double)boltSizeSelected, 3);
+                    boltSizeSelected = UnitsConverter.mmToInch(boltSizeSelected);
+                    boltSizeSelected = Math.Round(boltSizeSelected, 3);
                 }
                 for (int i = 0; i < boltsDataGridView.RowCount; i++)
                 {
