@@ -20,7 +20,7 @@ namespace SubWindows
             string Identifier = "", DesignP = "", DesignT = "", ExternalTe = "";
             string MDMT = "", MAWP = "", MAEP = "", MAP = "";
             string note="", ImpactTested = "";
-            string MDMTExemption="", noteNo_="", MDMTDetails="";
+            string MDMTExemption="", MDMTDetails="";
             string note1 = "", yes = "", no = "";
             // SI values get three decimals and other units none, so 1.5 prints as "1.500" in SI
             // and "2" otherwise. MDMT always uses F0, whatever the units.
