@@ -289,24 +289,24 @@ namespace SubWindows
             ComboboxItem material_item = ((ComboboxItem)frmBoltedCoverWin.cmbMaterial.SelectedItem);
             string[] tempArray = material_item.Text.Split(' ');
 
-            string temp1;
-            string temp2;
-            double temp3;
+            string materialSpec;
+            string materialGrade;
+            double productFormIndex;
 
             // Names starting with "SA/EN" or "SA/AS" contain a space in the spec prefix, so the
             // first two tokens are joined and the grade shifts to the third token. Any name with
             // fewer tokens makes the indexing throw.
             if (tempArray[0] == "SA/EN" || tempArray[0] == "SA/AS")
             {
-                temp1 = tempArray[0] + " " + tempArray[1];
-                temp2 = tempArray[2];
-                temp3 = material_item.ProductFormIndex;
+                materialSpec = tempArray[0] + " " + tempArray[1];
+                materialGrade = tempArray[2];
+                productFormIndex = material_item.ProductFormIndex;
             }
             else
             {
-                temp1 = tempArray[0];
-                temp2 = tempArray[1];
-                temp3 = material_item.ProductFormIndex;
+                materialSpec = tempArray[0];
+                materialGrade = tempArray[1];
+                productFormIndex = material_item.ProductFormIndex;
             }
             // Table IDs are one higher than the combo value. If no row matches, tempRows[0]
             // throws.
@@ -351,7 +351,7 @@ namespace SubWindows
             }
             else
             {
-                UCS66Curve = clsMDMT.curveType(temp1, temp3, temp2, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
+                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
 
                 ReductionMDMT = clsMDMT.MDMTCredits(stressRatio);
                 // Governing thickness is taken as a quarter of the nominal thickness, e.g. tn_len
@@ -429,21 +429,21 @@ namespace SubWindows
             ComboboxItem material_item = ((ComboboxItem)frmBoltedCoverWin.cmbMaterial.SelectedItem);
             string[] tempArray = material_item.Text.Split(' ');
 
-            string temp1;
-            string temp2;
-            double temp3;
+            string materialSpec;
+            string materialGrade;
+            double productFormIndex;
 
             if (tempArray[0] == "SA/EN" || tempArray[0] == "SA/AS")
             {
-                temp1 = tempArray[0] + " " + tempArray[1];
-                temp2 = tempArray[2];
-                temp3 = material_item.ProductFormIndex;
+                materialSpec = tempArray[0] + " " + tempArray[1];
+                materialGrade = tempArray[2];
+                productFormIndex = material_item.ProductFormIndex;
             }
             else
             {
-                temp1 = tempArray[0];
-                temp2 = tempArray[1];
-                temp3 = material_item.ProductFormIndex;
+                materialSpec = tempArray[0];
+                materialGrade = tempArray[1];
+                productFormIndex = material_item.ProductFormIndex;
             }
             int MatID = (int)((ComboboxItem)frmBoltedCoverWin.cmbMaterial.SelectedItem).Value + 1;
             DataRow[] tempRows = uc.materialTable.Select("ID='" + MatID.ToString() + "'");
@@ -481,7 +481,7 @@ namespace SubWindows
             }
             else
             {
-                UCS66Curve = clsMDMT.curveType(temp1, temp3, temp2, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
+                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
 
                 ReductionMDMT = clsMDMT.MDMTCreditsC(stressRatio);
                 tg = tn_len / 4;
