@@ -52,9 +52,9 @@ namespace SubWindows
             {
                 refDatumString = "基准";
             }
-            AddDimsAndTags tmp3 = new AddDimsAndTags();
+            AddDimsAndTags dimsAndTags = new AddDimsAndTags();
 
-            tmp3.CylinderTags(uc, uc.ud.currentShellID, refDatumString,z0);
+            dimsAndTags.CylinderTags(uc, uc.ud.currentShellID, refDatumString,z0);
         }
 
         
