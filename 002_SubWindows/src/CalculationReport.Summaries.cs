@@ -518,7 +518,6 @@ namespace SubWindows
                 var list = new ObjectSortedByLugs(uc1, zOffset);
                 var topZ1List = list.topZ1List;
                 var bottomZ1List = list.bottomZ1List;
-                var wholeZ1List = list.wholeZ1List;
 
                 // The top half runs first, and its frequencies are saved before the bottom run
                 // reuses the same calculator object.
