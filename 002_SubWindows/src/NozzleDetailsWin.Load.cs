@@ -653,7 +653,7 @@ namespace SubWindows
                     if (!uc2.hitTested && RefToNozzleTypesWin.RefToNozzleDetailsWin == null || RefToNozzleTypesWin.isPadFlangeChanged)
                     {
                         txtType11PadFlgOD_L.Text = RefToNozzleTypesWin.txtPipeOD_L.Text;
-                        numType11DwnBoltNo.Value = (decimal)studPadBoltNumber;
+                        numType11DwnBoltNo.Value = studPadBoltNumber;
 
                         txtType11LowerFillet_L.Text = shellThk.ToString(txtDataFmt);
 
@@ -700,7 +700,7 @@ namespace SubWindows
                     if (!uc2.hitTested && RefToNozzleTypesWin.RefToNozzleDetailsWin == null || RefToNozzleTypesWin.isPadFlangeChanged)
                     {
                         txtType12PadFlgOD_L.Text = RefToNozzleTypesWin.txtPipeOD_L.Text;
-                        numType12DwnBoltNo.Value = (decimal)studPadBoltNumber;
+                        numType12DwnBoltNo.Value = studPadBoltNumber;
 
                         txtType12LowerGrooveWeld_L.Text = shellThk.ToString(txtDataFmt);
 

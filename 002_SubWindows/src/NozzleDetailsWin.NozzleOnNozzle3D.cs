@@ -113,7 +113,7 @@ namespace SubWindows
             #region If its on ellipsoidal head
             if (objFindPart2Tag.ellipsoidalHeadFound != null)
             {
-                Ellipsoid objElipsoidal = (Ellipsoid)objFindPart2Tag.ellipsoidalHeadFound;
+                Ellipsoid objElipsoidal = objFindPart2Tag.ellipsoidalHeadFound;
                 if (objFindPart2Tag.ellipsoidalHeadFound.frmEllipsoidalHeadDimensions.isBootHead)
                 {
                     nozzleFlange.IsOnFirstHead = true;
@@ -151,7 +151,7 @@ namespace SubWindows
             #region If its a 215 blind
             else if (objFindPart2Tag.appenix2BlindFound != null)
             {
-                Appendix2FlangeASME objAppendix2 = (Appendix2FlangeASME)objFindPart2Tag.appenix2BlindFound;
+                Appendix2FlangeASME objAppendix2 = objFindPart2Tag.appenix2BlindFound;
                 NozzleOnBlindHead(objAppendix2, nozzleFlange, nozzleOrianType, barrelOD);
             }
             #endregion
@@ -159,7 +159,7 @@ namespace SubWindows
             #region If its on FDHead
             else if (objFindPart2Tag.FDHeadFound != null)
             {
-                FlangeDishedHeadASME objFBH = (FlangeDishedHeadASME)objFindPart2Tag.FDHeadFound;
+                FlangeDishedHeadASME objFBH = objFindPart2Tag.FDHeadFound;
                 if (objFindPart2Tag.FDHeadFound.frmFDHeadDimWin.isBootHead)
                 {
                     nozzleFlange.IsOnFirstHead = true;

@@ -716,13 +716,13 @@ namespace SubWindows
             // elementHost.Width is an int in Forms pixels, while the WPF Width is a double in
             // device-independent units. The cast only makes the types agree; at 96 DPI, 400 pixels
             // becomes 400.0 units.
-            this.userControl2D1.stackPanel.Width = (double)this.elementHost.Width;
-            this.userControl2D1.stackPanel.Height = (double)this.elementHost.Height;
+            this.userControl2D1.stackPanel.Width = this.elementHost.Width;
+            this.userControl2D1.stackPanel.Height = this.elementHost.Height;
             // The plot canvas gets the same size as its stack panel, so drawing coordinates line
             // up with the visible host area when the window opens. The sizes are taken once here,
             // so later resizing of the host is not carried over by this constructor.
-            this.userControl2D1.plotCanvas.Width = (double)this.elementHost.Width;
-            this.userControl2D1.plotCanvas.Height = (double)this.elementHost.Height;
+            this.userControl2D1.plotCanvas.Width = this.elementHost.Width;
+            this.userControl2D1.plotCanvas.Height = this.elementHost.Height;
         }
 
         /// <summary>
