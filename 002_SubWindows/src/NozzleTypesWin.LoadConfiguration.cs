@@ -119,13 +119,13 @@ namespace SubWindows
                 // type. Only the flange or blind flange end changes which picture is shown.
                 if (nozzleWithFlg && selectedFlangeType == "HB")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNFlg;
                 }
                 else
                 {
                     if (nozzleWithBflg && selectedFlangeType == "HB")
                     {
-                        frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNBFlg;
+                        frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNBFlg;
                     }
                     else
                     {
@@ -133,49 +133,49 @@ namespace SubWindows
                         // slash included, or the plain picture from above stays.
                         if (nozzleWithFlg && selectedFlangeType == "FVC 'F'/FCI 'E'")
                         {
-                            frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNFlg;
+                            frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNFlg;
                         }
                         else
                         {
                             if (nozzleWithBflg && selectedFlangeType == "FVC 'F'/FCI 'E'")
                             {
-                                frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNBFlg;
+                                frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNBFlg;
                             }
                             else
                             {
                                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F1'/FCI 'I1'")
                                 {
-                                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNFlg;
+                                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNFlg;
                                 }
                                 else
                                 {
                                     if (nozzleWithBflg && selectedFlangeType == "FVC 'F1'/FCI 'I1'")
                                     {
-                                        frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNBFlg;
+                                        frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNBFlg;
                                     }
                                     else
                                     {
                                         if (nozzleWithFlg && selectedFlangeType == "FVC 'F2'/FCI 'I2'")
                                         {
-                                            frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNFlg;
+                                            frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNFlg;
                                         }
                                         else
                                         {
                                             if (nozzleWithBflg && selectedFlangeType == "FVC 'F2'/FCI 'I2'")
                                             {
-                                                frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNBFlg;
+                                                frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNBFlg;
                                             }
                                             else
                                             {
                                                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F3'/FCI 'I3'")
                                                 {
-                                                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNFlg;
+                                                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNFlg;
                                                 }
                                                 else
                                                 {
                                                     if (nozzleWithBflg && selectedFlangeType == "FVC 'F3'/FCI 'I3'")
                                                     {
-                                                        frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType9LNBFlg;
+                                                        frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType9LNBFlg;
                                                     }
                                                     else
                                                     {
@@ -212,52 +212,52 @@ namespace SubWindows
             {
                 if (nozzleWithFlg && selectedFlangeType == "HB")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNFlg;
                     return;
                 }
                 if (nozzleWithBflg && selectedFlangeType == "HB")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNBFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNBFlg;
                     return;
                 }
                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F'/FCI 'E'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNFlg;
                     return;
                 }
                 if (nozzleWithBflg && selectedFlangeType == "FVC 'F'/FCI 'E'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNBFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNBFlg;
                     return;
                 }
                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F1'/FCI 'I1'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNFlg;
                     return;
                 }
                 if (nozzleWithBflg && selectedFlangeType == "FVC 'F1'/FCI 'I1'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNBFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNBFlg;
                     return;
                 }
                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F2'/FCI 'I2'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNFlg;
                     return;
                 }
                 if (nozzleWithBflg && selectedFlangeType == "FVC 'F2'/FCI 'I2'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNBFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNBFlg;
                     return;
                 }
                 if (nozzleWithFlg && selectedFlangeType == "FVC 'F3'/FCI 'I3'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNFlg;
                     return;
                 }
                 if (nozzleWithBflg && selectedFlangeType == "FVC 'F3'/FCI 'I3'")
                 {
-                    frmNozzleTypePic.bxNozzlePic.Image = (Image)Resources.NozzleType10LNBFlg;
+                    frmNozzleTypePic.bxNozzlePic.Image = Resources.NozzleType10LNBFlg;
                     return;
                 }
                 if (nozzleWithFlg && selectedFlangeType == "Custom Integral Forging")

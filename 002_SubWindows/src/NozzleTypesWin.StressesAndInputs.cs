@@ -85,10 +85,10 @@ namespace SubWindows
 		/// </summary>
 		private void GetPadAllowableStress()
 		{
-			MaterialProperties objMatProp = new MaterialProperties(uc1.ud.designTemperature.ToString(), (int)this.selectedPadItemValue, uc1.materialTable, uc1);
+			MaterialProperties objMatProp = new MaterialProperties(uc1.ud.designTemperature.ToString(), this.selectedPadItemValue, uc1.materialTable, uc1);
 			this.Sp = objMatProp.allowableStress;
 
-			objMatProp = new MaterialProperties("70", (int)this.selectedPadItemValue, uc1.materialTable, uc1);
+			objMatProp = new MaterialProperties("70", this.selectedPadItemValue, uc1.materialTable, uc1);
 			this.Spambt = objMatProp.allowableStress;
 		}
 
