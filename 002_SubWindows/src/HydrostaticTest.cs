@@ -79,7 +79,7 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0)
                 {
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAWP * LSR + StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
                 {
@@ -90,7 +90,7 @@ namespace SubWindows
                     PressureFactor = "1.3";
                     // For MAP-based option 1 the static head is subtracted rather than added. For
                     // example, MAP 1.2 and head 0.05 give 1.51.
-                    localTestPressure = 1.3 * MAP - Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAP - StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 2)
                 {
@@ -109,13 +109,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 0)
                 {
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAWP * LSR + StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 1)
                 {
                     LSR = 1;
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAP - Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAP - StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 2)
                 {
@@ -163,13 +163,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0)
                 {
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAWP * LSR + StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
                 {
                     LSR = 1;
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAP - Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAP - StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 2)
                 {
@@ -185,13 +185,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 0)
                 {
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAWP * LSR + StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 1)
                 {
                     LSR = 1;
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAP - Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAP - StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 2)
                 {
@@ -226,13 +226,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0)
                 {
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAWP * LSR + StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
                 {
                     LSR = 1;
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAP - Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAP - StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 2)
                 {
@@ -248,13 +248,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 0)
                 {
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAWP * LSR + StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 1)
                 {
                     LSR = 1;
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAP - Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAP - StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 2)
                 {
@@ -356,13 +356,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 0)
                 {
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAWP * LSR + StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 1)
                 {
                     LSR = 1;
                     PressureFactor = "1.3";
-                    localTestPressure = 1.3 * MAP - Convert.ToDouble(StaticHead);
+                    localTestPressure = 1.3 * MAP - StaticHead;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbShopPneuHydrotest == 2)
                 {
@@ -378,13 +378,13 @@ namespace SubWindows
                 if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 0)
                 {
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAWP * LSR + Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAWP * LSR + StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 1)
                 {
                     LSR = 1;
                     PressureFactorVert = "1.3";
-                    localTestPressureVert = 1.3 * MAP - Convert.ToDouble(StaticHeadVert);
+                    localTestPressureVert = 1.3 * MAP - StaticHeadVert;
                 }
                 else if (uc1.ud.frmSetDesignModeWinData.cmbFieldHydrotestNew == 2)
                 {
