@@ -68,7 +68,6 @@ namespace SubWindows
                 double knuckleRadius = info.transitionFound.KnuckleRadius;
                 double flareRadius = info.transitionFound.FlareRadius;
                 double flareThick = info.transitionFound.FlareThickness;
-                double knuckleThick = info.transitionFound.KnuckleThickness;
                 ts = info.transitionFound.ConeThickness;
                 double overAllLength = info.transitionFound.OverAllLength;
 

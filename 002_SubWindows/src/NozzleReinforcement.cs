@@ -3761,7 +3761,6 @@ namespace SubWindows
                     double _BC = _objFlatHeadWin.BC;
                     double _hG = _objFlatHeadWin.hG;
                     double _W = _objFlatHeadWin.W;
-                    double _Wset = _objFlatHeadWin.Wset;
                     double _ID = Convert.ToDouble(_BoltedCover.txtInnerCor_L.Text);
                     double _OD = Convert.ToDouble(_BoltedCover.txtOuterCor_L.Text);
                     double _Sv = _objFlatHeadWin.allowableStress;

@@ -414,8 +414,6 @@ namespace SubWindows
 					{
 						Appendix2FlangeASME appendxFlg = objFindPart2Tag.appenix2BlindFound;
 
-						double flangeThickness = appendxFlg.FlgLength;
-
 						// On a flat blind head, the offset must cover the flat head thickness plus
 						// the minimum projection.
 						double pipeOffset = appendxFlg.FlatHeadThickness + minimumNozzleProjection;
