@@ -202,8 +202,6 @@ namespace SubWindows
                 }
             }
 
-            num += 2 * (N + 1);
-
             // The mesh is complete here. Freezing stops any later edits to it.
             mesh.Freeze();
 
