@@ -21,9 +21,7 @@ namespace SubWindows
         /// </summary>
         protected override void OnUpdateModel()
         {
-            var cover = new Model3DGroup();
-
-            cover = new DishedCover { FlgOD = FlgOD, FlgID = FlgID, BDC = BDC, GasketOD = GasketOD, GasketID = GasketID, FlgThk = FlgThk, LeverArm = LeverArm, HeadDepth = HeadDepth, CrownRadius = CrownRadius, HeadThk = HeadThk, NumberOfBolts = NumberOfBolts, BoltDiameter = BoltDiameter, BackRingThk = BackRingThk, Material = Material, IsBasedArm =IsBasedArm, IsTypeD= IsTypeD , IsTypeC= IsTypeC , IsTypeB= IsTypeB, IsOnTop = IsOnTop, OffsetZ = OffsetZ }.Mesh3D;
+            var cover = new DishedCover { FlgOD = FlgOD, FlgID = FlgID, BDC = BDC, GasketOD = GasketOD, GasketID = GasketID, FlgThk = FlgThk, LeverArm = LeverArm, HeadDepth = HeadDepth, CrownRadius = CrownRadius, HeadThk = HeadThk, NumberOfBolts = NumberOfBolts, BoltDiameter = BoltDiameter, BackRingThk = BackRingThk, Material = Material, IsBasedArm =IsBasedArm, IsTypeD= IsTypeD , IsTypeC= IsTypeC , IsTypeB= IsTypeB, IsOnTop = IsOnTop, OffsetZ = OffsetZ }.Mesh3D;
 
             Model = cover;
         }
