@@ -424,8 +424,7 @@ namespace SubWindows
                 nozzleFlange.ParFlgLength = parFlgLength;
                 nozzleFlange.ParNozzleID = parNozzleID;
 
-                double temp = Convert.ToDouble(RefToNozzleTypesWin.txtAngle.Text);
-                nozzleFlange.NozzleAroundNozzleAngle = temp;
+                nozzleFlange.NozzleAroundNozzleAngle = Convert.ToDouble(RefToNozzleTypesWin.txtAngle.Text);
                 nozzleFlange.IsNozzleOnNozzle = IsNozzleOnNozzle;
             }
 
@@ -465,8 +464,7 @@ namespace SubWindows
                 nozzleFlange.ParFlgLength = parFlgLength;
                 nozzleFlange.ParNozzleID = parNozzleID;
 
-                double temp = Convert.ToDouble(RefToNozzleTypesWin.txtAngle.Text);
-                nozzleFlange.NozzleAroundNozzleAngle = temp;
+                nozzleFlange.NozzleAroundNozzleAngle = Convert.ToDouble(RefToNozzleTypesWin.txtAngle.Text);
                 nozzleFlange.IsNozzleOnNozzle = IsNozzleOnNozzle;
             }
             #endregion
