@@ -312,7 +312,7 @@ namespace SubWindows
             string alloyType = foundRows[0]["Type/Grade"].ToString();
             string materialP_No = foundRows[0]["P-No"].ToString();
             string materialGroup_No = foundRows[0]["Group No"].ToString();
-            string str5 = foundRows[0]["Class/Cond/Temper"].ToString();
+            string materialClass = foundRows[0]["Class/Cond/Temper"].ToString();
             RatedMDMT rated = new RatedMDMT();
             UCS66Curve = rated.curveType(materialSpec,
                 productFormIndex,
@@ -320,7 +320,7 @@ namespace SubWindows
                 item.frmEllipsoidal.chMaterialNorm.Checked,
                 item.frmEllipsoidal.chMaterialNorm.Checked,
                 item.frmEllipsoidal.chProduceFine.Checked,
-                str5);
+                materialClass);
             // The vessel MAWP passed in is raised by this head's static pressure before the stress
             // ratio is taken. The adjusted value is also what is stored on the instance.
             vesselMAWP += PsOPR;
