@@ -85,8 +85,8 @@ namespace SubWindows
                     // that bound the straight cone.
                     double zk = z1 + knuckleRadius * Math.Sin(beta);
                     double zf = z - (flareRadius + flareThickness) * Math.Sin(beta);
-                    double abc = nozzleOffsetDatum - zk - barrelOD / 2;
-                    double dinterpolated = (diameterat1s - diameterat2s) / (zf - zk) * (zf - zk - abc);
+                    double barrelEdgeFromZk = nozzleOffsetDatum - zk - barrelOD / 2;
+                    double dinterpolated = (diameterat1s - diameterat2s) / (zf - zk) * (zf - zk - barrelEdgeFromZk);
                     double midD = 0.5 * diameterat2s + dinterpolated / 2;
                     double toeD = midD + coneThickness * Math.Cos(beta);
 
@@ -327,12 +327,12 @@ namespace SubWindows
                     double offsetNos2 = Convert.ToDouble(RefToNozzleTypesWin.txtOffsetL_L.Text);
                     // Index 2 measures offsetNos2 back from the Z2 end and index 3 forward from
                     // the Z1 end; both are then taken relative to zk and shifted by half the
-                    // barrel so abc reaches the barrel edge.
-                    double abc = ((RefToNozzleTypesWin.cmbDimesionDatum.SelectedIndex == 2) ?  z - offsetNos2 : z1 + offsetNos2)  - zk - barrelOD / 2;
+                    // barrel so barrelEdgeFromZk reaches the barrel edge.
+                    double barrelEdgeFromZk = ((RefToNozzleTypesWin.cmbDimesionDatum.SelectedIndex == 2) ?  z - offsetNos2 : z1 + offsetNos2)  - zk - barrelOD / 2;
                     // Linear interpolation of diameter along the straight cone between zk and zf;
-                    // abc = 0 gives the full difference at the knuckle end, and abc = zf - zk
-                    // gives zero at the flare end. zf equal to zk divides by zero.
-                    double dinterpolated = (diameterat1s - diameterat2s) / (zf - zk) * (zf - zk - abc);
+                    // barrelEdgeFromZk = 0 gives the full difference at the knuckle end, and
+                    // barrelEdgeFromZk = zf - zk gives zero at the flare end. zf equal to zk divides by zero.
+                    double dinterpolated = (diameterat1s - diameterat2s) / (zf - zk) * (zf - zk - barrelEdgeFromZk);
                     double midD = 0.5 * diameterat2s + dinterpolated / 2;
                     double toeD = midD + coneThickness * Math.Cos(beta);
 
