@@ -45,8 +45,8 @@ namespace SubWindows
             Material Mat;
             for (int i = 0; i <= n; i++)
             {
-                y = (double)r * Math.Sin(i * arcSpan);
-                x = (double)r * Math.Cos(i * arcSpan) + x0_rad;
+                y = r * Math.Sin(i * arcSpan);
+                x = r * Math.Cos(i * arcSpan) + x0_rad;
                 var temp = Math.Pow(c * (Math.Sin(theta_rad)), 2) + Math.Pow((a * Math.Cos(theta_rad)), 2);
                 var temp1 = (x * Math.Pow(c, 2) - x * Math.Pow(a, 2)) * Math.Sin(2 * theta_rad);
                 var temp2 = Math.Pow((c * x * Math.Cos(theta_rad)), 2) + Math.Pow((c * r * Math.Sin(i * arcSpan)), 2) - Math.Pow((a * c), 2) + Math.Pow((a * x * Math.Sin(theta_rad)), 2);
@@ -60,8 +60,8 @@ namespace SubWindows
                 z1 = z * Math.Cos(theta_rad) - x * Math.Sin(theta_rad);
                 pts[0, i].X = x1; pts[0, i].Y = y1; pts[0, i].Z = z1;//開孔--內
 
-                y = (double)r * Math.Sin(i * arcSpan);
-                x = (double)r * Math.Cos(i * arcSpan) + x0_rad;
+                y = r * Math.Sin(i * arcSpan);
+                x = r * Math.Cos(i * arcSpan) + x0_rad;
                 // The outer surface is taken as an ellipsoid with semi-axes a + t and c + t, which
                 // only approximates a constant thickness.
                 temp = Math.Pow((c+t) * (Math.Sin(theta_rad)), 2) + Math.Pow((a+t) * Math.Cos(theta_rad), 2);
@@ -73,8 +73,8 @@ namespace SubWindows
                 z1 = z * Math.Cos(theta_rad) - x * Math.Sin(theta_rad);
                 pts[2, i].X = x1; pts[2, i].Y = y1; pts[2, i].Z = z1;//開孔--外
                 
-                y = (double)(r+w) * Math.Sin(i * arcSpan);
-                x = (double)(r+w) * Math.Cos(i * arcSpan) + x0_rad;
+                y = (r+w) * Math.Sin(i * arcSpan);
+                x = (r+w) * Math.Cos(i * arcSpan) + x0_rad;
                 temp = Math.Pow(c * (Math.Sin(theta_rad)), 2) + Math.Pow((a * Math.Cos(theta_rad)), 2);
                 temp1 = (x * Math.Pow(c, 2) - x * Math.Pow(a, 2)) * Math.Sin(2 * theta_rad);
                 temp2 = Math.Pow((c * x * Math.Cos(theta_rad)), 2) + Math.Pow((c * (r+w) * Math.Sin(i * arcSpan)), 2) - Math.Pow((a * c), 2) + Math.Pow((a * x * Math.Sin(theta_rad)), 2);
@@ -84,8 +84,8 @@ namespace SubWindows
                 z1 = z * Math.Cos(theta_rad) - x * Math.Sin(theta_rad);
                 pts[1, i].X = x1; pts[1, i].Y = y1; pts[1, i].Z = z1;//補強板內--內
 
-                y = (double)(r+w) * Math.Sin(i * arcSpan);
-                x = (double)(r+w) * Math.Cos(i * arcSpan) + x0_rad;
+                y = (r+w) * Math.Sin(i * arcSpan);
+                x = (r+w) * Math.Cos(i * arcSpan) + x0_rad;
                 temp = Math.Pow((c + t) * (Math.Sin(theta_rad)), 2) + Math.Pow((a + t) * Math.Cos(theta_rad), 2);
                 temp1 = (x * Math.Pow(c+t, 2) - x * Math.Pow(a+t, 2)) * Math.Sin(2 * theta_rad);
                 temp2 = Math.Pow((c+t) * x * Math.Cos(theta_rad), 2) + Math.Pow((c+t) * (r+w) * Math.Sin(i * arcSpan), 2) - Math.Pow((a + t) * (c + t), 2) + Math.Pow((a+t) * x * Math.Sin(theta_rad), 2);
