@@ -507,7 +507,7 @@ namespace SubWindows
             F = Convert.ToDouble(item.frmSaddleDesign2Win.txtBaseWidth_L.Text);
             X = Convert.ToDouble(item.frmSaddleDesign2Win.txtBaseExtends_L.Text);
             tb = Convert.ToDouble(item.frmSaddleDesign2Win.txtBaseThk_L.Text);
-            n = (Double)(Double)item.frmSaddleDesign2Win.numRibsNumber.Value;
+            n = (Double)item.frmSaddleDesign2Win.numRibsNumber.Value;
             tw = Convert.ToDouble(item.frmSaddleDesign2Win.txtRibThk_L.Text);
             b = Convert.ToDouble(item.frmSaddleDesignWin.txtSaddleWidth_L.Text);
             if (item.frmSaddleDesignWin.chHasWearPlt.Checked)
@@ -570,7 +570,7 @@ namespace SubWindows
 
             Sbs = Convert.ToDouble(item.frmSaddleDesign2Win.txtBoltAllowableShearStress_P.Text);
             BoltCA = Convert.ToDouble(item.frmSaddleDesign2Win.txtBoltCA_L.Text);
-            nAnchorBolt = (Double)(Double)item.frmSaddleDesign2Win.numBoltsNumber.Value;
+            nAnchorBolt = (Double)item.frmSaddleDesign2Win.numBoltsNumber.Value;
             Ab = item.frmSaddleDesign2Win.boltRootArea;
             fc = Convert.ToDouble(item.frmSaddleDesign2Win.txtCoeFrication.Text);
 
