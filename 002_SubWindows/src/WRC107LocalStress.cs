@@ -66,7 +66,7 @@ namespace SubWindows
             if (!chUserDefinedSIF.Checked && RefToNozzleTypesWin != null && RefToNozzleDetailsWin != null && uc != null)
             {
                 NozzleStress nozzleStress = new NozzleStress(RefToNozzleTypesWin, RefToNozzleDetailsWin, uc.ud.MAWP, uc);
-                txtNozzleSIF.Text = ((double)nozzleStress.SIF).ToString("F3");
+                txtNozzleSIF.Text = nozzleStress.SIF.ToString("F3");
             }
             txtNozzleSIF.Enabled = chUserDefinedSIF.Checked;
 
