@@ -273,16 +273,16 @@ namespace SubWindows
                 }
                 else if (testedNozzle.frmNozzleTypesWin.cmbDimesionDatum.SelectedIndex == 2)
                 {
-                    string mi1 = testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString();
-                    FindPart2Tag findPart = new FindPart2Tag(uc.SolidModels, mi1);
+                    string attachedTo = testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString();
+                    FindPart2Tag findPart = new FindPart2Tag(uc.SolidModels, attachedTo);
                     // The cylinder is looked up from the nozzle's attached-to entry. It must be
                     // found, or cylinderFound is dereferenced as null.
                     testedNozzle.frmNozzleTypesWin.txtOffsetL_L.Text = (findPart.cylinderFound.Z2 - Math.Round(pointHit.Z, 2)).ToString(this.dataFmt);
                 }
                 else if (testedNozzle.frmNozzleTypesWin.cmbDimesionDatum.SelectedIndex == 3)
                 {
-                    string mi2 = testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString();
-                    FindPart2Tag findPart = new FindPart2Tag(uc.SolidModels, mi2);
+                    string attachedTo = testedNozzle.frmNozzleTypesWin.cmbComponentAttachedTo.SelectedItem.ToString();
+                    FindPart2Tag findPart = new FindPart2Tag(uc.SolidModels, attachedTo);
                     testedNozzle.frmNozzleTypesWin.txtOffsetL_L.Text = (-findPart.cylinderFound.Z1 + Math.Round(pointHit.Z, 2)).ToString(this.dataFmt);
                 }
 
