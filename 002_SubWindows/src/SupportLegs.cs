@@ -191,7 +191,7 @@ namespace SubWindows
             IList<double> keil = new List<double>();
             MeshBuilder builder = new MeshBuilder();
             GeometryModel3D geometryModel3D = new GeometryModel3D();
-            double nn1 = 0.02;
+            double offset = 0.02;
             profile.Add(new System.Windows.Point(0, 0));
             profile.Add(new System.Windows.Point(0, BoltHoleDiameter / 2));
             // The profile is a rectangle with its first coordinate along the revolve axis and its
@@ -199,8 +199,8 @@ namespace SubWindows
             // The extra length is split evenly by the shift on the origin, so both hole faces sit
             // outside the plate faces. For example, BasePltThk 20 gives a length of 20.4, spanning
             // from OffsetZ + 20.2 down to OffsetZ - 0.2.
-            profile.Add(new System.Windows.Point(ringThk + ringThk * nn1, BoltHoleDiameter / 2));
-            profile.Add(new System.Windows.Point(ringThk + ringThk * nn1, 0));
+            profile.Add(new System.Windows.Point(ringThk + ringThk * offset, BoltHoleDiameter / 2));
+            profile.Add(new System.Windows.Point(ringThk + ringThk * offset, 0));
 
             keil.Add(1);
             keil.Add(2);
@@ -219,7 +219,7 @@ namespace SubWindows
             // The revolve runs downward along -Z from the raised origin, using 60 segments around
             // the axis. The values in keil are passed as the texture coordinates along the
             // profile.
-            builder.AddRevolvedGeometry(profile, keil, new Point3D(x1, y1, ringHoleZLocation + (ringThk * nn1) / 2), new Vector3D(0, 0, -1), 60);
+            builder.AddRevolvedGeometry(profile, keil, new Point3D(x1, y1, ringHoleZLocation + (ringThk * offset) / 2), new Vector3D(0, 0, -1), 60);
 
             geometryModel3D.Geometry = builder.ToMesh();
 
