@@ -63,13 +63,13 @@ namespace SubWindows
             double saddleToDatum, double saddleOrientation, bool isCenterWeb,Material material)
         {
             Model3DGroup group = new Model3DGroup();
-            int ttt1 = 18;
-            int ttt2 = 24;
+            int webSegments = 18;
+            int wearPlateSegments = 24;
             contactAngle = contactAngle / 180 * Math.PI;
-            // ttt1 segments for the web and ribs, ttt2 for the wider wear-plate arc. Both are used
+            // webSegments for the web and ribs, wearPlateSegments for the wider wear-plate arc. Both are used
             // in index arithmetic below, so changing one means keeping the loops that match it in
             // step.
-            double Stepping_angle = contactAngle / ttt1;
+            double Stepping_angle = contactAngle / webSegments;
             double d2withWear = shellOD + 2 * wearPlateThk;
             // Bottom edge of the web: the base length less the extension beyond the end ribs and
             // the ribs' own thickness on both ends.
@@ -79,13 +79,13 @@ namespace SubWindows
             // on each side is 2*(ext+tr)/(d/2) = 4*(ext+tr)/d. Example: ext 50, tr 10, d 2000
             // gives an extra 0.12 rad.
             double Contactangle = contactAngle + 4 * (wearePlateExtention + ribThkTr) / d2withWear; //goes around the plate a little
-            double Stepping_angle2 = Contactangle / ttt2;
-            Point3D[,] saddlePoint = new Point3D[ttt2 + 1, 4];
+            double Stepping_angle2 = Contactangle / wearPlateSegments;
+            Point3D[,] saddlePoint = new Point3D[wearPlateSegments + 1, 4];
             MeshGeometry3D mesh = new MeshGeometry3D() { };
             int step = 0;
 
             //=========================================================================create the wear plate
-            for (int i = 0; i < ttt2 + 1; i++)
+            for (int i = 0; i < wearPlateSegments + 1; i++)
 
             {
                 // 3*pi/2 points straight down, so the arc is symmetric about the bottom of the
@@ -109,12 +109,12 @@ namespace SubWindows
             }
 
 
-            for (int i = 0; i < (ttt2 + 1); i++)
+            for (int i = 0; i < (wearPlateSegments + 1); i++)
             {
                 mesh.Positions.Add(saddlePoint[i, 0]);
                 mesh.Positions.Add(saddlePoint[i, 1]);
             }
-            for (int i = 0; i < ttt2; i++)
+            for (int i = 0; i < wearPlateSegments; i++)
             {
                 mesh.TriangleIndices.Add(2 * i);
                 mesh.TriangleIndices.Add(2 * i + 1);
@@ -127,14 +127,14 @@ namespace SubWindows
             }
             // The base index moves on by the vertices each band added. Each band adds its own
             // copies of the shared points, so its normals stay separate and the edges stay sharp.
-            step += 2 * (ttt2 + 1);
+            step += 2 * (wearPlateSegments + 1);
 
-            for (int i = 0; i < (ttt2 + 1); i++)
+            for (int i = 0; i < (wearPlateSegments + 1); i++)
             {
                 mesh.Positions.Add(saddlePoint[i, 2]);
                 mesh.Positions.Add(saddlePoint[i, 3]);
             }
-            for (int i = 0; i < ttt2; i++)
+            for (int i = 0; i < wearPlateSegments; i++)
             {
                 mesh.TriangleIndices.Add(step + 2 * (i + 1));
                 mesh.TriangleIndices.Add(step + 2 * i + 1);
@@ -145,14 +145,14 @@ namespace SubWindows
                 mesh.TriangleIndices.Add(step + 2 * i + 1);
             }
 
-            step += 2 * (ttt2 + 1);
+            step += 2 * (wearPlateSegments + 1);
 
-            for (int i = 0; i < (ttt2 + 1); i++)
+            for (int i = 0; i < (wearPlateSegments + 1); i++)
             {
                 mesh.Positions.Add(saddlePoint[i, 0]);
                 mesh.Positions.Add(saddlePoint[i, 2]);
             }
-            for (int i = 0; i < ttt2; i++)
+            for (int i = 0; i < wearPlateSegments; i++)
             {
                 mesh.TriangleIndices.Add(step + 2 * (i + 1));
                 mesh.TriangleIndices.Add(step + 2 * i + 1);
@@ -163,14 +163,14 @@ namespace SubWindows
                 mesh.TriangleIndices.Add(step + 2 * i + 1);
             }
 
-            step += 2 * (ttt2 + 1);
+            step += 2 * (wearPlateSegments + 1);
 
-            for (int i = 0; i < (ttt2 + 1); i++)
+            for (int i = 0; i < (wearPlateSegments + 1); i++)
             {
                 mesh.Positions.Add(saddlePoint[i, 1]);
                 mesh.Positions.Add(saddlePoint[i, 3]);
             }
-            for (int i = 0; i < ttt2; i++)
+            for (int i = 0; i < wearPlateSegments; i++)
             {
                 mesh.TriangleIndices.Add(step + 2 * i);
                 mesh.TriangleIndices.Add(step + 2 * i + 1);
@@ -181,7 +181,7 @@ namespace SubWindows
                 mesh.TriangleIndices.Add(step + 2 * (i + 1));
             }
 
-            step += 2 * (ttt2 + 1);
+            step += 2 * (wearPlateSegments + 1);
 
             // End caps close the two ends of the wear plate, one quad each, using the first and
             // last arc points.
@@ -200,10 +200,10 @@ namespace SubWindows
 
             step += 4;
 
-            mesh.Positions.Add(saddlePoint[ttt2, 0]);
-            mesh.Positions.Add(saddlePoint[ttt2, 1]);
-            mesh.Positions.Add(saddlePoint[ttt2, 3]);
-            mesh.Positions.Add(saddlePoint[ttt2, 2]);
+            mesh.Positions.Add(saddlePoint[wearPlateSegments, 0]);
+            mesh.Positions.Add(saddlePoint[wearPlateSegments, 1]);
+            mesh.Positions.Add(saddlePoint[wearPlateSegments, 3]);
+            mesh.Positions.Add(saddlePoint[wearPlateSegments, 2]);
 
             mesh.TriangleIndices.Add(step);
             mesh.TriangleIndices.Add(step + 1);
@@ -219,8 +219,8 @@ namespace SubWindows
 
             //==============================================================================create the web sector
 
-            Point3D[,] saddleWebPoint = new Point3D[ttt1 + 1, 4];
-            for (int i = 0; i < ttt1 + 1; i++)
+            Point3D[,] saddleWebPoint = new Point3D[webSegments + 1, 4];
+            for (int i = 0; i < webSegments + 1; i++)
             {
                 double angle = 3 * Math.PI / 2 - contactAngle / 2 + i * Stepping_angle;
                 saddleWebPoint[i, 0].X = d2withWear / 2 * Math.Cos(angle);
@@ -228,13 +228,13 @@ namespace SubWindows
 
                 // The bottom points are spaced linearly along the base, matching the arc points
                 // one to one, so every quad joins arc segment i to base segment i.
-                saddleWebPoint[i, 1].X = -d3withWeb / 2 + i * d3withWeb / ttt1;
+                saddleWebPoint[i, 1].X = -d3withWeb / 2 + i * d3withWeb / webSegments;
                 saddleWebPoint[i, 1].Y = -saddleHeightH + basePlatThTb;
 
                 saddleWebPoint[i, 2].X = d2withWear / 2 * Math.Cos(angle);
                 saddleWebPoint[i, 2].Y = d2withWear / 2 * Math.Sin(angle);
 
-                saddleWebPoint[i, 3].X = -d3withWeb / 2 + i * d3withWeb / ttt1;
+                saddleWebPoint[i, 3].X = -d3withWeb / 2 + i * d3withWeb / webSegments;
                 saddleWebPoint[i, 3].Y = -saddleHeightH + basePlatThTb;
 
                 // A centre web sits midway across the saddle width. Otherwise it sits on the Z = 0
@@ -257,18 +257,18 @@ namespace SubWindows
 
             }
 
-            for (int i = 0; i < (ttt1 + 1); i++)
+            for (int i = 0; i < (webSegments + 1); i++)
             {
                 mesh.Positions.Add(saddleWebPoint[i, 0]);
                 mesh.Positions.Add(saddleWebPoint[i, 1]);
             }     //the next surface of inner steel shell and 'gang ban'
 
-            for (int i = 0; i < ttt1; i++)
+            for (int i = 0; i < webSegments; i++)
             {
                 // The winding flips at the halfway point, where the quads change which way they
                 // lean between the curved top and the straight bottom. This keeps the face normals
                 // facing one way across the web.
-                if (i < ttt1 / 2)
+                if (i < webSegments / 2)
                 {
                     mesh.TriangleIndices.Add(step + 2 * (i + 1));
                     mesh.TriangleIndices.Add(step + 2 * i + 1);
@@ -291,16 +291,16 @@ namespace SubWindows
                 }
             }
 
-            step += 2 * (ttt1 + 1);
+            step += 2 * (webSegments + 1);
 
-            for (int i = 0; i < (ttt1 + 1); i++)
+            for (int i = 0; i < (webSegments + 1); i++)
             {
                 mesh.Positions.Add(saddleWebPoint[i, 2]);
                 mesh.Positions.Add(saddleWebPoint[i, 3]);
             }
-            for (int i = 0; i < ttt1; i++)
+            for (int i = 0; i < webSegments; i++)
             {
-                if (i < ttt1 / 2)
+                if (i < webSegments / 2)
                 {
                     mesh.TriangleIndices.Add(step + 2 * i);
                     mesh.TriangleIndices.Add(step + 2 * i + 1);
@@ -325,7 +325,7 @@ namespace SubWindows
                 }
             }
 
-            step += 2 * (ttt1 + 1);
+            step += 2 * (webSegments + 1);
             // Freezing makes the mesh read-only. Every vertex has to be added before this line.
             mesh.Freeze();
 
@@ -338,7 +338,7 @@ namespace SubWindows
             //=========================================================================create the Rib
             Point3D[] pnt_rib = new Point3D[4];
 
-            for (int i = 0; i < ttt1; i++)
+            for (int i = 0; i < webSegments; i++)
             {
                 double angle = 3 * Math.PI / 2 - contactAngle / 2 + i * Stepping_angle;
                 pnt_rib[0].X = (d2withWear / 2) * Math.Cos(angle);
@@ -349,10 +349,10 @@ namespace SubWindows
                 pnt_rib[1].Y = d2withWear / 2 * Math.Sin(angle);
                 pnt_rib[1].Z = 0;
 
-                pnt_rib[2].X = -d3withWeb / 2 + (i + 1) * d3withWeb / ttt1;
+                pnt_rib[2].X = -d3withWeb / 2 + (i + 1) * d3withWeb / webSegments;
                 pnt_rib[2].Y = -saddleHeightH + basePlatThTb;
                 pnt_rib[2].Z = 0;
-                pnt_rib[3].X = -d3withWeb / 2 + i * d3withWeb / ttt1;
+                pnt_rib[3].X = -d3withWeb / 2 + i * d3withWeb / webSegments;
                 pnt_rib[3].Y = -saddleHeightH + basePlatThTb;
                 pnt_rib[3].Z = 0;
                 Vector3D vect_rib = new Vector3D(ribThkTr, 0, 0);
@@ -375,7 +375,7 @@ namespace SubWindows
                     group.Children.Add(Utility.CreateRectangleFace(pnt_rib[0], pnt_rib[3], pnt_rib[3] - vect_rib, pnt_rib[0] - vect_rib, material));//one face of the rib                
                     group.Children.Add(Utility.CreateRectangleFace(pnt_rib[0] - vect_rib + vecFaceRib, pnt_rib[3] - vect_rib + vecFaceRib, pnt_rib[3] + vecFaceRib, pnt_rib[0] + vecFaceRib, material));//the other face of the rib
                 }
-                if (i == ttt1 - 1)
+                if (i == webSegments - 1)
                 {
                     ExtrudeSurface surRib2 = new ExtrudeSurface();
                     surRib2.CurvePoints.Add(pnt_rib[1]);
