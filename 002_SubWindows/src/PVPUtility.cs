@@ -535,8 +535,7 @@ namespace SubWindows
             int lookupStart = instring.IndexOf(checkitem);
             string tempstring = instring.Substring(lookupStart + 1);
             lookupStart = tempstring.IndexOf(checkitem);
-            string outstring = tempstring.Substring(lookupStart + 1);
-            return outstring;
+            return tempstring.Substring(lookupStart + 1);
         }
 
         /// <summary>
