@@ -34,7 +34,7 @@ namespace SubWindows
             {
                 // The designer default of 24 is in inches. For SI it is shown as whole
                 // millimetres, so 24 becomes 610.
-                txtBedDiameter_L.Text = (Convert.ToDouble(txtBedDiameter_L.Text) * 25.4).ToString("F0");
+                txtBedDiameter_L.Text = UnitsConverter.InchTomm(Convert.ToDouble(txtBedDiameter_L.Text)).ToString("F0");
             }
 
             if (uc1.hitTested)//如果之前添加过填充床(HitTested)
