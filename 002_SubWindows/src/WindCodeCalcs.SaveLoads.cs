@@ -190,11 +190,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double effectiveDiameterVal = effectiveDiameter / 25.4;
-                            overallLength = overallLength / 25.4;
-                            zOffset = zOffset / 25.4;
-                            double zOffset2 = (baseAboveGround) / 25.4; //To find Wind Load at Skirt base elevation
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double effectiveDiameterVal = Common.UnitsConverter.mmToInch(effectiveDiameter);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            zOffset = Common.UnitsConverter.mmToInch(zOffset);
+                            double zOffset2 = Common.UnitsConverter.mmToInch(baseAboveGround); //To find Wind Load at Skirt base elevation
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             // h is passed in feet (inches divided by 12), while the geometry is
@@ -234,11 +234,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double legsDiameterVal = legsDiameter / 25.4;
-                            overallLength = (overallLength) / 25.4;
-                            zOffset = zOffset / 25.4;
-                            double zOffset2 = (baseAboveGround) / 25.4;
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double legsDiameterVal = Common.UnitsConverter.mmToInch(legsDiameter);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            zOffset = Common.UnitsConverter.mmToInch(zOffset);
+                            double zOffset2 = Common.UnitsConverter.mmToInch(baseAboveGround);
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, legsDiameterVal, overallLength, zOffset, zOffset2, ref topShear, ref topMoment);
@@ -274,11 +274,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double effectODVal = effectOD / 25.4;
-                            overallLength = overallLength / 25.4;
-                            bottomElevation = bottomElevation / 25.4;
-                            double baseAboveGroundVal = (baseAboveGround) / 25.4;
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double effectODVal = Common.UnitsConverter.mmToInch(effectOD);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectODVal, overallLength, bottomElevation, baseAboveGroundVal, ref topShear, ref topMoment);
@@ -312,11 +312,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double effectODVal = effectOD / 25.4;
-                            overallLength = overallLength / 25.4;
-                            bottomElevation = bottomElevation / 25.4;
-                            double baseAboveGroundVal = (baseAboveGround) / 25.4;
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double effectODVal = Common.UnitsConverter.mmToInch(effectOD);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectODVal, overallLength, bottomElevation, baseAboveGroundVal, ref topShear, ref topMoment);
@@ -354,11 +354,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double effectODVal = effectOD / 25.4;
-                            overallLength = overallLength / 25.4;
-                            bottomElevation = bottomElevation / 25.4;
-                            double baseAboveGroundVal = (baseAboveGround) / 25.4;
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double effectODVal = Common.UnitsConverter.mmToInch(effectOD);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectODVal, overallLength, bottomElevation, baseAboveGroundVal, ref topShear, ref topMoment);
@@ -390,11 +390,11 @@ namespace SubWindows
                         {
                             topShear = Common.UnitsConverter.NTolbf(topShear);
                             topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                            double hVal = (h) / 25.4;
-                            double effectODVal = effectOD / 25.4;
-                            overallLength = overallLength / 25.4;
-                            bottomElevation = bottomElevation / 25.4;
-                            double baseAboveGroundVal = (baseAboveGround) / 25.4;
+                            double hVal = Common.UnitsConverter.mmToInch(h);
+                            double effectODVal = Common.UnitsConverter.mmToInch(effectOD);
+                            overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
+                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
 
                             double Vval = Common.UnitsConverter.msTomph(V);
                             objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectODVal, overallLength, bottomElevation, baseAboveGroundVal, ref topShear, ref topMoment);
@@ -470,11 +470,11 @@ namespace SubWindows
                 {
                     topShear = Common.UnitsConverter.NTolbf(topShear);
                     topMoment = Common.UnitsConverter.NmTolbft(topMoment);
-                    double hVal = (h) / 25.4;
-                    double effectiveDiameterVal = effectiveDiameter / 25.4;
-                    overallLength = overallLength / 25.4;
-                    zOffset = zOffset / 25.4;
-                    double zOffset2 = (baseAboveGround) / 25.4; //To find Wind Load at Skirt base elevation
+                    double hVal = Common.UnitsConverter.mmToInch(h);
+                    double effectiveDiameterVal = Common.UnitsConverter.mmToInch(effectiveDiameter);
+                    overallLength = Common.UnitsConverter.mmToInch(overallLength);
+                    zOffset = Common.UnitsConverter.mmToInch(zOffset);
+                    double zOffset2 = Common.UnitsConverter.mmToInch(baseAboveGround); //To find Wind Load at Skirt base elevation
 
                     double Vval = Common.UnitsConverter.msTomph(V);
                     objTowerWindLoads = new Common.CylinderWindLoads("top", hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectiveDiameterVal, overallLength, zOffset, zOffset2, ref topShear, ref topMoment);
