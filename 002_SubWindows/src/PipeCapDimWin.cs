@@ -319,7 +319,7 @@ namespace SubWindows
                 objUnitStrings = new UnitStrings(true);
                 txtDataFmt = "F0";
                 pDataFmt = "F3";
-                v_125 = 1.25 * 25.4;
+                v_125 = Common.UnitsConverter.InchTomm(1.25);
             }
             else
             {
