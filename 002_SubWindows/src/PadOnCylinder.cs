@@ -36,9 +36,6 @@ namespace SubWindows
             // adds 100 / 500 = 0.2 rad.
             var theta1 = theta + padWidth / (shellOD / 2);
 
-            var arcSpan_id = 2 * theta / n;
-            var arcSpan_plate = 2 * theta1 / n;
-
             var arcSpan_ang = 2 * Math.PI / n;
 
             Material Mat;
