@@ -330,7 +330,6 @@ namespace SubWindows
             // external-temperature elasticity come from three lookups on the same material.
             allowableStress = matPropInternal.allowableStress;
             allowableStressAmbt = matPropTest.allowableStress;
-            double denom = matPropTest.minimumTensileStress;
             E = matPropExternal.elasticity;
             // A value of zero means the property is missing for that temperature. The checks run
             // in this order, only the first missing value is reported, and no dimensions window is
