@@ -178,8 +178,6 @@ namespace SubWindows
                     double blindThk = ((NozzleASME)item).BlindFlgThickness;
                     double hubD = ((NozzleASME)item).HubDiameter;
                     double neckD = ((NozzleASME)item).FlangeNeckDiameter;
-                    double rfD = ((NozzleASME)item).RaisedFaceDiameter;
-                    double rfThk = ((NozzleASME)item).RaisedFaceThickness;
                     int holeNum = ((NozzleASME)item).NumberOfHoles;
                     double holeD = ((NozzleASME)item).FlangeHoleDiameter;
                     double pipeLn = ((NozzleASME)item).PipeLength;
@@ -400,8 +398,6 @@ namespace SubWindows
                     double blindThk = ((NozzleASME)item).BlindFlgThickness;
                     double hubD = ((NozzleASME)item).HubDiameter;
                     double neckD = ((NozzleASME)item).FlangeNeckDiameter;
-                    double rfD = ((NozzleASME)item).RaisedFaceDiameter;
-                    double rfThk = ((NozzleASME)item).RaisedFaceThickness;
                     int holeNum = ((NozzleASME)item).NumberOfHoles;
                     double holeD = ((NozzleASME)item).FlangeHoleDiameter;
                     double pipeLn = ((NozzleASME)item).PipeLength;
