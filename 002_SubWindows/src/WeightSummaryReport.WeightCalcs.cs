@@ -1503,7 +1503,6 @@ namespace SubWindows
                         double supLugsNumGussets = (currentPart as SupportLugsASME).NumberOfGussets;
                         double supLugsTopRingWidth = (currentPart as SupportLugsASME).TopRingWidth;
                         double supLugsTopRingThk = (currentPart as SupportLugsASME).TopRingThk;
-                        double supLugsRingLength = (currentPart as SupportLugsASME).RingLength;
                         double supLugsBaseRingThk = (currentPart as SupportLugsASME).BaseRingThk;
                         double supLugsRingHei = (currentPart as SupportLugsASME).RingHeight;
                         double supLugsGussetThk = (currentPart as SupportLugsASME).GussetThk;
@@ -1512,7 +1511,6 @@ namespace SubWindows
                         double supLugsPadThk = (currentPart as SupportLugsASME).PadThk;
 
                         double supLugsVesselOD = (currentPart as SupportLugsASME).VesselOD;
-                        double supLugsDisToDatum = (currentPart as SupportLugsASME).DistanceToDatum;
                         double volTotal = 0;
                         double volPad = 0;
                         if ((currentPart as SupportLugsASME).IsPartialRing)
