@@ -633,7 +633,7 @@ namespace SubWindows
 
                 if (impactTested == true)
                 {
-                    ratedMDMT = Convert.ToDouble(impactTemp);
+                    ratedMDMT = impactTemp;
                     ratedMDMT = ratedMDMT - this.MDMTReduction;
                     ratedMDMT = Math.Max(v_155, ratedMDMT);
                 }
