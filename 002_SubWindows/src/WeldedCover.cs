@@ -230,25 +230,25 @@ namespace SubWindows
             curvePoints.Add(new Point3D(currentShellID / 2, 0, 0));
             curvePoints.Add(new Point3D(currentShellID / 2 + currentShellThk, 0, 0));
             curvePoints.Add(new Point3D(currentShellID / 2 + currentShellThk, flgLength, 0));
-            int countx = 8;
+            int count = 8;
             // Each quarter-circle knuckle is cut into 8 steps of pi/16; the loops skip i = 0 and i
             // = 8 because those end points are added explicitly.
-            double theta = (Math.PI / 2) / countx;
+            double theta = (Math.PI / 2) / count;
             double currentTheta = Math.PI / 2;
 
-            for (int i = 1; i < countx; i++)
+            for (int i = 1; i < count; i++)
             {
                 // Example: conerIR 20, headThk 10, i = 1 gives 30 * cos(7pi/16), about 5.9, added
                 // to flgLength.
-                var countid = (conerIR + headThk) * Math.Cos(currentTheta - theta * i);
-                countid = countid + flgLength;
+                var countx = (conerIR + headThk) * Math.Cos(currentTheta - theta * i);
+                countx = countx + flgLength;
 
-                var counear = (conerIR + headThk) * Math.Sin(currentTheta - theta * i);
-                counear = counear + headID / 2 - conerIR;
+                var county = (conerIR + headThk) * Math.Sin(currentTheta - theta * i);
+                county = county + headID / 2 - conerIR;
 
-                weldedCoveProfile.Add(new Point(countid, counear));
+                weldedCoveProfile.Add(new Point(countx, county));
                 textValsWeldedCover.Add(3 + i);
-                curvePoints.Add(new Point3D(counear, countid, 0));
+                curvePoints.Add(new Point3D(county, countx, 0));
             }
 
             weldedCoveProfile.Add(new Point(flgLength + conerIR + headThk, headID / 2 - conerIR));
@@ -258,10 +258,10 @@ namespace SubWindows
             weldedCoveProfile.Add(new Point(flgLength + conerIR, 0));
             weldedCoveProfile.Add(new Point(flgLength + conerIR, headID / 2 - conerIR));
             // Texture values keep running on from the count after the first arc: 3 + 7 + k.
-            textValsWeldedCover.Add(3 + countx - 1 + 1);
-            textValsWeldedCover.Add(3 + countx - 1 + 2);
-            textValsWeldedCover.Add(3 + countx - 1 + 3);
-            textValsWeldedCover.Add(3 + countx - 1 + 4);
+            textValsWeldedCover.Add(3 + count - 1 + 1);
+            textValsWeldedCover.Add(3 + count - 1 + 2);
+            textValsWeldedCover.Add(3 + count - 1 + 3);
+            textValsWeldedCover.Add(3 + count - 1 + 4);
 
 
             curvePoints.Add(new Point3D(headID / 2 - conerIR, flgLength + conerIR + headThk, 0));
@@ -271,18 +271,18 @@ namespace SubWindows
 
 
 
-            for (int i = 1; i < countx; i++)
+            for (int i = 1; i < count; i++)
             {
-                var counear = conerIR * Math.Cos(theta * i);
-                counear = counear + flgLength;
+                var countx = conerIR * Math.Cos(theta * i);
+                countx = countx + flgLength;
 
 
-                var countid = conerIR * Math.Sin(theta * i);
-                countid = countid + headID / 2 - conerIR;
+                var county = conerIR * Math.Sin(theta * i);
+                county = county + headID / 2 - conerIR;
 
-                weldedCoveProfile.Add(new Point(counear, countid));
-                textValsWeldedCover.Add(3 + countx - 1 + 4 + i);
-                curvePoints.Add(new Point3D(countid, counear, 0));
+                weldedCoveProfile.Add(new Point(countx, county));
+                textValsWeldedCover.Add(3 + count - 1 + 4 + i);
+                curvePoints.Add(new Point3D(county, countx, 0));
             }
 
             weldedCoveProfile.Add(new Point(flgLength, headID / 2));
@@ -290,9 +290,9 @@ namespace SubWindows
             // from headID / 2 to the shell radius.
             weldedCoveProfile.Add(new Point(flgLength / 3, headID / 2));
             weldedCoveProfile.Add(new Point(0, currentShellID / 2));
-            textValsWeldedCover.Add(3 + countx - 1 + 4 + countx - 1 + 1);
-            textValsWeldedCover.Add(3 + countx - 1 + 4 + countx - 1 + 2);
-            textValsWeldedCover.Add(3 + countx - 1 + 4 + countx - 1 + 3);
+            textValsWeldedCover.Add(3 + count - 1 + 4 + count - 1 + 1);
+            textValsWeldedCover.Add(3 + count - 1 + 4 + count - 1 + 2);
+            textValsWeldedCover.Add(3 + count - 1 + 4 + count - 1 + 3);
 
 
             curvePoints.Add(new Point3D(headID / 2, flgLength, 0));
