@@ -582,29 +582,7 @@ namespace SubWindows
                         bottomElevation = ((ASMECylinder)model).Z1 + referenceLineToGrade;
                         effectOD = ((2.0 * ((ASMECylinder)model).OutsideRadius) + effectODIncreased);
 
-                        if (uc1.ud.units == "SI")
-                        {
-                            // In SI mode h and baseAboveGround are converted into local values, so
-                            // the fields keep their SI values. V, Fs and Mt are converted to US
-                            // units for the call, and the results are converted back to SI.
-                            double hVal = Common.UnitsConverter.mmToInch(h);
-                            effectOD = Common.UnitsConverter.mmToInch(effectOD);
-                            sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            double Vval = Common.UnitsConverter.msTomph(V);
-                            Fs = Common.UnitsConverter.NTolbf(Fs);
-                            Mt = Common.UnitsConverter.NmTolbft(Mt);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
-                            Fs = Common.UnitsConverter.lbfToN(Fs);
-                            Mt = Common.UnitsConverter.lbftToNm(Mt);
-                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
-                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
-                        }
-                        else
-                        {
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
-                        }
+                        LugSectionWindLoads(section);
 
                         // For "top" the computed load is stored as the top load, replacing the
                         // incoming value set above. For "bottom" it is stored as the bottom load.
@@ -632,26 +610,7 @@ namespace SubWindows
                         eqOD = (((TransitionASME)model).LargeEndID + ((TransitionASME)model).SmallEndID) / 2.0 + (2 * ((TransitionASME)model).ConeThickness);
                         effectOD = eqOD + effectODIncreased;
 
-                        if (uc1.ud.units == "SI")
-                        {
-                            double hVal = Common.UnitsConverter.mmToInch(h);
-                            effectOD = Common.UnitsConverter.mmToInch(effectOD);
-                            sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            double Vval = Common.UnitsConverter.msTomph(V);
-                            Fs = Common.UnitsConverter.NTolbf(Fs);
-                            Mt = Common.UnitsConverter.NmTolbft(Mt);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
-                            Fs = Common.UnitsConverter.lbfToN(Fs);
-                            Mt = Common.UnitsConverter.lbftToNm(Mt);
-                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
-                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
-                        }
-                        else
-                        {
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
-                        }
+                        LugSectionWindLoads(section);
 
                         ((TransitionASME)model).bottomWindShear = objTowerWindLoads.bottomWindShear;
                         ((TransitionASME)model).bottomWindMoment = objTowerWindLoads.bottomWindMoment;
@@ -667,26 +626,7 @@ namespace SubWindows
                         bottomElevation = ((Ellipsoid)model).existingEllipsoidalElevation + sectionLength + referenceLineToGrade;
                         effectOD = (2 * ((Ellipsoid)model).XLength) + effectODIncreased;
 
-                        if (uc1.ud.units == "SI")
-                        {
-                            double hVal = Common.UnitsConverter.mmToInch(h);
-                            effectOD = Common.UnitsConverter.mmToInch(effectOD);
-                            sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            double Vval = Common.UnitsConverter.msTomph(V);
-                            Fs = Common.UnitsConverter.NTolbf(Fs);
-                            Mt = Common.UnitsConverter.NmTolbft(Mt);
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
-                            Fs = Common.UnitsConverter.lbfToN(Fs);
-                            Mt = Common.UnitsConverter.lbftToNm(Mt);
-                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
-                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
-                        }
-                        else
-                        {
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
-                        }
+                        LugSectionWindLoads(section);
 
                         ((Ellipsoid)model).bottomWindShear = objTowerWindLoads.bottomWindShear;
                         ((Ellipsoid)model).bottomWindMoment = objTowerWindLoads.bottomWindMoment;
@@ -704,27 +644,7 @@ namespace SubWindows
                         bottomElevation = ((Ellipsoid)model).existingEllipsoidalElevation - sectionLength + referenceLineToGrade;
                         effectOD = (2 * ((Ellipsoid)model).XLength) + effectODIncreased;
 
-                        if (uc1.ud.units == "SI")
-                        {
-                            double hVal = Common.UnitsConverter.mmToInch(h);
-                            effectOD = Common.UnitsConverter.mmToInch(effectOD);
-                            sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
-                            bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
-                            double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
-                            double Vval = Common.UnitsConverter.msTomph(V);
-                            Fs = Common.UnitsConverter.NTolbf(Fs);
-                            Mt = Common.UnitsConverter.NmTolbft(Mt);
-
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
-                            Fs = Common.UnitsConverter.lbfToN(Fs);
-                            Mt = Common.UnitsConverter.lbftToNm(Mt);
-                            objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
-                            objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
-                        }
-                        else
-                        {
-                            objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
-                        }
+                        LugSectionWindLoads(section);
 
                         ((Ellipsoid)model).bottomWindShear = objTowerWindLoads.bottomWindShear;
                         ((Ellipsoid)model).bottomWindMoment = objTowerWindLoads.bottomWindMoment;
@@ -734,14 +654,7 @@ namespace SubWindows
                     else if (model is CircularPlatformASME && Convert.ToDouble(((CircularPlatformASME)model).frmLadderAndPlatformWin.txtPltDatum_L.Text) == z1List[i])
                     {
                         bottomElevation = Convert.ToDouble(((CircularPlatformASME)model).frmLadderAndPlatformWin.txtPltDatum_L.Text) + referenceLineToGrade;
-                        if (uc1.ud.units == "SI")
-                        {
-                            objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
-                        }
-                        else
-                        {
-                            objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
-                        }
+                        objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
 
                         Fs += objPlatformWindLoads.shear;
                         Mt += objPlatformWindLoads.moment;
@@ -754,14 +667,7 @@ namespace SubWindows
                     {
                         bottomElevation = Convert.ToDouble(((RectangularPlatformASME)model).frmLadderAndPlatformWin.txtTopDatum_L.Text) + referenceLineToGrade;
 
-                        if (uc1.ud.units == "SI")
-                        {
-                            objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
-                        }
-                        else
-                        {
-                            objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
-                        }
+                        objPlatformWindLoads = new CircPlatformWindLoads(model, uc1, bottomElevation, h, Kzt, Kd, V, gQ, gv, baseAboveGround);
 
                         // Only rectangular platforms update topPlatformWindShear. When there are
                         // several, the last one reached in z1List order sets it.
@@ -773,6 +679,37 @@ namespace SubWindows
                         break;
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Runs CylinderWindLoads for one part of the lug pass on the fields effectOD, sectionLength,
+        /// bottomElevation, Fs and Mt, and leaves the result in objTowerWindLoads.
+        /// </summary>
+        private void LugSectionWindLoads(string section)
+        {
+            if (uc1.ud.units == "SI")
+            {
+                // In SI mode h and baseAboveGround are converted into local values, so the fields
+                // keep their SI values. V, Fs and Mt are converted to US units for the call, and
+                // the results are converted back to SI.
+                double hVal = Common.UnitsConverter.mmToInch(h);
+                effectOD = Common.UnitsConverter.mmToInch(effectOD);
+                sectionLength = Common.UnitsConverter.mmToInch(sectionLength);
+                bottomElevation = Common.UnitsConverter.mmToInch(bottomElevation);
+                double baseAboveGroundVal = Common.UnitsConverter.mmToInch(baseAboveGround);
+                double Vval = Common.UnitsConverter.msTomph(V);
+                Fs = Common.UnitsConverter.NTolbf(Fs);
+                Mt = Common.UnitsConverter.NmTolbft(Mt);
+                objTowerWindLoads = new Common.CylinderWindLoads(section, hVal / 12, Kzt, Kd, Vval, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGroundVal, ref Fs, ref Mt);
+                Fs = Common.UnitsConverter.lbfToN(Fs);
+                Mt = Common.UnitsConverter.lbftToNm(Mt);
+                objTowerWindLoads.bottomWindShear = Common.UnitsConverter.lbfToN(objTowerWindLoads.bottomWindShear);
+                objTowerWindLoads.bottomWindMoment = Common.UnitsConverter.lbftToNm(objTowerWindLoads.bottomWindMoment);
+            }
+            else
+            {
+                objTowerWindLoads = new Common.CylinderWindLoads(section, h / 12, Kzt, Kd, V, Cf, Exposure, gQ, gv, effectOD, sectionLength, bottomElevation, baseAboveGround, ref Fs, ref Mt);
             }
         }
         #endregion
