@@ -654,11 +654,15 @@ namespace SubWindows
 
                 double volLin = 2.0943951023931953 * (XLength * YLength * ZLength - OuterX_L * OuterY_L * OuterZ_L) / 1728;
 
-                Lining = volLin * ((Ellipsoid)item).liningDensity;
+                double liningDensity = ((Ellipsoid)item).liningDensity;
+                if (uc1.ud.units == "SI")
+                    liningDensity = UnitsConverter.lbft3ToKgmm3(liningDensity);
+
+                Lining = volLin * liningDensity;
                 // `FlgWeight` now holds the lining volume over the straight flange. The lift
                 // moments below use this value.
                 FlgWeight = (3.141592653589793 * (YLength * YLength - OuterY_L * OuterY_L) * flgThk / 1728);
-                Lining = Lining + FlgWeight * ((Ellipsoid)item).liningDensity;
+                Lining = Lining + FlgWeight * liningDensity;
                 ((Ellipsoid)item).liningWeight = Lining;
                 Lining_sum = Lining_sum + Lining;
                 if (uc1.ud.frmLiningRefractoryData != null && uc1.ud.frmLiningRefractoryData.chPresentEmpty)
@@ -677,21 +681,21 @@ namespace SubWindows
 
                     if (((Ellipsoid)item).headName == "secondSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + volLin * ((Ellipsoid)item).liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
+                        totalMomentToDatum = totalMomentToDatum + volLin * liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation + Ho);
 
-                        totalMomentToDatum = totalMomentToDatum + FlgWeight * ((Ellipsoid)item).liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation - flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum + FlgWeight * liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation - flgThk / 2);
                     }
                     else if (((Ellipsoid)item).headName == "firstSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum - volLin * ((Ellipsoid)item).liningDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) + Ho);
+                        totalMomentToDatum = totalMomentToDatum - volLin * liningDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) + Ho);
 
-                        totalMomentToDatum = totalMomentToDatum - FlgWeight * ((Ellipsoid)item).liningDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) - flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum - FlgWeight * liningDensity * (Math.Abs(((Ellipsoid)item).existingEllipsoidalElevation) - flgThk / 2);
                     }
                     else if (((Ellipsoid)item).headName == "internalHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + volLin * ((Ellipsoid)item).liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation - Ho);
+                        totalMomentToDatum = totalMomentToDatum + volLin * liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation - Ho);
 
-                        totalMomentToDatum = totalMomentToDatum + FlgWeight * ((Ellipsoid)item).liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation + flgThk / 2);
+                        totalMomentToDatum = totalMomentToDatum + FlgWeight * liningDensity * (((Ellipsoid)item).existingEllipsoidalElevation + flgThk / 2);
                     }
                 }
                 oprWeightNew = oprWeightNew + Lining;
