@@ -13,19 +13,19 @@ namespace SubWindows
             b0 = CalculateB0();
             // The unit system picks both the coefficient and the cutoff for the effective gasket
             // width b below.
-            double num = (uc1.ud.units == "SI") ? 2.5 : 0.5;
-            double num2 = (uc1.ud.units == "SI") ? 6.0 : 0.25;
+            double rootMultiplier = (uc1.ud.units == "SI") ? 2.5 : 0.5;
+            double b0Cutoff = (uc1.ud.units == "SI") ? 6.0 : 0.25;
             // Worked numbers: in US units, b0 = 0.5 is above 0.25, so b = 0.5 * sqrt(0.5) = 0.354.
             // In SI, b0 = 10 is above 6, so b = 2.5 * sqrt(10) = 7.91. Any b0 at or below the
             // cutoff is used as is.
-            b = ((b0 <= num2) ? b0 : (num * Math.Sqrt(b0)));
+            b = ((b0 <= b0Cutoff) ? b0 : (rootMultiplier * Math.Sqrt(b0)));
             // This is a key string for the report, naming which of the two width rules was
             // applied.
-            b_adjust = ((b0 <= num2) ? "b1_adjust" : "b2_adjust");
+            b_adjust = ((b0 <= b0Cutoff) ? "b1_adjust" : "b2_adjust");
             // G is the mean gasket diameter, for example (20 + 18) / 2 = 19. The flag or a b0
             // above the cutoff below replaces it with gasketOD - 2b.
             G = (gasketOD + gasketID) / 2.0;
-            if (isBoltCircleBeyondFlange || b0 > num2)
+            if (isBoltCircleBeyondFlange || b0 > b0Cutoff)
             {
                 G = gasketOD - 2.0 * b;
             }
@@ -255,19 +255,19 @@ namespace SubWindows
             appendix2ThckRequried.b = b;
             // This is the moment per unit pressure, so P2 can solve for the pressure that brings
             // the stress to the allowable. The gasket term uses m in place of a pressure.
-            double num3 = 0.785 * Math.Pow(B, 2.0) * hD + 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0)) * hT + 2.0 * b * Math.PI * G * m;
+            double momentPerPressure = 0.785 * Math.Pow(B, 2.0) * hD + 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0)) * hT + 2.0 * b * Math.PI * G * m;
             // Working and external pressures use the corroded thickness. The test case uses the
             // full t with Sfa and Est.
-            MAWP_flg = appendix2ThckRequried.P2(t - CorrosionFlange, Sfo, E, K, num3);
+            MAWP_flg = appendix2ThckRequried.P2(t - CorrosionFlange, Sfo, E, K, momentPerPressure);
             // This is read right after the MAWP_flg call, before the MAP_flg call overwrites
             // governedBy.
             MAWPGovernedBy = appendix2ThckRequried.governedBy;
-            MAP_flg = appendix2ThckRequried.P2(t, Sfa, Est, K, num3);
+            MAP_flg = appendix2ThckRequried.P2(t, Sfa, Est, K, momentPerPressure);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
             // The external per-unit moment mirrors Moe, with arms measured from hG.
-            double num4 = 0.785 * Math.Pow(B, 2.0) * (hD - hG) + 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0)) * (hT - hG);
-            MAEP_flg = (MAEP = appendix2ThckRequried.P2V(t - CorrosionFlange, Sfv, Ev, K, num4));
+            double externalMomentPerPressure = 0.785 * Math.Pow(B, 2.0) * (hD - hG) + 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0)) * (hT - hG);
+            MAEP_flg = (MAEP = appendix2ThckRequried.P2V(t - CorrosionFlange, Sfv, Ev, K, externalMomentPerPressure));
             MAEPGovernedBy = appendix2ThckRequried.governedBy;
             // J_max is the worst rigidity index across operating, seating, external and external
             // seating.
@@ -281,12 +281,12 @@ namespace SubWindows
         private void FlangeWeldNeckIntegral()
         {
             b0 = CalculateB0();
-            double num = (uc1.ud.units == "SI") ? 2.5 : 0.5;
-            double num2 = (uc1.ud.units == "SI") ? 6.0 : 0.25;
-            b = ((b0 <= num2) ? b0 : (num * Math.Sqrt(b0)));
-            b_adjust = ((b0 <= num2) ? "b1_adjust" : "b2_adjust");
+            double rootMultiplier = (uc1.ud.units == "SI") ? 2.5 : 0.5;
+            double b0Cutoff = (uc1.ud.units == "SI") ? 6.0 : 0.25;
+            b = ((b0 <= b0Cutoff) ? b0 : (rootMultiplier * Math.Sqrt(b0)));
+            b_adjust = ((b0 <= b0Cutoff) ? "b1_adjust" : "b2_adjust");
             G = (gasketOD + gasketID) / 2.0;
-            if (isBoltCircleBeyondFlange || b0 > num2)
+            if (isBoltCircleBeyondFlange || b0 > b0Cutoff)
             {
                 G = gasketOD - 2.0 * b;
             }
@@ -1009,14 +1009,14 @@ namespace SubWindows
             appendix2ThckRequried.Sb = Sb;
             // The pressure moment per unit pressure has no gasket term, which fits the operating
             // moment above.
-            double num3 = hD * 0.785 * Math.Pow(B, 2.0) + hT * 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0));
-            MAWP_flg = appendix2ThckRequried.P4(t - CorrosionFlange, Sfo, E, K, num3);
+            double momentPerPressure = hD * 0.785 * Math.Pow(B, 2.0) + hT * 0.785 * (Math.Pow(G, 2.0) - Math.Pow(B, 2.0));
+            MAWP_flg = appendix2ThckRequried.P4(t - CorrosionFlange, Sfo, E, K, momentPerPressure);
             MAWPGovernedBy = appendix2ThckRequried.governedBy;
-            MAP_flg = appendix2ThckRequried.P4(t, Sfa, Est, K, num3);
+            MAP_flg = appendix2ThckRequried.P4(t, Sfa, Est, K, momentPerPressure);
             MAWP = MAWP_flg;
             MAP = MAP_flg;
-            // External pressure reuses num3, the same arms as the working case.
-            MAEP_flg = (MAEP = appendix2ThckRequried.P4V(t - CorrosionFlange, Sfv, Ev, K, num3));
+            // External pressure reuses momentPerPressure, the same arms as the working case.
+            MAEP_flg = (MAEP = appendix2ThckRequried.P4V(t - CorrosionFlange, Sfv, Ev, K, momentPerPressure));
             MAEPGovernedBy = appendix2ThckRequried.governedBy;
             J_max = Math.Max(Math.Max(Math.Max(J, Jst), Je), Jste);
         }
