@@ -81,15 +81,15 @@ namespace SubWindows
             // per probe (the ++ plus the 25 added inside), and the bound is tested before the 25
             // is added. Offsets from pt are therefore -75, -49, -23, 3, 29, 55, 81 and 107 on each
             // axis, which gives 8 x 8 = 64 probes that reach slightly past +100.
-            for (double num = pt.X - 100.0; num <= pt.X + 100.0; num++)
+            for (double x = pt.X - 100.0; x <= pt.X + 100.0; x++)
             {
-                num += 25.0;
-                for (double num2 = pt.Y - 100.0; num2 <= pt.Y + 100.0; num2++)
+                x += 25.0;
+                for (double y = pt.Y - 100.0; y <= pt.Y + 100.0; y++)
                 {
                     // Same stepping as the outer loop, giving the 8 row offsets from -75 to +107
                     // around pt.Y.
-                    num2 += 25.0;
-                    PointHitTestParameters htParams = new PointHitTestParameters(new Point(num, num2));
+                    y += 25.0;
+                    PointHitTestParameters htParams = new PointHitTestParameters(new Point(x, y));
                     // The filter is null, so every visual under the probe point reaches the
                     // callback, including ones hidden behind the front surface.
                     VisualTreeHelper.HitTest(ViewPort, null, delegate (HitTestResult rayResult)
@@ -127,9 +127,9 @@ namespace SubWindows
                             //<ASME Nozzle>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(NozzleASME))
                             {
-                                foreach (NozzleASME item2 in itemsNozzleASME)
+                                foreach (NozzleASME item in itemsNozzleASME)
                                 {
-                                    if (item2 == (rayMeshGeometry3DHitTestResult.VisualHit as NozzleASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as NozzleASME))
                                     {
                                         hasSameNozzleItem = true;
                                     }
@@ -148,9 +148,9 @@ namespace SubWindows
                             //<ASME Ellipsoidal head and hemispherical head>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(Ellipsoid))
                             {
-                                foreach (Ellipsoid item3 in itemsEllipsoid)
+                                foreach (Ellipsoid item in itemsEllipsoid)
                                 {
-                                    if (item3 == (rayMeshGeometry3DHitTestResult.VisualHit as Ellipsoid))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as Ellipsoid))
                                     {
                                         hasSameEllipsoidalItem = true;
                                     }
@@ -185,9 +185,9 @@ namespace SubWindows
                             //<ASME Transition>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(TransitionASME))
                             {
-                                foreach (TransitionASME item4 in itemsTransitionASME)
+                                foreach (TransitionASME item in itemsTransitionASME)
                                 {
-                                    if (item4 == (rayMeshGeometry3DHitTestResult.VisualHit as TransitionASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as TransitionASME))
                                     {
                                         hasSameTransitionItem = true;
                                     }
@@ -203,9 +203,9 @@ namespace SubWindows
                             //<ASME FlangeDishedHead> 
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(FlangeDishedHeadASME))
                             {
-                                foreach (FlangeDishedHeadASME item5 in itemsFlangeDishedHeadASME)
+                                foreach (FlangeDishedHeadASME item in itemsFlangeDishedHeadASME)
                                 {
-                                    if (item5 == (rayMeshGeometry3DHitTestResult.VisualHit as FlangeDishedHeadASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as FlangeDishedHeadASME))
                                     {
                                         hasSameFlangeDishedHeadItem = true;
                                     }
@@ -221,9 +221,9 @@ namespace SubWindows
                             //<ASME Skirt, BaseRing and BoltsCrcl>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(SkirtASME))
                             {
-                                foreach (SkirtASME item6 in itemsSkirtASME)
+                                foreach (SkirtASME item in itemsSkirtASME)
                                 {
-                                    if (item6 == (rayMeshGeometry3DHitTestResult.VisualHit as SkirtASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as SkirtASME))
                                     {
                                         hasSameSkirtItem = true;
                                     }
@@ -239,9 +239,9 @@ namespace SubWindows
                             //<ASME Saddle>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(SaddlesASME))
                             {
-                                foreach (SaddlesASME item7 in itemsSaddlesASME)
+                                foreach (SaddlesASME item in itemsSaddlesASME)
                                 {
-                                    if (item7 == (rayMeshGeometry3DHitTestResult.VisualHit as SaddlesASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as SaddlesASME))
                                     {
                                         hasSameSaddleItem = true;
                                     }
@@ -257,9 +257,9 @@ namespace SubWindows
                             //<ASME Appendix2Flange and ASMEB16XFlange>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(Appendix2FlangeASME))
                             {
-                                foreach (Appendix2FlangeASME item8 in itemsAppendix2FlangeASME)
+                                foreach (Appendix2FlangeASME item in itemsAppendix2FlangeASME)
                                 {
-                                    if (item8 == (rayMeshGeometry3DHitTestResult.VisualHit as Appendix2FlangeASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as Appendix2FlangeASME))
                                     {
                                         hasSameAppendix2FlangeItem = true;
                                     }
@@ -286,9 +286,9 @@ namespace SubWindows
                             //<ASME FlatHead>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(ASMEFlatHead))
                             {
-                                foreach (ASMEFlatHead item9 in itemsASMEFlatHead)
+                                foreach (ASMEFlatHead item in itemsASMEFlatHead)
                                 {
-                                    if (item9 == (rayMeshGeometry3DHitTestResult.VisualHit as ASMEFlatHead))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as ASMEFlatHead))
                                     {
                                         hasSameFlatHeadItem = true;
                                     }
@@ -304,9 +304,9 @@ namespace SubWindows
                             //<ASME WeldedCover>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(WeldedCoverASME))
                             {
-                                foreach (WeldedCoverASME item10 in itemsWeldedCoverASME)
+                                foreach (WeldedCoverASME item in itemsWeldedCoverASME)
                                 {
-                                    if (item10 == (rayMeshGeometry3DHitTestResult.VisualHit as WeldedCoverASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as WeldedCoverASME))
                                     {
                                         hasSameWeldedCoverItem = true;
                                     }
@@ -322,9 +322,9 @@ namespace SubWindows
                             //<ASME SupportLugs>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(SupportLugsASME))
                             {
-                                foreach (SupportLugsASME item11 in itemsSupportLugsASME)
+                                foreach (SupportLugsASME item in itemsSupportLugsASME)
                                 {
-                                    if (item11 == (rayMeshGeometry3DHitTestResult.VisualHit as SupportLugsASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as SupportLugsASME))
                                     {
                                         hasSameSupportLugsItem = true;
                                     }
@@ -340,9 +340,9 @@ namespace SubWindows
                             //<ASME SupportLegs>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(SupportLegsASME))
                             {
-                                foreach (SupportLegsASME item12 in itemsSupportLegsASME)
+                                foreach (SupportLegsASME item in itemsSupportLegsASME)
                                 {
-                                    if (item12 == (rayMeshGeometry3DHitTestResult.VisualHit as SupportLegsASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as SupportLegsASME))
                                     {
                                         hasSameSupportLegsItem = true;
                                     }
@@ -358,9 +358,9 @@ namespace SubWindows
                             //<DishedCover>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(DishedCoverASME))
                             {
-                                foreach (DishedCoverASME item13 in itemsDishedCoverASME)
+                                foreach (DishedCoverASME item in itemsDishedCoverASME)
                                 {
-                                    if (item13 == (rayMeshGeometry3DHitTestResult.VisualHit as DishedCoverASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as DishedCoverASME))
                                     {
                                         hasSameDishedCoverItem = true;
                                     }
@@ -376,9 +376,9 @@ namespace SubWindows
                             //<ASME VacuumRing>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(VacuumRingASME))
                             {
-                                foreach (VacuumRingASME item14 in itemsVacuumRingASME)
+                                foreach (VacuumRingASME item in itemsVacuumRingASME)
                                 {
-                                    if (item14 == (rayMeshGeometry3DHitTestResult.VisualHit as VacuumRingASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as VacuumRingASME))
                                     {
                                         hasSameVacuumRingItem = true;
                                     }
@@ -394,9 +394,9 @@ namespace SubWindows
                             //<ASME Bed>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(BedASME))
                             {
-                                foreach (BedASME item15 in itemsBedASME)
+                                foreach (BedASME item in itemsBedASME)
                                 {
-                                    if (item15 == (rayMeshGeometry3DHitTestResult.VisualHit as BedASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as BedASME))
                                     {
                                         hasSameBedItem = true;
                                     }
@@ -412,9 +412,9 @@ namespace SubWindows
                             //<ASME Trays>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(TraysASME))
                             {
-                                foreach (TraysASME item16 in itemsTraysASME)
+                                foreach (TraysASME item in itemsTraysASME)
                                 {
-                                    if (item16 == (rayMeshGeometry3DHitTestResult.VisualHit as TraysASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as TraysASME))
                                     {
                                         hasSameTrayItem = true;
                                     }
@@ -431,9 +431,9 @@ namespace SubWindows
                             //<ASME CircularPlatform>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(CircularPlatformASME))
                             {
-                                foreach (CircularPlatformASME item17 in itemsCircularPlatformASME)
+                                foreach (CircularPlatformASME item in itemsCircularPlatformASME)
                                 {
-                                    if (item17 == (rayMeshGeometry3DHitTestResult.VisualHit as CircularPlatformASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as CircularPlatformASME))
                                     {
                                         hasSameCircularPlatformItem = true;
                                     }
@@ -449,9 +449,9 @@ namespace SubWindows
                             //<ASME Rectangular Platform>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(RectangularPlatformASME))
                             {
-                                foreach (RectangularPlatformASME item18 in itemsRectangularPlatformASME)
+                                foreach (RectangularPlatformASME item in itemsRectangularPlatformASME)
                                 {
-                                    if (item18 == (rayMeshGeometry3DHitTestResult.VisualHit as RectangularPlatformASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as RectangularPlatformASME))
                                     {
                                         hasSameRectangularPlatformItem = true;
                                     }
@@ -467,9 +467,9 @@ namespace SubWindows
                             //<Lifting Lug>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(LiftingLug))
                             {
-                                foreach (LiftingLug item19 in itemsLiftingLugs)
+                                foreach (LiftingLug item in itemsLiftingLugs)
                                 {
-                                    if (item19 == (rayMeshGeometry3DHitTestResult.VisualHit as LiftingLug))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as LiftingLug))
                                     {
                                         isSameLiftingLug = true;
                                     }
@@ -485,9 +485,9 @@ namespace SubWindows
                             //<Ear Lifting Lug>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(EarLiftingLugASME))
                             {
-                                foreach (EarLiftingLugASME item20 in itemsEarLiftingLugs)
+                                foreach (EarLiftingLugASME item in itemsEarLiftingLugs)
                                 {
-                                    if (item20 == (rayMeshGeometry3DHitTestResult.VisualHit as EarLiftingLugASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as EarLiftingLugASME))
                                     {
                                         isSameEarLiftingLug = true;
                                     }
@@ -504,9 +504,9 @@ namespace SubWindows
                             //<Trunnion>
                             if (rayMeshGeometry3DHitTestResult.VisualHit.GetType() == typeof(TrunnionASME))
                             {
-                                foreach (TrunnionASME item21 in itemsTrunnion)
+                                foreach (TrunnionASME item in itemsTrunnion)
                                 {
-                                    if (item21 == (rayMeshGeometry3DHitTestResult.VisualHit as TrunnionASME))
+                                    if (item == (rayMeshGeometry3DHitTestResult.VisualHit as TrunnionASME))
                                     {
                                         isSameTrunnion = true;
                                     }
