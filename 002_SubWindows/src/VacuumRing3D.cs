@@ -33,22 +33,22 @@ namespace SubWindows
 
             for (int i = 0; i < data.Rows.Count; i++)
             {
-                // str2 is rebuilt from the selected list item on every row, and a category suffix
-                // is appended so it can match the row's Description text exactly.
-                string str2 = lstRingMember.SelectedItem.ToString(), str1 = data.Rows[i]["Description"].ToString();
+                // memberDescription is rebuilt from the selected list item on every row, and a category
+                // suffix is appended so it can match the row's Description text exactly.
+                string memberDescription = lstRingMember.SelectedItem.ToString(), rowDescription = data.Rows[i]["Description"].ToString();
 
                 if (data.Rows[i]["Category"].ToString() == "1")
-                { str2 = str2 + " Flat Bar"; }
+                { memberDescription = memberDescription + " Flat Bar"; }
                 if (data.Rows[i]["Category"].ToString() == "2")
-                { str2 = str2 + " Equal Angle"; }
+                { memberDescription = memberDescription + " Equal Angle"; }
                 if (data.Rows[i]["Category"].ToString() == "3")
-                { str2 = str2 + " Un Equal Angle"; }
-                if (data.Rows[i]["Category"].ToString() == "8" && str1.EndsWith("Channel"))
-                { str2 = str2 + " Channel"; }
+                { memberDescription = memberDescription + " Un Equal Angle"; }
+                if (data.Rows[i]["Category"].ToString() == "8" && rowDescription.EndsWith("Channel"))
+                { memberDescription = memberDescription + " Channel"; }
 
                 // There is no break, so the last matching row wins. If no row matches, the section
                 // fields keep whatever values they held from an earlier call.
-                if (str2 == str1)
+                if (memberDescription == rowDescription)
                 {
                     sectionWidth = Convert.ToDouble(data.Rows[i]["Section Width"]);
                     sectionDepth = Convert.ToDouble(data.Rows[i]["Section Depth"]);
@@ -64,7 +64,7 @@ namespace SubWindows
                 // on only when ringTypeSelected is "rdWideFlange".
                 if (data.Rows[i]["Category"].ToString() == "4")
                 {
-                    if (str2 == str1)
+                    if (memberDescription == rowDescription)
                     {
                         flangeThk = Convert.ToDouble(data.Rows[i]["Flange Thickness"]);
                         webThk = Convert.ToDouble(data.Rows[i]["Web Thickness"]);
@@ -72,7 +72,7 @@ namespace SubWindows
                     }
                 }
 
-                str2 = "";
+                memberDescription = "";
             }
             #endregion
             VacuumRingASME ringVessel = new VacuumRingASME();
