@@ -314,7 +314,9 @@ namespace SubWindows
             Form flange = w.FlangeWindow();
             double thk = Convert.ToDouble(txtHeadThk_L.Text);
             double flgThk = ReadBox(flange, "txtFlgThk_L", thk);
-            double rfThk = ReadBox(flange, "txtRfThk_L", 0);
+            // A raised face counts only for facings 1 and 2, as in the Appendix 2 windows.
+            bool raisedFace = w.RefToAppendix2FlangeTypeWin != null && (w.RefToAppendix2FlangeTypeWin.cmbFacingGasket.SelectedIndex == 1 || w.RefToAppendix2FlangeTypeWin.cmbFacingGasket.SelectedIndex == 2);
+            double rfThk = raisedFace ? ReadBox(flange, "txtRfThk_L", 0) : 0;
 
             Appendix2FlangeASME flg = new Appendix2FlangeASME();
             flg.FlgOD = flgOD;
@@ -324,7 +326,7 @@ namespace SubWindows
             flg.FlgThk = flgThk;
             flg.FlgLength = flgThk;
             flg.RfThk = rfThk;
-            flg.RfOD = ReadBox(flange, "txtRfOD_L", flgOD);
+            flg.RfOD = raisedFace ? ReadBox(flange, "txtRfOD_L", flgOD) : flgOD;
             flg.GasketThickness = gasketThk;
             flg.WithFlatHead = true;
             flg.FlatHeadThickness = thk;
