@@ -60,7 +60,7 @@ namespace SubWindows
 
                 // 0.7853981… is π/4, so π/4·d²·L is the inside volume of the shell. Example: d =
                 // 10 and L = 12 give 942.48 in³.
-                newCapacity = newCapacity + 0.7853981633974483 * dia * dia * length;
+                newCapacity = newCapacity + Math.PI / 4 * dia * dia * length;
                 oprWeightNew = oprWeightNew + ((ASMECylinder)item).cylinderWeightNew;
                 emptyWeightNew = emptyWeightNew + ((ASMECylinder)item).cylinderWeightNew;
                 testWeightNew = testWeightNew + ((ASMECylinder)item).cylinderWeightNew;
@@ -68,7 +68,7 @@ namespace SubWindows
                 MetalCorroded = ((ASMECylinder)item).cylinderWeightCor;
 
                 MetalCorroded_sum = MetalCorroded_sum + MetalCorroded;
-                corCapacity = corCapacity + 0.7853981633974483 * dia * dia * length;
+                corCapacity = corCapacity + Math.PI / 4 * dia * dia * length;
                 oprWeightCor = oprWeightCor + ((ASMECylinder)item).cylinderWeightCor;
                 emptyWeightCor = emptyWeightCor + ((ASMECylinder)item).cylinderWeightCor;
                 testWeightCor = testWeightCor + ((ASMECylinder)item).cylinderWeightCor;
@@ -77,7 +77,7 @@ namespace SubWindows
                 double idOfInsul = outDia + 2 * ((ASMECylinder)item).insulationThk;
                 // The insulation annulus from OD to OD + 2t, times length, divided by 1728 to give
                 // ft³. Example: OD = 48, t = 2, L = 120 gives π/4 × 400 × 120 / 1728 ≈ 21.8 ft³.
-                double volumeOfInsul = 0.7853981633974483 * (idOfInsul * idOfInsul - outDia * outDia) * length / 1728;
+                double volumeOfInsul = Math.PI / 4 * (idOfInsul * idOfInsul - outDia * outDia) * length / 1728;
 
                 // The density property on the item is overwritten with its converted value, so
                 // each further call in SI mode converts the stored value again.
@@ -131,7 +131,7 @@ namespace SubWindows
                 double idOfLining = dia - 2 * ((ASMECylinder)item).liningThk;
                 // Lining is an inner annulus from ID − 2t to ID, converted to ft³ the same way as
                 // the insulation.
-                double volumeOfLining = 0.7853981633974483 * (dia * dia - idOfLining * idOfLining) * length / 1728;
+                double volumeOfLining = Math.PI / 4 * (dia * dia - idOfLining * idOfLining) * length / 1728;
 
 
                 if (uc1.ud.units == "SI")
@@ -287,7 +287,7 @@ namespace SubWindows
                 // Insulation volume is the frustum to the outside of the insulation minus the
                 // frustum to the metal's outer surface. Dividing by 1728 converts in³ to ft³ to
                 // match a density per ft³.
-                double volumeOfInsul = ((3.141592653589793 * ((TransitionASME)item).OverAllLength *
+                double volumeOfInsul = ((Math.PI * ((TransitionASME)item).OverAllLength *
                         (lrgOutLenRadOfCyl * lrgOutLenRadOfCyl + smlOutLenRadOfCyl * smlOutLenRadOfCyl + lrgOutLenRadOfCyl * smlOutLenRadOfCyl) / 3) - outArea) / 1728;
 
 
@@ -335,10 +335,10 @@ namespace SubWindows
 
 
 
-                intArea = 3.141592653589793 * ((TransitionASME)item).OverAllLength *
+                intArea = Math.PI * ((TransitionASME)item).OverAllLength *
                 (smlRadOfCyl * smlRadOfCyl + lrgRadOfCyl * lrgRadOfCyl + smlRadOfCyl * lrgRadOfCyl) / 3;
 
-                outArea = 3.141592653589793 * ((TransitionASME)item).OverAllLength *
+                outArea = Math.PI * ((TransitionASME)item).OverAllLength *
                 (smlRadOfCylOut * smlRadOfCylOut + lrgRadOfCylOut * lrgRadOfCylOut + smlRadOfCylOut * lrgRadOfCylOut) / 3;
 
                 // Lining volume is the inside frustum minus the frustum shrunk by the lining
@@ -380,10 +380,10 @@ namespace SubWindows
 
                 lrgRadOfCyl = ((TransitionASME)item).LargeEndID / 2 + tempSmlRadOfClyCor;
                 lrgRadOfCylOut = lrgRadOfCyl + ((TransitionASME)item).ConeThickness - tempSmlRadOfCylOutCor;
-                double intAreaCorroded = 3.141592653589793 * ((TransitionASME)item).OverAllLength *
+                double intAreaCorroded = Math.PI * ((TransitionASME)item).OverAllLength *
                             (smlRadOfCyl * smlRadOfCyl + lrgRadOfCyl * lrgRadOfCyl + smlRadOfCyl * lrgRadOfCyl) / 3;
 
-                double outAreaCorroded = 3.141592653589793 * ((TransitionASME)item).OverAllLength *
+                double outAreaCorroded = Math.PI * ((TransitionASME)item).OverAllLength *
                             (smlRadOfCylOut * smlRadOfCylOut + lrgRadOfCylOut * lrgRadOfCylOut + smlRadOfCylOut * lrgRadOfCylOut) / 3;
 
                 double plateAreaCorroded = outAreaCorroded - intAreaCorroded;
@@ -482,14 +482,14 @@ namespace SubWindows
                     flgThk = Convert.ToDouble(((Ellipsoid)item).frmEllipsoidalHeadDimensions.txtSF_L.Text);
 
                 // Annular flange ring volume, π/4·(OD² − ID²)·t.
-                double FlgWeight = (0.7853981633974483 * (ODofFlg * ODofFlg - IDofFlg * IDofFlg) * flgThk);
+                double FlgWeight = (Math.PI / 4 * (ODofFlg * ODofFlg - IDofFlg * IDofFlg) * flgThk);
 
                 //*********************Finding Area of Seal Head*********************
                 double sealFlangeArea = ODofFlg * Math.PI * flgThk;
                 // 2.0943951… is 2π/3, so this is the volume of the outer half-ellipsoid minus the
                 // inner one, i.e. the head's metal volume. Example: outer 24.5³ and inner 24³ give
                 // 2π/3 × (14706.1 − 13824) ≈ 1847.6.
-                double sealArea = 2.0943951023931953 * (OuterX * OuterY * OuterZ - XLength * YLength * ZLength);
+                double sealArea = 2 * Math.PI / 3 * (OuterX * OuterY * OuterZ - XLength * YLength * ZLength);
 
                 // 1.6075 is the exponent of the approximation ((ab)^p + (ac)^p + (bc)^p)/3)^(1/p)
                 // for an ellipsoid surface. The 2π factor takes half of the full 4π surface, and
@@ -515,9 +515,9 @@ namespace SubWindows
                 SurfaceArea_sum = SurfaceArea_sum + SurfaceArea;
 
                 //********************Finding Capacity of Seal Element*********************
-                newCapacity = newCapacity + 0.7853981633974483 * IDofFlg * IDofFlg * flgThk;
+                newCapacity = newCapacity + Math.PI / 4 * IDofFlg * IDofFlg * flgThk;
                 // Capacity of the half-ellipsoid, 2π/3·X·Y·Z.
-                newCapacity = newCapacity + 2.0943951023931953 * XLength * YLength * ZLength;
+                newCapacity = newCapacity + 2 * Math.PI / 3 * XLength * YLength * ZLength;
 
                 oprWeightNew = oprWeightNew + ((Ellipsoid)item).ellipsoidalWeightNew;
                 emptyWeightNew = emptyWeightNew + ((Ellipsoid)item).ellipsoidalWeightNew;
@@ -536,8 +536,8 @@ namespace SubWindows
 
                 IDofFlg = IDofFlg + 2 * Convert.ToDouble(((Ellipsoid)item).frmEllipsoidal.txtInnerCor_L.Text);
                 ODofFlg = ODofFlg - 2 * Convert.ToDouble(((Ellipsoid)item).frmEllipsoidal.txtOuterCor_L.Text);
-                FlgWeight = (0.7853981633974483 * (ODofFlg * ODofFlg - IDofFlg * IDofFlg) * flgThk);
-                sealArea = 2.0943951023931953 * (OuterX * OuterY * OuterZ - XLength * YLength * ZLength);
+                FlgWeight = (Math.PI / 4 * (ODofFlg * ODofFlg - IDofFlg * IDofFlg) * flgThk);
+                sealArea = 2 * Math.PI / 3 * (OuterX * OuterY * OuterZ - XLength * YLength * ZLength);
 
 
 
@@ -545,8 +545,8 @@ namespace SubWindows
 
                 MetalCorroded_sum = MetalCorroded_sum + MetalCorroded;
                 //********************Finding Capacity of Corroded Seal Element*********************
-                corCapacity = corCapacity + 0.7853981633974483 * IDofFlg * IDofFlg * flgThk;
-                corCapacity = corCapacity + 2.0943951023931953 * XLength * YLength * ZLength;
+                corCapacity = corCapacity + Math.PI / 4 * IDofFlg * IDofFlg * flgThk;
+                corCapacity = corCapacity + 2 * Math.PI / 3 * XLength * YLength * ZLength;
 
                 oprWeightCor = oprWeightCor + ((Ellipsoid)item).ellipsoidalWeightCor;
                 emptyWeightCor = emptyWeightCor + ((Ellipsoid)item).ellipsoidalWeightCor;
@@ -584,14 +584,14 @@ namespace SubWindows
                 // Insulation shell volume between the outer and insulated half-ellipsoids, in ft³.
                 // In the line that follows, `FlgWeight` is reused to hold the insulation volume
                 // over the flange.
-                double vol = 2.0943951023931953 * (OuterX1 * OuterY1 * OuterZ1 - OuterX * OuterY * OuterZ) / 1728;
+                double vol = 2 * Math.PI / 3 * (OuterX1 * OuterY1 * OuterZ1 - OuterX * OuterY * OuterZ) / 1728;
 
                 double insulDensity = ((Ellipsoid)item).insulationDensity;
                 if (uc1.ud.units == "SI")
                     insulDensity = UnitsConverter.lbft3ToKgmm3(insulDensity);
 
                 Insulation = vol * insulDensity;
-                FlgWeight = (3.141592653589793 * (OuterX1 * OuterX1 - OuterX * OuterX) * flgThk / 1728);
+                FlgWeight = (Math.PI * (OuterX1 * OuterX1 - OuterX * OuterX) * flgThk / 1728);
                 Insulation = Insulation + FlgWeight * insulDensity;
 
 
@@ -652,7 +652,7 @@ namespace SubWindows
                 double OuterY_L = OuterX_L;
                 double OuterZ_L = ZLength - ((Ellipsoid)item).liningThk;
 
-                double volLin = 2.0943951023931953 * (XLength * YLength * ZLength - OuterX_L * OuterY_L * OuterZ_L) / 1728;
+                double volLin = 2 * Math.PI / 3 * (XLength * YLength * ZLength - OuterX_L * OuterY_L * OuterZ_L) / 1728;
 
                 double liningDensity = ((Ellipsoid)item).liningDensity;
                 if (uc1.ud.units == "SI")
@@ -661,7 +661,7 @@ namespace SubWindows
                 Lining = volLin * liningDensity;
                 // `FlgWeight` now holds the lining volume over the straight flange. The lift
                 // moments below use this value.
-                FlgWeight = (3.141592653589793 * (YLength * YLength - OuterY_L * OuterY_L) * flgThk / 1728);
+                FlgWeight = (Math.PI * (YLength * YLength - OuterY_L * OuterY_L) * flgThk / 1728);
                 Lining = Lining + FlgWeight * liningDensity;
                 ((Ellipsoid)item).liningWeight = Lining;
                 Lining_sum = Lining_sum + Lining;
@@ -816,11 +816,11 @@ namespace SubWindows
                 {
                     // Vertical head full volume is the half-ellipsoid plus the straight-flange
                     // cylinder.
-                    double liquidVolume = 2.0943951023931953 * ((Ellipsoid)item).XLength * ((Ellipsoid)item).YLength * ((Ellipsoid)item).ZLength;
+                    double liquidVolume = 2 * Math.PI / 3 * ((Ellipsoid)item).XLength * ((Ellipsoid)item).YLength * ((Ellipsoid)item).ZLength;
                     double straightFlangeVolume = Math.PI * Math.Pow(((Ellipsoid)item).XLength, 2) * ((Ellipsoid)item).Straightflangelength;
                     double liquidVolumeWght = (liquidVolume + straightFlangeVolume) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
-                    double liquidVolumeCor = 2.0943951023931953 * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) * (((Ellipsoid)item).YLength + liquidInnerCorrDouble) * (((Ellipsoid)item).ZLength + liquidInnerCorrDouble);
+                    double liquidVolumeCor = 2 * Math.PI / 3 * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) * (((Ellipsoid)item).YLength + liquidInnerCorrDouble) * (((Ellipsoid)item).ZLength + liquidInnerCorrDouble);
                     double straightFlangeVolumeCor = Math.PI * Math.Pow((((Ellipsoid)item).XLength + liquidInnerCorrDouble), 2) * ((Ellipsoid)item).Straightflangelength;
                     double liquidVolumeWghtCor = (liquidVolumeCor + straightFlangeVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
@@ -885,8 +885,8 @@ namespace SubWindows
                 }
 
                 //******************Test Liquid Level Part*****************************
-                double tilVol_New = 2.0943951023931953 * ((Ellipsoid)item).XLength * ((Ellipsoid)item).YLength * ((Ellipsoid)item).ZLength;
-                double tilVol_Cor = 2.0943951023931953 * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) *
+                double tilVol_New = 2 * Math.PI / 3 * ((Ellipsoid)item).XLength * ((Ellipsoid)item).YLength * ((Ellipsoid)item).ZLength;
+                double tilVol_Cor = 2 * Math.PI / 3 * (((Ellipsoid)item).XLength + liquidInnerCorrDouble) *
                                     (((Ellipsoid)item).YLength + liquidInnerCorrDouble) * (((Ellipsoid)item).ZLength + liquidInnerCorrDouble);
                 // Test liquid fills the whole head plus the straight flange. The corroded version
                 // grows every dimension by the inner corrosion.
@@ -995,14 +995,14 @@ namespace SubWindows
                 // Insulation on the dished head is modelled as an ellipsoidal shell whose radius
                 // is half the ID and whose height is the dish depth, plus a cylinder over the
                 // straight flange.
-                double ellipsoid_vol = 2.0943951023931953 * (outerDia1 * outerZlength1 * outerzLength2 - outerDia * outerZlength * reductionHt) / 1728;
+                double ellipsoid_vol = 2 * Math.PI / 3 * (outerDia1 * outerZlength1 * outerzLength2 - outerDia * outerZlength * reductionHt) / 1728;
 
                 if (uc1.ud.units == "SI")
                     ((FlangeDishedHeadASME)item).insulationDensity = UnitsConverter.lbft3ToKgmm3(((FlangeDishedHeadASME)item).insulationDensity);
 
                 Insulation = ellipsoid_vol * ((FlangeDishedHeadASME)item).insulationDensity;
 
-                double val = (3.141592653589793 * (outerDia1 * outerDia1 - outerDia * outerDia) * headStraightFlgLen / 1728);
+                double val = (Math.PI * (outerDia1 * outerDia1 - outerDia * outerDia) * headStraightFlgLen / 1728);
                 Insulation = Insulation + (val * ((FlangeDishedHeadASME)item).insulationDensity);
 
 
@@ -1065,7 +1065,7 @@ namespace SubWindows
 
                 // Lining uses the same ellipsoid model, shrunk by the lining thickness on every
                 // axis.
-                double ellipsoid_vol_L = 2.0943951023931953 * (outerDia * outerZlength * outerzLength2 - outerDia_L * outerZlength_L * outerzLength2_L) / 1728;
+                double ellipsoid_vol_L = 2 * Math.PI / 3 * (outerDia * outerZlength * outerzLength2 - outerDia_L * outerZlength_L * outerzLength2_L) / 1728;
 
                 if (uc1.ud.units == "SI")
                     ((FlangeDishedHeadASME)item).liningDensity = UnitsConverter.lbft3ToKgmm3(((FlangeDishedHeadASME)item).liningDensity);
@@ -1074,7 +1074,7 @@ namespace SubWindows
 
                 Lining = ellipsoid_vol_L * ((FlangeDishedHeadASME)item).liningDensity;
 
-                double val_L = (3.141592653589793 * (outerZlength * outerZlength - outerZlength_L * outerZlength_L) * headStraightFlgLen / 1728);
+                double val_L = (Math.PI * (outerZlength * outerZlength - outerZlength_L * outerZlength_L) * headStraightFlgLen / 1728);
                 Lining = Lining + (val_L * ((FlangeDishedHeadASME)item).liningDensity);
                 ((FlangeDishedHeadASME)item).liningWeight = Lining;
                 Lining_sum = Lining_sum + Lining;
@@ -1212,7 +1212,7 @@ namespace SubWindows
                         HeadProperties headProp = new HeadProperties(headBaseRad * 2, headDishedCrown, headDishedKnuckle, liquidLevelDouble);
                         headProp.FDHead(false, true, false);
                         vol_Ht = headProp.V;
-                        Weight = (3.141592653589793 * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        Weight = (Math.PI * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
                         headDishedCrown = headDishedCrown + liquidInnerCorrDouble;
                         headDishedKnuckle = headDishedKnuckle + liquidInnerCorrDouble;
@@ -1221,7 +1221,7 @@ namespace SubWindows
                         HeadProperties headProp1 = new HeadProperties(headBaseRad * 2, headDishedCrown, headDishedKnuckle, liquidLevelDouble);
                         headProp1.FDHead(false, true, false);
                         vol_Ht = headProp1.V;
-                        WeightCor = (3.141592653589793 * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        WeightCor = (Math.PI * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
                         OperatingLiquidNew = Weight;
                         OperatingLiquidNew_sum = OperatingLiquidNew_sum + OperatingLiquidNew;
@@ -1255,7 +1255,7 @@ namespace SubWindows
                             HeadProperties headProp1 = new HeadProperties(headBaseRad * 2, headDishedCrown, headDishedKnuckle, liquidLevelDouble);
                             headProp1.FDHead(false, true, false);
                             vol_Ht = headProp1.V;
-                            WeightCor = (3.141592653589793 * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                            WeightCor = (Math.PI * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
 
                             OperatingLiquidNew = Weight;
@@ -1286,7 +1286,7 @@ namespace SubWindows
                             headProp1.FDHead(true, false, false);
                             vol_Ht = headProp1.V_headUp;
 
-                            WeightCor = (3.141592653589793 * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                            WeightCor = (Math.PI * Math.Pow(headBaseRad, 2) * headStFlgLen + vol_Ht) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
                             OperatingLiquidNew = Weight;
                             OperatingLiquidNew_sum = OperatingLiquidNew_sum + OperatingLiquidNew;
