@@ -26,14 +26,14 @@ namespace SubWindows
                     // 0.785398… is π/4, so this is the annulus area times the length. For example,
                     // OD 1000, ID 980 and L 2000 give π/4·39 600·2000 ≈ 6.22e7 cubic units.
                     // Material density is applied to this without unit division.
-                    double metalVolume = 0.7853981633974483 * (outerDia * outerDia - innerDia * innerDia) * length;
+                    double metalVolume = Math.PI / 4 * (outerDia * outerDia - innerDia * innerDia) * length;
                     MaterialProperties materialProperties = new MaterialProperties(((ASMECylinder)obj).frmCylinder.txtInternal_T.Text, (int)((Common.ComboboxItem)((ASMECylinder)obj).frmCylinder.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
                     double metalWeight = metalVolume * materialProperties.materialDensity;
                     ((ASMECylinder)obj).cylinderWeightNew = metalWeight;
                     // Shell weight acts at mid-length, Z1 + L/2, for the datum moment. Only items
                     // counted in the lift weight contribute to the moment.
                     totalMomentToDatum += metalWeight * (((ASMECylinder)obj).Z1 + length / 2.0);
-                    newCapacity += 0.7853981633974483 * innerDia * innerDia * length;
+                    newCapacity += Math.PI / 4 * innerDia * innerDia * length;
                     oprWeightNew += metalWeight;
                     emptyWeightNew += metalWeight;
                     testWeightNew += metalWeight;
@@ -44,9 +44,9 @@ namespace SubWindows
                     // below.
                     innerDia += 2.0 * Convert.ToDouble(((ASMECylinder)obj).frmCylinder.txtInnerCor_L.Text);
                     outerDia -= 2.0 * Convert.ToDouble(((ASMECylinder)obj).frmCylinder.txtOuterCor_L.Text);
-                    metalWeight = 0.7853981633974483 * (outerDia * outerDia - innerDia * innerDia) * length * materialProperties.materialDensity;
+                    metalWeight = Math.PI / 4 * (outerDia * outerDia - innerDia * innerDia) * length * materialProperties.materialDensity;
                     ((ASMECylinder)obj).cylinderWeightCor = metalWeight;
-                    corCapacity += 0.7853981633974483 * innerDia * innerDia * length;
+                    corCapacity += Math.PI / 4 * innerDia * innerDia * length;
                     oprWeightCor += metalWeight;
                     emptyWeightCor += metalWeight;
                     testWeightCor += metalWeight;
@@ -54,10 +54,10 @@ namespace SubWindows
                     // Insulation volume is divided by 1728 (in³ per ft³), or by 1000³ (mm³ per m³)
                     // in SI. This matches the insulation density's volume unit, which differs from
                     // the metal density's.
-                    double insulVolume = 0.7853981633974483 * (insulOuterDia * insulOuterDia - outerDia * outerDia) * length / 1728.0;
+                    double insulVolume = Math.PI / 4 * (insulOuterDia * insulOuterDia - outerDia * outerDia) * length / 1728.0;
                     if (uc1.ud.units == "SI")
                     {
-                        insulVolume = 0.7853981633974483 * (insulOuterDia * insulOuterDia - outerDia * outerDia) * length / Math.Pow(1000.0, 3.0);
+                        insulVolume = Math.PI / 4 * (insulOuterDia * insulOuterDia - outerDia * outerDia) * length / Math.Pow(1000.0, 3.0);
                     }
                     double insulWeight = insulVolume * ((ASMECylinder)obj).insulationDensity;
                     double insulSupportWeight = 0.0;
@@ -93,10 +93,10 @@ namespace SubWindows
                     // The lining sits inside the corroded inside diameter because innerDia was
                     // already increased above.
                     double liningInnerDia = innerDia - 2.0 * ((ASMECylinder)obj).liningThk;
-                    double liningVolume = 0.7853981633974483 * (innerDia * innerDia - liningInnerDia * liningInnerDia) * length / 1728.0;
+                    double liningVolume = Math.PI / 4 * (innerDia * innerDia - liningInnerDia * liningInnerDia) * length / 1728.0;
                     if (uc1.ud.units == "SI")
                     {
-                        liningVolume = 0.7853981633974483 * (innerDia * innerDia - liningInnerDia * liningInnerDia) * length / Math.Pow(1000.0, 3.0);
+                        liningVolume = Math.PI / 4 * (innerDia * innerDia - liningInnerDia * liningInnerDia) * length / Math.Pow(1000.0, 3.0);
                     }
                     double liningWt = liningVolume * ((ASMECylinder)obj).liningDensity;
                     ((ASMECylinder)obj).liningWeight = liningWt;
@@ -156,8 +156,8 @@ namespace SubWindows
                     double length = ((TransitionASME)obj).OverAllLength;
                     // Frustum volume is πh/3·(r1² + r2² + r1·r2). For example, radii 400 and 600
                     // with h 1000 give π·1000/3·760 000 ≈ 7.96e8.
-                    double innerVolume = 3.141592653589793 * length * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
-                    double outerVolume = 3.141592653589793 * length * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
+                    double innerVolume = Math.PI * length * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
+                    double outerVolume = Math.PI * length * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
                     double metalVolume = outerVolume - innerVolume;
                     MaterialProperties materialProperties2 = new MaterialProperties(((TransitionASME)obj).frmTransitionWin.txtInternal_T.Text, (int)((Common.ComboboxItem)((TransitionASME)obj).frmTransitionWin.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
                     double metalWeight = metalVolume * materialProperties2.materialDensity;
@@ -170,7 +170,7 @@ namespace SubWindows
                     liftWeight += metalWeight;
                     double insulLargeR = largeOuterR + ((TransitionASME)obj).insulationThk;
                     double insulSmallR = smallOuterR + ((TransitionASME)obj).insulationThk;
-                    double insulOuterVolume = 3.141592653589793 * ((TransitionASME)obj).OverAllLength * (insulSmallR * insulSmallR + insulLargeR * insulLargeR + insulSmallR * insulLargeR) / 3.0;
+                    double insulOuterVolume = Math.PI * ((TransitionASME)obj).OverAllLength * (insulSmallR * insulSmallR + insulLargeR * insulLargeR + insulSmallR * insulLargeR) / 3.0;
                     double insulVolume = (insulOuterVolume - outerVolume) / 1728.0;
                     if (uc1.ud.units == "SI")
                     {
@@ -207,8 +207,8 @@ namespace SubWindows
                     smallInnerR = smallOuterR - ((TransitionASME)obj).liningThk;
                     largeOuterR = ((TransitionASME)obj).LargeEndID / 2.0;
                     largeInnerR = largeOuterR - ((TransitionASME)obj).liningThk;
-                    innerVolume = 3.141592653589793 * ((TransitionASME)obj).OverAllLength * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
-                    outerVolume = 3.141592653589793 * ((TransitionASME)obj).OverAllLength * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
+                    innerVolume = Math.PI * ((TransitionASME)obj).OverAllLength * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
+                    outerVolume = Math.PI * ((TransitionASME)obj).OverAllLength * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
                     if (uc1.ud.units == "SI")
                     {
                         metalVolume = (outerVolume - innerVolume) / Math.Pow(1000.0, 3.0);
@@ -245,8 +245,8 @@ namespace SubWindows
                     smallOuterR = smallInnerR + ((TransitionASME)obj).ConeThickness - outerCorrosion;
                     largeInnerR = ((TransitionASME)obj).LargeEndID / 2.0 + innerCorrosion;
                     largeOuterR = largeInnerR + ((TransitionASME)obj).ConeThickness - outerCorrosion;
-                    innerVolume = 3.141592653589793 * ((TransitionASME)obj).OverAllLength * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
-                    outerVolume = 3.141592653589793 * ((TransitionASME)obj).OverAllLength * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
+                    innerVolume = Math.PI * ((TransitionASME)obj).OverAllLength * (smallInnerR * smallInnerR + largeInnerR * largeInnerR + smallInnerR * largeInnerR) / 3.0;
+                    outerVolume = Math.PI * ((TransitionASME)obj).OverAllLength * (smallOuterR * smallOuterR + largeOuterR * largeOuterR + smallOuterR * largeOuterR) / 3.0;
                     metalVolume = outerVolume - innerVolume;
                     metalWeight = metalVolume * materialProperties2.materialDensity;
                     ((TransitionASME)obj).transitionWeightCor = metalWeight;
@@ -291,16 +291,16 @@ namespace SubWindows
                     double flangeOuterDia = flangeInnerDia + 2.0 * ((Ellipsoid)obj).Straightflangethickness;
                     MaterialProperties materialProperties3 = new MaterialProperties(((Ellipsoid)obj).frmEllipsoidal.txtInternal_T.Text, (int)((Common.ComboboxItem)((Ellipsoid)obj).frmEllipsoidal.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
                     double flangeLength = Convert.ToDouble(((Ellipsoid)obj).frmEllipsoidalHeadDimensions.txtSF_L.Text);
-                    double flangeVolume = 0.7853981633974483 * (flangeOuterDia * flangeOuterDia - flangeInnerDia * flangeInnerDia) * flangeLength;
+                    double flangeVolume = Math.PI / 4 * (flangeOuterDia * flangeOuterDia - flangeInnerDia * flangeInnerDia) * flangeLength;
                     // 2.0943951… is 2π/3, the half-ellipsoid volume factor π·a·b·c·2/3. The shell
                     // is the outer half-ellipsoid minus the inner one.
-                    double headVolume = 2.0943951023931953 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
+                    double headVolume = 2 * Math.PI / 3 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
                     double headWeightNew = (headVolume + flangeVolume) * materialProperties3.materialDensity;
                     double headMetalVolumeNew = headVolume;
                     double flangeMetalVolumeNew = flangeVolume;
                     ((Ellipsoid)obj).ellipsoidalWeightNew = headWeightNew;
-                    newCapacity += 0.7853981633974483 * flangeInnerDia * flangeInnerDia * flangeLength;
-                    newCapacity += 2.0943951023931953 * innerX * innerY * innerZ;
+                    newCapacity += Math.PI / 4 * flangeInnerDia * flangeInnerDia * flangeLength;
+                    newCapacity += 2 * Math.PI / 3 * innerX * innerY * innerZ;
                     oprWeightNew += headWeightNew;
                     emptyWeightNew += headWeightNew;
                     testWeightNew += headWeightNew;
@@ -315,12 +315,12 @@ namespace SubWindows
                     outerZ -= Convert.ToDouble(((Ellipsoid)obj).frmEllipsoidal.txtOuterCor_L.Text);
                     flangeInnerDia += 2.0 * Convert.ToDouble(((Ellipsoid)obj).frmEllipsoidal.txtInnerCor_L.Text);
                     flangeOuterDia -= 2.0 * Convert.ToDouble(((Ellipsoid)obj).frmEllipsoidal.txtOuterCor_L.Text);
-                    flangeVolume = 0.7853981633974483 * (flangeOuterDia * flangeOuterDia - flangeInnerDia * flangeInnerDia) * flangeLength;
-                    headVolume = 2.0943951023931953 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
+                    flangeVolume = Math.PI / 4 * (flangeOuterDia * flangeOuterDia - flangeInnerDia * flangeInnerDia) * flangeLength;
+                    headVolume = 2 * Math.PI / 3 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
                     double headWeightCor = (headVolume + flangeVolume) * materialProperties3.materialDensity;
                     ((Ellipsoid)obj).ellipsoidalWeightCor = headWeightCor;
-                    corCapacity += 0.7853981633974483 * flangeInnerDia * flangeInnerDia * flangeLength;
-                    corCapacity += 2.0943951023931953 * innerX * innerY * innerZ;
+                    corCapacity += Math.PI / 4 * flangeInnerDia * flangeInnerDia * flangeLength;
+                    corCapacity += 2 * Math.PI / 3 * innerX * innerY * innerZ;
                     oprWeightCor += headWeightCor;
                     emptyWeightCor += headWeightCor;
                     testWeightCor += headWeightCor;
@@ -349,21 +349,21 @@ namespace SubWindows
                     double insulX = outerX + ((Ellipsoid)obj).insulationThk;
                     double insulY = insulX;
                     double insulZ = outerZ + ((Ellipsoid)obj).insulationThk;
-                    double insulHeadVolume = 2.0943951023931953 * (insulX * insulY * insulZ - outerX * outerY * outerZ) / 1728.0;
+                    double insulHeadVolume = 2 * Math.PI / 3 * (insulX * insulY * insulZ - outerX * outerY * outerZ) / 1728.0;
                     if (uc1.ud.units == "SI")
                     {
-                        insulHeadVolume = 2.0943951023931953 * (insulX * insulY * insulZ - outerX * outerY * outerZ) / Math.Pow(1000.0, 3.0);
+                        insulHeadVolume = 2 * Math.PI / 3 * (insulX * insulY * insulZ - outerX * outerY * outerZ) / Math.Pow(1000.0, 3.0);
                     }
                     double insulWeight = insulHeadVolume * ((Ellipsoid)obj).insulationDensity;
                     if (uc1.ud.units == "SI")
                     {
                         // The insulation on the flange uses π(r_out² − r_in²) with radii, unlike
                         // the shell's π/4 with diameters.
-                        flangeVolume = 3.141592653589793 * (insulY * insulY - outerX * outerX) * flangeLength / Math.Pow(1000.0, 3.0);
+                        flangeVolume = Math.PI * (insulY * insulY - outerX * outerX) * flangeLength / Math.Pow(1000.0, 3.0);
                     }
                     else
                     {
-                        flangeVolume = 3.141592653589793 * (insulY * insulY - outerX * outerX) * flangeLength / 1728.0;
+                        flangeVolume = Math.PI * (insulY * insulY - outerX * outerX) * flangeLength / 1728.0;
                     }
                     insulWeight += flangeVolume * ((Ellipsoid)obj).insulationDensity;
                     double insulSupportWeight = 0.0;
@@ -404,19 +404,19 @@ namespace SubWindows
                     double liningX = innerX - ((Ellipsoid)obj).liningThk;
                     double liningY = liningX;
                     double liningZ = innerZ - ((Ellipsoid)obj).liningThk;
-                    double liningHeadVolume = 2.0943951023931953 * (innerX * innerY * innerZ - liningX * liningY * liningZ) / 1728.0;
+                    double liningHeadVolume = 2 * Math.PI / 3 * (innerX * innerY * innerZ - liningX * liningY * liningZ) / 1728.0;
                     if (uc1.ud.units == "SI")
                     {
-                        liningHeadVolume = 2.0943951023931953 * (innerX * innerY * innerZ - liningX * liningY * liningZ) / Math.Pow(1000.0, 3.0);
+                        liningHeadVolume = 2 * Math.PI / 3 * (innerX * innerY * innerZ - liningX * liningY * liningZ) / Math.Pow(1000.0, 3.0);
                     }
                     double liningWt = liningHeadVolume * ((Ellipsoid)obj).liningDensity;
                     if (uc1.ud.units == "SI")
                     {
-                        flangeVolume = 3.141592653589793 * (innerY * innerY - liningY * liningY) * flangeLength / Math.Pow(1000.0, 3.0);
+                        flangeVolume = Math.PI * (innerY * innerY - liningY * liningY) * flangeLength / Math.Pow(1000.0, 3.0);
                     }
                     else
                     {
-                        flangeVolume = 3.141592653589793 * (innerY * innerY - liningY * liningY) * flangeLength / 1728.0;
+                        flangeVolume = Math.PI * (innerY * innerY - liningY * liningY) * flangeLength / 1728.0;
                     }
                     liningWt += flangeVolume * ((Ellipsoid)obj).liningDensity;
                     ((Ellipsoid)obj).liningWeight = liningWt;
@@ -498,7 +498,7 @@ namespace SubWindows
                         // line, so a radius of 500, a depth of 250 and a liquid depth of 1000
                         // (full) give (π·500·250/3)/500²·1000²·500/2. That is about 6.5e7, half of
                         // 2π/3·500²·250, which is one head's share.
-                        double headLiquidVolumeNew = 3.141592653589793 * headRadius * headDepth / 3.0 / Math.Pow(headRadius, 2.0) * Math.Pow(liquidLevel, 2.0) * (3.0 * headRadius - liquidLevel);
+                        double headLiquidVolumeNew = Math.PI * headRadius * headDepth / 3.0 / Math.Pow(headRadius, 2.0) * Math.Pow(liquidLevel, 2.0) * (3.0 * headRadius - liquidLevel);
                         headLiquidVolumeNew /= 2.0;
                         // The straight flange holds a prism of circular-segment cross-section,
                         // r²·acos((r−h)/r) − (r−h)·√(2rh−h²), times the flange length. This is
@@ -511,7 +511,7 @@ namespace SubWindows
                         headRadius += innerCorrosion;
                         headDepth += innerCorrosion;
                         liquidLevel += innerCorrosion;
-                        double headLiquidVolumeCor = 3.141592653589793 * headRadius * headDepth / 3.0 / Math.Pow(headRadius, 2.0) * Math.Pow(liquidLevel, 2.0) * (3.0 * headRadius - liquidLevel);
+                        double headLiquidVolumeCor = Math.PI * headRadius * headDepth / 3.0 / Math.Pow(headRadius, 2.0) * Math.Pow(liquidLevel, 2.0) * (3.0 * headRadius - liquidLevel);
                         headLiquidVolumeCor /= 2.0;
                         double liquidWeightCor = ((Math.Pow(headRadius, 2.0) * Math.Acos((headRadius - liquidLevel) / headRadius) - (headRadius - liquidLevel) * Math.Sqrt(2.0 * headRadius * liquidLevel - Math.Pow(liquidLevel, 2.0))) * straightFlange + headLiquidVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                         headRadius -= innerCorrosion;
@@ -522,8 +522,8 @@ namespace SubWindows
                     }
                     else
                     {
-                        double fullLiquidWeightNew = 2.0943951023931953 * ((Ellipsoid)obj).XLength * ((Ellipsoid)obj).YLength * ((Ellipsoid)obj).ZLength * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
-                        double fullLiquidWeightCor = 2.0943951023931953 * (((Ellipsoid)obj).XLength + innerCorrosion) * (((Ellipsoid)obj).YLength + innerCorrosion) * (((Ellipsoid)obj).ZLength + innerCorrosion) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        double fullLiquidWeightNew = 2 * Math.PI / 3 * ((Ellipsoid)obj).XLength * ((Ellipsoid)obj).YLength * ((Ellipsoid)obj).ZLength * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                        double fullLiquidWeightCor = 2 * Math.PI / 3 * (((Ellipsoid)obj).XLength + innerCorrosion) * (((Ellipsoid)obj).YLength + innerCorrosion) * (((Ellipsoid)obj).ZLength + innerCorrosion) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                         // For a vertical vessel the head is counted as full only when the level
                         // clears the straight flange or the head depth above the head's elevation.
                         // If the level is exactly zero, the head is set to zero. Any other level
@@ -551,12 +551,12 @@ namespace SubWindows
                     // The hydrotest fill is always a full head plus a full flange cylinder,
                     // whatever the operating level and the orientation. It uses the test liquid's
                     // specific gravity.
-                    fullVolumeNew = 2.0943951023931953 * ((Ellipsoid)obj).XLength * ((Ellipsoid)obj).YLength * ((Ellipsoid)obj).ZLength;
-                    fullVolumeCor = 2.0943951023931953 * (((Ellipsoid)obj).XLength + innerCorrosion) * (((Ellipsoid)obj).YLength + innerCorrosion) * (((Ellipsoid)obj).ZLength + innerCorrosion);
+                    fullVolumeNew = 2 * Math.PI / 3 * ((Ellipsoid)obj).XLength * ((Ellipsoid)obj).YLength * ((Ellipsoid)obj).ZLength;
+                    fullVolumeCor = 2 * Math.PI / 3 * (((Ellipsoid)obj).XLength + innerCorrosion) * (((Ellipsoid)obj).YLength + innerCorrosion) * (((Ellipsoid)obj).ZLength + innerCorrosion);
                     // The flange volume uses the uncorroded inside radius, and the corroded
                     // flange adds the inner corrosion allowance to it once.
-                    flangeVolumeNew = Math.Pow(headRadius, 2.0) * 3.141592653589793 * straightFlange;
-                    flangeVolumeCor = Math.Pow(headRadius + innerCorrosion, 2.0) * 3.141592653589793 * straightFlange;
+                    flangeVolumeNew = Math.Pow(headRadius, 2.0) * Math.PI * straightFlange;
+                    flangeVolumeCor = Math.Pow(headRadius + innerCorrosion, 2.0) * Math.PI * straightFlange;
                     double testHeadWeightNew = (fullVolumeNew + flangeVolumeNew) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
                     double testHeadWeightCor = (fullVolumeCor + flangeVolumeCor) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
                     ((Ellipsoid)obj).ellipLiquidWeightTestNew = testHeadWeightNew;
@@ -592,10 +592,10 @@ namespace SubWindows
                         bottomInnerDia = bottomDia - 2.0 * thickness;
                         bottomOuterDia = bottomDia;
                     }
-                    double topOuterArea = 3.141592653589793 * Math.Pow(topOuterDia, 2.0) / 4.0;
-                    double bottomOuterArea = 3.141592653589793 * Math.Pow(bottomOuterDia, 2.0) / 4.0;
-                    double topInnerArea = 3.141592653589793 * Math.Pow(topInnerDia, 2.0) / 4.0;
-                    double bottomInnerArea = 3.141592653589793 * Math.Pow(bottomInnerDia, 2.0) / 4.0;
+                    double topOuterArea = Math.PI * Math.Pow(topOuterDia, 2.0) / 4.0;
+                    double bottomOuterArea = Math.PI * Math.Pow(bottomOuterDia, 2.0) / 4.0;
+                    double topInnerArea = Math.PI * Math.Pow(topInnerDia, 2.0) / 4.0;
+                    double bottomInnerArea = Math.PI * Math.Pow(bottomInnerDia, 2.0) / 4.0;
                     // Frustum volume is h/3·(A1 + A2 + √(A1·A2)). This is the same volume as the
                     // radius form used for cones.
                     double outerVolume = length / 3.0 * (topOuterArea + bottomOuterArea + Math.Sqrt(topOuterArea * bottomOuterArea));
@@ -639,10 +639,10 @@ namespace SubWindows
                         bottomInnerDia = bottomDia - 2.0 * thickness;
                         bottomOuterDia = bottomDia;
                     }
-                    topOuterArea = 3.141592653589793 * Math.Pow(topOuterDia, 2.0) / 4.0;
-                    bottomOuterArea = 3.141592653589793 * Math.Pow(bottomOuterDia, 2.0) / 4.0;
-                    topInnerArea = 3.141592653589793 * Math.Pow(topInnerDia, 2.0) / 4.0;
-                    bottomInnerArea = 3.141592653589793 * Math.Pow(bottomInnerDia, 2.0) / 4.0;
+                    topOuterArea = Math.PI * Math.Pow(topOuterDia, 2.0) / 4.0;
+                    bottomOuterArea = Math.PI * Math.Pow(bottomOuterDia, 2.0) / 4.0;
+                    topInnerArea = Math.PI * Math.Pow(topInnerDia, 2.0) / 4.0;
+                    bottomInnerArea = Math.PI * Math.Pow(bottomInnerDia, 2.0) / 4.0;
                     double outerVolumeCor = length / 3.0 * (topOuterArea + bottomOuterArea + Math.Sqrt(topOuterArea * bottomOuterArea));
                     innerVolume = length / 3.0 * (topInnerArea + bottomInnerArea + Math.Sqrt(topInnerArea * bottomInnerArea));
                     double skirtCor = (outerVolumeCor - innerVolume) * materialProperties4.materialDensity;
