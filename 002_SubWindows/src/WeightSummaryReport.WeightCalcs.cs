@@ -42,10 +42,10 @@ namespace SubWindows
                             double outerDiameter = (currentPart as ASMECylinder).Diameter;
                             double innerDiameter = (currentPart as ASMECylinder).InnerDiameter;
                             double length = (currentPart as ASMECylinder).Z2 - (currentPart as ASMECylinder).Z1;
-                            // 0.7853981633974483 is pi/4, so this is the annulus area pi/4*(OD^2 -
+                            // With Math.PI / 4 this is the annulus area pi/4*(OD^2 -
                             // ID^2) times the length. For example, OD 40, ID 38 and length 100
                             // give about 0.7854*156*100 = 12252 cubic units.
-                            double shellVolumnWeight = 0.7853981633974483 * (outerDiameter * outerDiameter - innerDiameter * innerDiameter) * length;
+                            double shellVolumnWeight = Math.PI / 4 * (outerDiameter * outerDiameter - innerDiameter * innerDiameter) * length;
                             // Density comes from the material table, looked up with the design
                             // temperature text and the selected material id. The combo box must
                             // have a selection, or the cast of SelectedItem fails.
@@ -71,7 +71,7 @@ namespace SubWindows
                             // The corroded shell keeps the same OD and grows the ID by twice the
                             // inner corrosion allowance. For example, ID 38 with an allowance of
                             // 0.125 gives 38.25, so the annulus gets smaller.
-                            shellWeight = 0.7853981633974483 * (outerDiameter * outerDiameter - innerDiameter * innerDiameter) * length * m.materialDensity;
+                            shellWeight = Math.PI / 4 * (outerDiameter * outerDiameter - innerDiameter * innerDiameter) * length * m.materialDensity;
                             oprWeightCor += shellWeight;
                             emptyWeightCor += shellWeight;
                             testWeightCor += shellWeight;
@@ -255,11 +255,11 @@ namespace SubWindows
                             straightflangelength = Convert.ToDouble((currentPart as Ellipsoid).frmEllipsoidalHeadDimensions.txtSF_L.Text);
                         }
 
-                        double StraightFlangevol = 0.7853981633974483 * (straightFlangedia * straightFlangedia - overAllHeadDia * overAllHeadDia) * straightflangelength;
-                        // 2.0943951023931953 is 2*pi/3, half of the 4/3*pi*a*b*c ellipsoid volume.
+                        double StraightFlangevol = Math.PI / 4 * (straightFlangedia * straightFlangedia - overAllHeadDia * overAllHeadDia) * straightflangelength;
+                        // 2 * Math.PI / 3 is half of the 4/3*pi*a*b*c ellipsoid volume.
                         // Taking the inner half-ellipsoid from the outer one leaves the shell of
                         // one head.
-                        double newVolume = 2.0943951023931953 * ((xOutElliptical) * (yOutElliptical) * (zOutElliptical) - xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut);
+                        double newVolume = 2 * Math.PI / 3 * ((xOutElliptical) * (yOutElliptical) * (zOutElliptical) - xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut);
                         newVolume += StraightFlangevol;
                         double ellipWeight = newVolume * m.materialDensity;
                         oprWeightNew += ellipWeight;
@@ -272,13 +272,13 @@ namespace SubWindows
                         // insulated head is treated as round in plan.
                         double yOutInsulation = xOutInsulation;
                         double zOutInsulation = zOutElliptical + (currentPart as Ellipsoid).insulationThk;
-                        double weightCount = 2.0943951023931953 * ((xOutInsulation) * (yOutInsulation) * (zOutInsulation) - xOutElliptical * (yOutElliptical) * (zOutElliptical));
+                        double weightCount = 2 * Math.PI / 3 * ((xOutInsulation) * (yOutInsulation) * (zOutInsulation) - xOutElliptical * (yOutElliptical) * (zOutElliptical));
                         // The imperial insulation volume is turned into cubic feet and multiplied
                         // by density. This result is replaced in full when SI units are used.
                         weightCount = weightCount / 1728 * (currentPart as Ellipsoid).insulationDensity;
                         // This flange ring uses pi, not pi/4, on squared semi-axes. For radii that
                         // is the true annulus area pi*(R^2 - r^2).
-                        StraightFlangevol = (3.141592653589793 * (yOutInsulation * yOutInsulation - xOutElliptical * xOutElliptical) * straightflangelength) / 1728;
+                        StraightFlangevol = (Math.PI * (yOutInsulation * yOutInsulation - xOutElliptical * xOutElliptical) * straightflangelength) / 1728;
                         weightCount += StraightFlangevol * (currentPart as Ellipsoid).insulationDensity;
                         double insulationSupport_weight = 0;
                         if ((currentPart as Ellipsoid).insulationSupSpacing != 0)
@@ -293,9 +293,9 @@ namespace SubWindows
                         // unit system.
                         if (uc1.ud.units == "SI")
                         {
-                            weightCount = 2.0943951023931953 * ((xOutInsulation) * (yOutInsulation) * (zOutInsulation) - xOutElliptical * (yOutElliptical) * (zOutElliptical));
+                            weightCount = 2 * Math.PI / 3 * ((xOutInsulation) * (yOutInsulation) * (zOutInsulation) - xOutElliptical * (yOutElliptical) * (zOutElliptical));
                             weightCount = weightCount / (Math.Pow(1000, 3)) * (currentPart as Ellipsoid).insulationDensity;
-                            StraightFlangevol = (3.141592653589793 * (yOutInsulation * yOutInsulation - xOutElliptical * xOutElliptical) * straightflangelength);
+                            StraightFlangevol = (Math.PI * (yOutInsulation * yOutInsulation - xOutElliptical * xOutElliptical) * straightflangelength);
                             StraightFlangevol = StraightFlangevol / (Math.Pow(1000, 3));
                             weightCount += StraightFlangevol * (currentPart as Ellipsoid).insulationDensity;
                         }
@@ -335,16 +335,16 @@ namespace SubWindows
                         // The lining weight is the difference of the two half-ellipsoid volumes,
                         // in cubic feet, times the lining density. The SI branch recomputes it in
                         // m^3.
-                        double ellLiningVolume1 = (2.0943951023931953 * (xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut - innerUnderliningWeight * outerUnderliningItem * zEllipsoidalShut1)) / 1728 * (currentPart as Ellipsoid).liningDensity;
+                        double ellLiningVolume1 = (2 * Math.PI / 3 * (xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut - innerUnderliningWeight * outerUnderliningItem * zEllipsoidalShut1)) / 1728 * (currentPart as Ellipsoid).liningDensity;
                         // weightCount is reused here for the lining and starts again from zero, so
                         // the insulation value no longer counts.
                         weightCount = 0;
 
-                        StraightFlangevol = (3.141592653589793 * (yEllipsoidalCorrosion * yEllipsoidalCorrosion - outerUnderliningItem * outerUnderliningItem) * straightflangelength) / 1728;
+                        StraightFlangevol = (Math.PI * (yEllipsoidalCorrosion * yEllipsoidalCorrosion - outerUnderliningItem * outerUnderliningItem) * straightflangelength) / 1728;
                         if (uc1.ud.units == "SI")
                         {
-                            ellLiningVolume1 = 2.0943951023931953 * (xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut - innerUnderliningWeight * outerUnderliningItem * zEllipsoidalShut1) / Math.Pow(1000, 3) * (currentPart as Ellipsoid).liningDensity;
-                            StraightFlangevol = (3.141592653589793 * (yEllipsoidalCorrosion * yEllipsoidalCorrosion - outerUnderliningItem * outerUnderliningItem) * straightflangelength) / Math.Pow(1000, 3);
+                            ellLiningVolume1 = 2 * Math.PI / 3 * (xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut - innerUnderliningWeight * outerUnderliningItem * zEllipsoidalShut1) / Math.Pow(1000, 3) * (currentPart as Ellipsoid).liningDensity;
+                            StraightFlangevol = (Math.PI * (yEllipsoidalCorrosion * yEllipsoidalCorrosion - outerUnderliningItem * outerUnderliningItem) * straightflangelength) / Math.Pow(1000, 3);
                         }
                         // The flange lining is added before the head lining. Both are already
                         // multiplied by the lining density.
@@ -388,14 +388,14 @@ namespace SubWindows
                         // twice the allowance.
                         overAllHeadDia = overAllHeadDia + 2 * (Convert.ToDouble((currentPart as Ellipsoid).frmEllipsoidal.txtInnerCor_L.Text));
                         straightFlangedia = straightFlangedia - 2 * (Convert.ToDouble((currentPart as Ellipsoid).frmEllipsoidal.txtOuterCor_L.Text));
-                        StraightFlangevol = 0.7853981633974483 * (straightFlangedia * straightFlangedia - overAllHeadDia * overAllHeadDia) * straightflangelength;
-                        newVolume = (2.0943951023931953 * ((xOutElliptical) * (yOutElliptical) * (zOutElliptical) - xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut));
+                        StraightFlangevol = Math.PI / 4 * (straightFlangedia * straightFlangedia - overAllHeadDia * overAllHeadDia) * straightflangelength;
+                        newVolume = (2 * Math.PI / 3 * ((xOutElliptical) * (yOutElliptical) * (zOutElliptical) - xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut));
                         newVolume += StraightFlangevol;
                         // The corroded capacity is the flange cylinder plus the inner
                         // half-ellipsoid at corroded size. It adds to corCapacity, which the
                         // dished head test liquid reads later.
-                        double capacityOfHead = 0.7853981633974483 * (overAllHeadDia * overAllHeadDia) * straightflangelength;
-                        double capacityOfEllipsoidalHead = 2.0943951023931953 * xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut;
+                        double capacityOfHead = Math.PI / 4 * (overAllHeadDia * overAllHeadDia) * straightflangelength;
+                        double capacityOfEllipsoidalHead = 2 * Math.PI / 3 * xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut;
                         double CapacityOfCorrodedHead = (capacityOfHead + capacityOfEllipsoidalHead);
 
                         corCapacity += CapacityOfCorrodedHead;
@@ -510,12 +510,12 @@ namespace SubWindows
                         {
                             // The full head volume here is the inner half-ellipsoid 2*pi/3*X*Y*Z
                             // plus the flange cylinder pi*X^2*L.
-                            var headArea = 2.0943951023931953 * (currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (currentPart as Ellipsoid).ZLength;
-                            var cylArea = 3.141592653589793 * Math.Pow((currentPart as Ellipsoid).XLength, 2) * (currentPart as Ellipsoid).Straightflangelength;
+                            var headArea = 2 * Math.PI / 3 * (currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (currentPart as Ellipsoid).ZLength;
+                            var cylArea = Math.PI * Math.Pow((currentPart as Ellipsoid).XLength, 2) * (currentPart as Ellipsoid).Straightflangelength;
                             var bottom1ItemMetalWeight = (headArea + cylArea) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
-                            var cylArea1 = 3.141592653589793 * Math.Pow((currentPart as Ellipsoid).XLength + headDepth, 2) * (currentPart as Ellipsoid).Straightflangelength;
-                            var bottom1ItemMetalWeight1 = (2.0943951023931953 * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * ((currentPart as Ellipsoid).ZLength + headDepth) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                            var cylArea1 = Math.PI * Math.Pow((currentPart as Ellipsoid).XLength + headDepth, 2) * (currentPart as Ellipsoid).Straightflangelength;
+                            var bottom1ItemMetalWeight1 = (2 * Math.PI / 3 * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * ((currentPart as Ellipsoid).ZLength + headDepth) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                             // This branch is checked first, against the flange length. A level
                             // above elevation plus flange length counts a head other than the top
                             // head as full; the top head fills from its elevation up to ZLength.
@@ -552,9 +552,9 @@ namespace SubWindows
                             else if (liqElevation < ((currentPart as Ellipsoid).existingEllipsoidalElevation + (currentPart as Ellipsoid).ZLength) && liqElevation > (currentPart as Ellipsoid).existingEllipsoidalElevation)
                             {
                                 double heightOfVessel = liqElevation - (currentPart as Ellipsoid).existingEllipsoidalElevation;
-                                bottom1ItemMetalWeight = (3.141592653589793 * (currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength, 2))) + cylArea) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                                bottom1ItemMetalWeight = (Math.PI * (currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength, 2))) + cylArea) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
-                                bottom1ItemMetalWeight1 = (3.141592653589793 * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength + headDepth, 2))) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                                bottom1ItemMetalWeight1 = (Math.PI * ((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow((currentPart as Ellipsoid).ZLength + headDepth, 2))) + cylArea1) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                                 OperatingLiquidNew = bottom1ItemMetalWeight;
                                 OperatingLiquidNew_sum += OperatingLiquidNew;
                                 OperatingLiquidCor = bottom1ItemMetalWeight1;
@@ -579,10 +579,10 @@ namespace SubWindows
                         // The test liquid assumes a full head: half-ellipsoid plus flange
                         // cylinder, new and corroded. The flange cylinder uses headOuterRadius
                         // taken from the dimension window.
-                        var bottom1Cylvolume = (2.0943951023931953 * ((currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (currentPart as Ellipsoid).ZLength));
-                        var bottom1CylvolumeOut = (2.0943951023931953 * (((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * ((currentPart as Ellipsoid).ZLength + headDepth)));
-                        var cylArea2 = Math.Pow(headOuterRadius, 2) * 3.141592653589793 * (headStraigtFlgLen);
-                        var cylAreaOut = Math.Pow(headOuterRadius + headDepth, 2) * 3.141592653589793 * (headStraigtFlgLen);
+                        var bottom1Cylvolume = (2 * Math.PI / 3 * ((currentPart as Ellipsoid).XLength * (currentPart as Ellipsoid).YLength * (currentPart as Ellipsoid).ZLength));
+                        var bottom1CylvolumeOut = (2 * Math.PI / 3 * (((currentPart as Ellipsoid).XLength + headDepth) * ((currentPart as Ellipsoid).YLength + headDepth) * ((currentPart as Ellipsoid).ZLength + headDepth)));
+                        var cylArea2 = Math.Pow(headOuterRadius, 2) * Math.PI * (headStraigtFlgLen);
+                        var cylAreaOut = Math.Pow(headOuterRadius + headDepth, 2) * Math.PI * (headStraigtFlgLen);
                         var bottom1Cylvolume2 = 0.0;
                         var bottom1Cylvolume2Out = 0.0;
                         // Test liquid is counted only for test modes 0 and 1. Any other mode
@@ -708,18 +708,18 @@ namespace SubWindows
                         var ELHeightITh1 = ho + (currentPart as FlangeDishedHeadASME).insulationThk;
                         // The imperial volume is in cubic feet through 1728. The SI branch below
                         // replaces it with m^3 before density is applied.
-                        var otHd1 = 2.0943951023931953 * ((otFLGod) * (otFLG1d) * (ELHeightITh1) - ITH * ITFL * ho) / 1728;
+                        var otHd1 = 2 * Math.PI / 3 * ((otFLGod) * (otFLG1d) * (ELHeightITh1) - ITH * ITFL * ho) / 1728;
 
                         Insulation = otHd1 * (currentPart as FlangeDishedHeadASME).insulationDensity;
 
-                        var insultionFlange_Weight = 3.141592653589793 * (otFLG1d * otFLG1d - ITH * ITH) * flgLength / 1728;
+                        var insultionFlange_Weight = Math.PI * (otFLG1d * otFLG1d - ITH * ITH) * flgLength / 1728;
                         if (uc1.ud.units == "SI")
                         {
-                            otHd1 = 2.0943951023931953 * ((otFLGod) * (otFLG1d) * (ELHeightITh1) - ITH * ITFL * ho) / Math.Pow(1000, 3);
+                            otHd1 = 2 * Math.PI / 3 * ((otFLGod) * (otFLG1d) * (ELHeightITh1) - ITH * ITFL * ho) / Math.Pow(1000, 3);
 
                             Insulation = otHd1 * (currentPart as FlangeDishedHeadASME).insulationDensity;
 
-                            insultionFlange_Weight = 3.141592653589793 * (otFLG1d * otFLG1d - ITH * ITH) * flgLength / Math.Pow(1000, 3);
+                            insultionFlange_Weight = Math.PI * (otFLG1d * otFLG1d - ITH * ITH) * flgLength / Math.Pow(1000, 3);
                         }
                         // The flange ring insulation is added after density is applied to the head
                         // shell.
@@ -815,14 +815,14 @@ namespace SubWindows
                         var inDLening_TH1 = inDLening_TH - (currentPart as FlangeDishedHeadASME).liningThk;
                         var inDLngFL1 = inDLening_TH1;
                         var ELHeightLiningTH11 = ELHeightLiningTH1 - (currentPart as FlangeDishedHeadASME).liningThk;
-                        var otHd11 = 2.0943951023931953 * ((inDLening_TH) * (inDLngFL) * (ELHeightLiningTH1) - (inDLening_TH1) * (inDLngFL1) * (ELHeightLiningTH11)) / 1728;
+                        var otHd11 = 2 * Math.PI / 3 * ((inDLening_TH) * (inDLngFL) * (ELHeightLiningTH1) - (inDLening_TH1) * (inDLngFL1) * (ELHeightLiningTH11)) / 1728;
 
                         // Despite its name, this holds the flange lining volume.
-                        var insultionFlange_Weight1 = 3.141592653589793 * (inDLngFL * inDLngFL - inDLngFL1 * inDLngFL1) * flgLength / 1728;
+                        var insultionFlange_Weight1 = Math.PI * (inDLngFL * inDLngFL - inDLngFL1 * inDLngFL1) * flgLength / 1728;
                         if (uc1.ud.units == "SI")
                         {
-                            otHd11 = 2.0943951023931953 * ((inDLening_TH) * (inDLngFL) * (ELHeightLiningTH1) - (inDLening_TH1) * (inDLngFL1) * (ELHeightLiningTH11)) / Math.Pow(1000, 3);
-                            insultionFlange_Weight1 = 3.141592653589793 * (inDLngFL * inDLngFL - inDLngFL1 * inDLngFL1) * flgLength / Math.Pow(1000, 3);
+                            otHd11 = 2 * Math.PI / 3 * ((inDLening_TH) * (inDLngFL) * (ELHeightLiningTH1) - (inDLening_TH1) * (inDLngFL1) * (ELHeightLiningTH11)) / Math.Pow(1000, 3);
+                            insultionFlange_Weight1 = Math.PI * (inDLngFL * inDLngFL - inDLngFL1 * inDLngFL1) * flgLength / Math.Pow(1000, 3);
                         }
                         Lining = (insultionFlange_Weight1 + otHd11) * (currentPart as FlangeDishedHeadASME).liningDensity;
                         (currentPart as FlangeDishedHeadASME).liningWeight = Lining;
@@ -972,11 +972,11 @@ namespace SubWindows
                         else if (liqElevation > (currentPart as FlangeDishedHeadASME).existingElevation + flgLength)
                         {
                             //vessel filled with liquid
-                            var heMetalCorHead1 = 2.0943951023931953 * (outHD / 2) * (outHD / 2) * ho;
+                            var heMetalCorHead1 = 2 * Math.PI / 3 * (outHD / 2) * (outHD / 2) * ho;
 
                             var bottom1ItemMetalWeight = heMetalCorHead1 * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
-                            var heMetalCorHead2 = 2.0943951023931953 * ((outHD / 2 + headDepth) * (outHD / 2 + headDepth) * (ho + headDepth));
+                            var heMetalCorHead2 = 2 * Math.PI / 3 * ((outHD / 2 + headDepth) * (outHD / 2 + headDepth) * (ho + headDepth));
                             var bottom1ItemMetalWeight1 = heMetalCorHead2 * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                             OperatingLiquidNew = bottom1ItemMetalWeight;
                             OperatingLiquidNew_sum += OperatingLiquidNew;
@@ -990,12 +990,12 @@ namespace SubWindows
                         else if (liqElevation > (currentPart as FlangeDishedHeadASME).existingElevation + ho)
                         {
                             var heMetalCorHead1 = 0.0;
-                            heMetalCorHead1 = 2.0943951023931953 * (outHD / 2) * (outHD / 2) * ho;
+                            heMetalCorHead1 = 2 * Math.PI / 3 * (outHD / 2) * (outHD / 2) * ho;
 
                             var bottom1ItemMetalWeight = heMetalCorHead1 * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
 
                             var heMetalCorHead2 = 0.0;
-                            heMetalCorHead2 = 2.0943951023931953 * ((outHD / 2 + headDepth) * (outHD / 2 + headDepth) * (ho + headDepth));
+                            heMetalCorHead2 = 2 * Math.PI / 3 * ((outHD / 2 + headDepth) * (outHD / 2 + headDepth) * (ho + headDepth));
                             var bottom1ItemMetalWeight1 = heMetalCorHead2 * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
                             OperatingLiquidNew = bottom1ItemMetalWeight;
                             OperatingLiquidNew_sum += OperatingLiquidNew;
@@ -1099,7 +1099,7 @@ namespace SubWindows
 
                             if ((currentPart as SkirtASME).frmBaseRingWin.rdSingleBasePlate.Checked == true)
                             {
-                                doulblerPadVol = 0.7853981633974483 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
+                                doulblerPadVol = Math.PI / 4 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
 
                                 if ((currentPart as SkirtASME).frmSingleBasePlateWin.chNoGassets.Checked)
                                 {
@@ -1114,21 +1114,21 @@ namespace SubWindows
                             }
                             else if ((currentPart as SkirtASME).frmBaseRingWin.rdDoubleBasePlate.Checked == true)
                             {
-                                doulblerPadVol = 0.7853981633974483 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
+                                doulblerPadVol = Math.PI / 4 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
                                 // Double plates and external chairs count two gussets per bolt.
                                 gussetVol = (nBolts * 2 * (gheight) * (basePlOD - dBottom) / 2) * (gThk);
-                                extVol = 0.7853981633974483 * (Math.Pow(topPlOD, 2) - Math.Pow(dBottom, 2)) * (topPlThk);
+                                extVol = Math.PI / 4 * (Math.Pow(topPlOD, 2) - Math.Pow(dBottom, 2)) * (topPlThk);
                             }
                             else if ((currentPart as SkirtASME).frmBaseRingWin.rdExternalChairs.Checked == true)
                             {
-                                doulblerPadVol = 0.7853981633974483 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
+                                doulblerPadVol = Math.PI / 4 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
                                 gussetVol = (nBolts * 2 * (gheight) * (basePlOD - dBottom) / 2) * (gThk);
                                 var cmPLen = Convert.ToDouble((currentPart as SkirtASME).frmSingleBasePlateWin.txtComPlLen_L.Text);
                                 extVol = (nBolts * (cmPLen) * (topPlOD - dBottom) / 2) * (topPlThk);
                             }
                             else if ((currentPart as SkirtASME).frmBaseRingWin.rdCenteredBoltChair.Checked == true)
                             {
-                                doulblerPadVol = 0.7853981633974483 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
+                                doulblerPadVol = Math.PI / 4 * (Math.Pow(basePlOD, 2) - Math.Pow(basePlID, 2)) * (basePlThk);
                             }
                         }
 
@@ -1226,7 +1226,7 @@ namespace SubWindows
                         // The insulation frustum is measured from the outer cone surface. Taking
                         // dArea away leaves the insulation volume, which 1728 turns to cubic feet
                         // or 1000^3 turns to m^3.
-                        var inulationVOl = 3.141592653589793 * ((currentPart as TransitionASME).OverAllLength) * ((inCab * inCab + outChab * outChab + inCab * outChab)) / 3;
+                        var inulationVOl = Math.PI * ((currentPart as TransitionASME).OverAllLength) * ((inCab * inCab + outChab * outChab + inCab * outChab)) / 3;
                         var insulationWeight1 = (inulationVOl - dArea) / 1728;
                         if (uc1.ud.units == "SI")
                         {
