@@ -753,7 +753,7 @@ namespace SubWindows
                     beta * Math.Sin(beta) * (Math.Pow((Math.Sin(beta) / beta), 2) - 0.5 - Math.Sin(2 * beta) / (4 * beta)));
             // Completes K6 by dividing by 2π times the same bracket that closes the numerator. θ
             // must stay below 360°; at θ = 360°, beta is 0 and sin(beta)/beta gives NaN.
-            K6 = K6 / (6.283185307179586 * (Math.Pow((Math.Sin(beta) / beta), 2) - 0.5 - Math.Sin(2 * beta) / (4 * beta)));
+            K6 = K6 / (2 * Math.PI * (Math.Pow((Math.Sin(beta) / beta), 2) - 0.5 - Math.Sin(2 * beta) / (4 * beta)));
 
             // K3 runs linearly from K6/4 at Ar/R = 0.5 up to K6 at Ar/R = 1.0, so it is continuous
             // at both ends. For Ar/R = 0.75: 1.5·0.75·K6 − 0.5·K6 = 0.625·K6. The left-side S4
