@@ -240,13 +240,13 @@ namespace SubWindows
 
 
             //   Weight Calculators
-            //   Uncorroded Weight = (3.141592653589793 * OD ^ 2 / 4 * tn_len) - (N * 3.141592653589793 / 4 * db ^ 2 * tn_len)
-            //   Corroded Weight with OD minus twice the outer corrosion allowance! =(3.141592653589793 *(OD - 2 * CorrosionOuter_len) ^ 2 / 4 * (tn_len - totalCor_len)) - (N * 3.141592653589793 / 4 * db^2 * (tn_len - totalCor_len))
+            //   Uncorroded Weight = (Math.PI * OD ^ 2 / 4 * tn_len) - (N * Math.PI / 4 * db ^ 2 * tn_len)
+            //   Corroded Weight with OD minus twice the outer corrosion allowance! =(Math.PI *(OD - 2 * CorrosionOuter_len) ^ 2 / 4 * (tn_len - totalCor_len)) - (N * Math.PI / 4 * db^2 * (tn_len - totalCor_len))
             //   New Weight = UncorrodedWeight * 0.285
-            double uncorrodedWeight = ((3.141592653589793 * Math.Pow(OD, 2) / 4 * tn_len) - (N * 3.141592653589793 / 4 * Math.Pow(db, 2) * tn_len));
+            double uncorrodedWeight = ((Math.PI * Math.Pow(OD, 2) / 4 * tn_len) - (N * Math.PI / 4 * Math.Pow(db, 2) * tn_len));
             // The corroded outside diameter shrinks by twice the outer allowance only, and the
             // thickness by the total allowance.
-            double corrodedWeight = ((3.141592653589793 * Math.Pow(OD - 2 * CorrosionOuter_len, 2) / 4 * (tn_len - totalCor_len)) - (N * 3.141592653589793 / 4 * Math.Pow(db, 2) * (tn_len - totalCor_len)));
+            double corrodedWeight = ((Math.PI * Math.Pow(OD - 2 * CorrosionOuter_len, 2) / 4 * (tn_len - totalCor_len)) - (N * Math.PI / 4 * Math.Pow(db, 2) * (tn_len - totalCor_len)));
             // 0.285 lb per cubic inch is applied to a volume; in SI the inputs are mm, so the density is taken per cubic mm in kg.
             double density = uc1.ud.units == "SI" ? 0.285 * 0.45359237 / Math.Pow(UnitsConverter.InchTomm(1), 3) : 0.285;
             NewWeight = uncorrodedWeight * density;
