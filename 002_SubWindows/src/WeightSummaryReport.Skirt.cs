@@ -23,7 +23,7 @@ namespace SubWindows
                     double innerDia = ((ASMECylinder)obj).InnerDiameter;
                     double outerDia = ((ASMECylinder)obj).Diameter;
                     double length = ((ASMECylinder)obj).Z2 - ((ASMECylinder)obj).Z1;
-                    // 0.785398… is π/4, so this is the annulus area times the length. For example,
+                    // This is the annulus area times the length. For example,
                     // OD 1000, ID 980 and L 2000 give π/4·39 600·2000 ≈ 6.22e7 cubic units.
                     // Material density is applied to this without unit division.
                     double metalVolume = Math.PI / 4 * (outerDia * outerDia - innerDia * innerDia) * length;
@@ -292,7 +292,7 @@ namespace SubWindows
                     MaterialProperties materialProperties3 = new MaterialProperties(((Ellipsoid)obj).frmEllipsoidal.txtInternal_T.Text, (int)((Common.ComboboxItem)((Ellipsoid)obj).frmEllipsoidal.cmbMaterial.SelectedItem).Value, uc1.materialTable, uc1);
                     double flangeLength = Convert.ToDouble(((Ellipsoid)obj).frmEllipsoidalHeadDimensions.txtSF_L.Text);
                     double flangeVolume = Math.PI / 4 * (flangeOuterDia * flangeOuterDia - flangeInnerDia * flangeInnerDia) * flangeLength;
-                    // 2.0943951… is 2π/3, the half-ellipsoid volume factor π·a·b·c·2/3. The shell
+                    // 2π/3 is the half-ellipsoid volume factor π·a·b·c·2/3. The shell
                     // is the outer half-ellipsoid minus the inner one.
                     double headVolume = 2 * Math.PI / 3 * (outerX * outerY * outerZ - innerX * innerY * innerZ);
                     double headWeightNew = (headVolume + flangeVolume) * materialProperties3.materialDensity;

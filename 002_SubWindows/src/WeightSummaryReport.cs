@@ -58,7 +58,7 @@ namespace SubWindows
                 MetalNew_sum = MetalNew_sum + MetalNew;
                 SurfaceArea_sum = SurfaceArea_sum + SurfaceArea;
 
-                // 0.7853981… is π/4, so π/4·d²·L is the inside volume of the shell. Example: d =
+                // π/4·d²·L is the inside volume of the shell. Example: d =
                 // 10 and L = 12 give 942.48 in³.
                 newCapacity = newCapacity + Math.PI / 4 * dia * dia * length;
                 oprWeightNew = oprWeightNew + ((ASMECylinder)item).cylinderWeightNew;
@@ -486,7 +486,7 @@ namespace SubWindows
 
                 //*********************Finding Area of Seal Head*********************
                 double sealFlangeArea = ODofFlg * Math.PI * flgThk;
-                // 2.0943951… is 2π/3, so this is the volume of the outer half-ellipsoid minus the
+                // This is the volume of the outer half-ellipsoid minus the
                 // inner one, i.e. the head's metal volume. Example: outer 24.5³ and inner 24³ give
                 // 2π/3 × (14706.1 − 13824) ≈ 1847.6.
                 double sealArea = 2 * Math.PI / 3 * (OuterX * OuterY * OuterZ - XLength * YLength * ZLength);
