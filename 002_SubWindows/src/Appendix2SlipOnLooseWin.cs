@@ -562,7 +562,7 @@ namespace SubWindows
 		{
 			DataTable dataTable = uc3.ds.Tables["10wn"];
 			DataTable gasketTable = uc3.ds.Tables["10gs"];
-			bool flag = false;
+			bool flangeFound = false;
 			// The loop stops one short of the end because each row is compared with the next row's
 			// size. The last row is reached only through the fallback below.
 			for (int i = 0; i < dataTable.Rows.Count - 1; i++)
@@ -590,7 +590,7 @@ namespace SubWindows
 						numBolts.Value = (decimal)dataTable.Rows[i].Field<double>("Num Bolt Holes");
 						boltSize = 25.4 * dataTable.Rows[i].Field<double>("Bolt Dia");
 						noBolts = dataTable.Rows[i].Field<double>("Num Bolt Holes");
-						flag = true;
+						flangeFound = true;
 						GetBoltArea getBoltArea = new GetBoltArea(dataTable.Rows[i].Field<double>("Bolt Dia"), boltTypeSelected, uc3);
 						Ab_each = UnitsConverter.Inch2Tomm2(getBoltArea.Ab_each);
 						Ab = noBolts * Ab_each;
@@ -609,10 +609,10 @@ namespace SubWindows
 					numBolts.Value = (decimal)dataTable.Rows[i].Field<double>("Num Bolt Holes");
 					boltSize = dataTable.Rows[i].Field<double>("Bolt Dia");
 					noBolts = dataTable.Rows[i].Field<double>("Num Bolt Holes");
-					flag = true;
+					flangeFound = true;
 				}
 			}
-			if (!flag)
+			if (!flangeFound)
 			{
 				// Only the fallback overwrites the attached diameter, with the table bore.
 				txtFlgOD_L.Text = dataTable.Rows[dataTable.Rows.Count - 1].Field<double>("Flange OD").ToString("F4");
@@ -630,7 +630,7 @@ namespace SubWindows
 			}
 			if (uc3.ud.units == "SI")
 			{
-				if (!flag)
+				if (!flangeFound)
 				{
 					btnBoltLookUp.Text = (25.4 * boltSize).ToString("F0");
 					GetBoltArea getBoltArea = new GetBoltArea(boltSize, boltTypeSelected, uc3);
