@@ -646,124 +646,124 @@ namespace SubWindows
 		}
 
 		/// <summary>
-		/// Draws the cross-section to scale. The outline points are added to list in a fixed order
+		/// Draws the cross-section to scale. The outline points are added to points in a fixed order
 		/// whose index ranges decide the polygons: 0-3 shell, 4-7 gasket, then 10 flange points for
 		/// sketch 4 or 8 for the others, then 4 bolt points.
 		/// </summary>
 		private void AddGraphics()
 		{
-			double num = Convert.ToDouble(txtFlgOD_L.Text);
-			double num2 = Convert.ToDouble(txtAttachedID_L.Text);
-			double num3 = Convert.ToDouble(txtBDC_L.Text);
-			double num4 = Convert.ToDouble(txtGasketOD_L.Text);
-			double num5 = Convert.ToDouble(txtGasketID_L.Text);
-			double num6 = 0.0;
-			double num7 = num;
+			double flgOD = Convert.ToDouble(txtFlgOD_L.Text);
+			double attachedID = Convert.ToDouble(txtAttachedID_L.Text);
+			double boltCircle = Convert.ToDouble(txtBDC_L.Text);
+			double gasketOD = Convert.ToDouble(txtGasketOD_L.Text);
+			double gasketID = Convert.ToDouble(txtGasketID_L.Text);
+			double rfThk = 0.0;
+			double rfOD = flgOD;
 			if (RefToAppendix2FlangeTypeWin.cmbFacingGasket.SelectedIndex == 1 || RefToAppendix2FlangeTypeWin.cmbFacingGasket.SelectedIndex == 2)
 			{
-				num6 = Convert.ToDouble(txtRfThk_L.Text);
-				num7 = Convert.ToDouble(txtRfOD_L.Text);
+				rfThk = Convert.ToDouble(txtRfThk_L.Text);
+				rfOD = Convert.ToDouble(txtRfOD_L.Text);
 			}
-			double num8 = Convert.ToDouble(txtFlgThk_L.Text);
-			double num9 = Convert.ToDouble(txtThkG0_L.Text);
-			double num10 = Convert.ToDouble(txtThkG1_L.Text);
-			double num11 = Convert.ToDouble(txtHubLength_L.Text);
-			double num12 = Convert.ToDouble(btnBoltLookUp.Text);
-			double num13 = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketThk_L.Text);
-			double num14 = Convert.ToDouble(txtUpperFilletWeld_L.Text);
-			double num15 = Convert.ToDouble(txtLowerFilletWeld_L.Text);
-			double num16 = Convert.ToDouble(txtLe_L.Text);
+			double flgThk = Convert.ToDouble(txtFlgThk_L.Text);
+			double g0 = Convert.ToDouble(txtThkG0_L.Text);
+			double g1 = Convert.ToDouble(txtThkG1_L.Text);
+			double hubLength = Convert.ToDouble(txtHubLength_L.Text);
+			double bolt = Convert.ToDouble(btnBoltLookUp.Text);
+			double gsktThk = Convert.ToDouble(RefToAppendix2FlangeTypeWin.txtGasketThk_L.Text);
+			double upperFillet = Convert.ToDouble(txtUpperFilletWeld_L.Text);
+			double lowerFillet = Convert.ToDouble(txtLowerFilletWeld_L.Text);
+			double le = Convert.ToDouble(txtLe_L.Text);
 			// Sketch 4c has no projection le, so the shell ends flush with the flange top.
 			if (rdSketch4c.Checked)
 			{
-				num16 = 0.0;
+				le = 0.0;
 			}
-			List<Point> list = new List<Point>();
-			list.Add(new Point(0.0, -1.5 * num15));
-			list.Add(new Point(-tn, -1.5 * num15));
-			list.Add(new Point(-tn, num8 + num11 + num6 - num16));
-			list.Add(new Point(0.0, num8 + num11 + num6 - num16));
+			List<Point> points = new List<Point>();
+			points.Add(new Point(0.0, -1.5 * lowerFillet));
+			points.Add(new Point(-tn, -1.5 * lowerFillet));
+			points.Add(new Point(-tn, flgThk + hubLength + rfThk - le));
+			points.Add(new Point(0.0, flgThk + hubLength + rfThk - le));
 			if (rdSketch3.Checked)
 			{
-				list.Add(new Point((num5 - num2) / 2.0, num8 + num11 + num6));
-				list.Add(new Point((num5 - num2) / 2.0, num8 + num11 + num6 + num13));
-				list.Add(new Point((num4 - num2) / 2.0, num8 + num11 + num6 + num13));
-				list.Add(new Point((num4 - num2) / 2.0, num8 + num11 + num6));
+				points.Add(new Point((gasketID - attachedID) / 2.0, flgThk + hubLength + rfThk));
+				points.Add(new Point((gasketID - attachedID) / 2.0, flgThk + hubLength + rfThk + gsktThk));
+				points.Add(new Point((gasketOD - attachedID) / 2.0, flgThk + hubLength + rfThk + gsktThk));
+				points.Add(new Point((gasketOD - attachedID) / 2.0, flgThk + hubLength + rfThk));
 			}
 			else
 			{
-				list.Add(new Point(-tn, num8 + num11 + num6));
-				list.Add(new Point(-tn, num8 + num11 + num6 + num13));
-				list.Add(new Point((num - num2) / 2.0, num8 + num11 + num6 + num13));
-				list.Add(new Point((num - num2) / 2.0, num8 + num11 + num6));
+				points.Add(new Point(-tn, flgThk + hubLength + rfThk));
+				points.Add(new Point(-tn, flgThk + hubLength + rfThk + gsktThk));
+				points.Add(new Point((flgOD - attachedID) / 2.0, flgThk + hubLength + rfThk + gsktThk));
+				points.Add(new Point((flgOD - attachedID) / 2.0, flgThk + hubLength + rfThk));
 			}
 			if (rdSketch4.Checked)
 			{
-				list.Add(new Point(0.0, 0.0));
-				list.Add(new Point(0.0, num8 + num11 + num6 - num16));
-				list.Add(new Point(-tn, num8 + num11 + num6 - num16 + tn));
-				list.Add(new Point(-tn, num8 + num11 + num6));
-				list.Add(new Point((num7 - num2) / 2.0, num8 + num11 + num6));
-				list.Add(new Point((num7 - num2) / 2.0, num8 + num11));
-				list.Add(new Point((num - num2) / 2.0, num8 + num11));
-				list.Add(new Point((num - num2) / 2.0, num11));
-				list.Add(new Point(num10, num11));
-				list.Add(new Point(num9, 0.0));
+				points.Add(new Point(0.0, 0.0));
+				points.Add(new Point(0.0, flgThk + hubLength + rfThk - le));
+				points.Add(new Point(-tn, flgThk + hubLength + rfThk - le + tn));
+				points.Add(new Point(-tn, flgThk + hubLength + rfThk));
+				points.Add(new Point((rfOD - attachedID) / 2.0, flgThk + hubLength + rfThk));
+				points.Add(new Point((rfOD - attachedID) / 2.0, flgThk + hubLength));
+				points.Add(new Point((flgOD - attachedID) / 2.0, flgThk + hubLength));
+				points.Add(new Point((flgOD - attachedID) / 2.0, hubLength));
+				points.Add(new Point(g1, hubLength));
+				points.Add(new Point(g0, 0.0));
 			}
 			else
 			{
-				list.Add(new Point(0.0, 0.0));
-				list.Add(new Point(0.0, num8 + num11 + num6));
-				list.Add(new Point((num7 - num2) / 2.0, num8 + num11 + num6));
-				list.Add(new Point((num7 - num2) / 2.0, num8 + num11));
-				list.Add(new Point((num - num2) / 2.0, num8 + num11));
-				list.Add(new Point((num - num2) / 2.0, num11));
-				list.Add(new Point(num10, num11));
-				list.Add(new Point(num9, 0.0));
+				points.Add(new Point(0.0, 0.0));
+				points.Add(new Point(0.0, flgThk + hubLength + rfThk));
+				points.Add(new Point((rfOD - attachedID) / 2.0, flgThk + hubLength + rfThk));
+				points.Add(new Point((rfOD - attachedID) / 2.0, flgThk + hubLength));
+				points.Add(new Point((flgOD - attachedID) / 2.0, flgThk + hubLength));
+				points.Add(new Point((flgOD - attachedID) / 2.0, hubLength));
+				points.Add(new Point(g1, hubLength));
+				points.Add(new Point(g0, 0.0));
 			}
-			list.Add(new Point((num3 - num2) / 2.0 - num12 / 2.0, num11));
-			list.Add(new Point((num3 - num2) / 2.0 - num12 / 2.0, num8 + num11));
-			list.Add(new Point((num3 - num2) / 2.0 + num12 / 2.0, num8 + num11));
-			list.Add(new Point((num3 - num2) / 2.0 + num12 / 2.0, num11));
+			points.Add(new Point((boltCircle - attachedID) / 2.0 - bolt / 2.0, hubLength));
+			points.Add(new Point((boltCircle - attachedID) / 2.0 - bolt / 2.0, flgThk + hubLength));
+			points.Add(new Point((boltCircle - attachedID) / 2.0 + bolt / 2.0, flgThk + hubLength));
+			points.Add(new Point((boltCircle - attachedID) / 2.0 + bolt / 2.0, hubLength));
 			// Limits from the part outline come first. Dimension points below are offset by
 			// fractions of these spans, so LimitsUpdate must run in this order.
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < points.Count; i++)
 			{
-				LimitsUpdate(list[i]);
+				LimitsUpdate(points[i]);
 			}
 			// Dimension lines sit 10% of the height beyond the part vertically and 30% of the
 			// width beyond it horizontally.
-			double num17 = yMax - yMin;
-			double num18 = xMax - xMin;
-			double num19 = 0.3;
-			double num20 = 0.1;
-			Point point = new Point(0.0, num8 + num11);
-			Point point2 = new Point(0.0, yMax + num20 * num17);
-			Point point3 = new Point(0.0 - num14, num8 + num11 - num16);
-			Point point4 = new Point(0.0 - num14, yMax + num20 * num17);
+			double ySpan = yMax - yMin;
+			double xSpan = xMax - xMin;
+			double xExtension = 0.3;
+			double yExtension = 0.1;
+			Point point = new Point(0.0, flgThk + hubLength);
+			Point point2 = new Point(0.0, yMax + yExtension * ySpan);
+			Point point3 = new Point(-upperFillet, flgThk + hubLength - le);
+			Point point4 = new Point(-upperFillet, yMax + yExtension * ySpan);
 			LimitsUpdate(point);
 			LimitsUpdate(point2);
 			LimitsUpdate(point3);
 			LimitsUpdate(point4);
-			Point point5 = new Point(0.0, 2.0 * (num8 + num11) / 3.0);
-			Point point6 = new Point(0.0, 2.0 * (num8 + num11) / 3.0);
+			Point point5 = new Point(0.0, 2.0 * (flgThk + hubLength) / 3.0);
+			Point point6 = new Point(0.0, 2.0 * (flgThk + hubLength) / 3.0);
 			LimitsUpdate(point6);
 			LimitsUpdate(point5);
-			Point point7 = new Point((num3 - num2) / 2.0, num11 - 0.1 * num8);
-			Point point8 = new Point((num3 - num2) / 2.0, yMax + num20 * num17);
+			Point point7 = new Point((boltCircle - attachedID) / 2.0, hubLength - 0.1 * flgThk);
+			Point point8 = new Point((boltCircle - attachedID) / 2.0, yMax + yExtension * ySpan);
 			LimitsUpdate(point8);
 			LimitsUpdate(point7);
-			Point point9 = new Point((num - num2) / 2.0, num11 + num8 + num13);
-			Point point10 = new Point((num - num2) / 2.0, yMax + num20 * num17);
+			Point point9 = new Point((flgOD - attachedID) / 2.0, hubLength + flgThk + gsktThk);
+			Point point10 = new Point((flgOD - attachedID) / 2.0, yMax + yExtension * ySpan);
 			LimitsUpdate(point10);
 			LimitsUpdate(point9);
-			Point point11 = new Point((num - num2) / 2.0, num11);
-			Point point12 = new Point(xMin + 1.3 * (xMax - xMin), num11);
-			Point point13 = new Point((num - num2) / 2.0, num8 + num11);
-			Point point14 = new Point(xMin + 1.3 * (xMax - xMin), num8 + num11);
-			Point point15 = new Point((num - num2) / 2.0, num11);
-			Point point16 = new Point(xMax + 0.3 * (xMax - xMin), num11);
-			Point point17 = new Point(num9, 0.0);
+			Point point11 = new Point((flgOD - attachedID) / 2.0, hubLength);
+			Point point12 = new Point(xMin + 1.3 * (xMax - xMin), hubLength);
+			Point point13 = new Point((flgOD - attachedID) / 2.0, flgThk + hubLength);
+			Point point14 = new Point(xMin + 1.3 * (xMax - xMin), flgThk + hubLength);
+			Point point15 = new Point((flgOD - attachedID) / 2.0, hubLength);
+			Point point16 = new Point(xMax + 0.3 * (xMax - xMin), hubLength);
+			Point point17 = new Point(g0, 0.0);
 			Point point18 = new Point(xMax + 0.3 * (xMax - xMin), 0.0);
 			LimitsUpdate(point11);
 			LimitsUpdate(point12);
@@ -773,26 +773,26 @@ namespace SubWindows
 			LimitsUpdate(point16);
 			LimitsUpdate(point17);
 			LimitsUpdate(point18);
-			Point point19 = new Point(0.0, num8 + num11);
-			Point point20 = new Point(xMin - num19 * num18, num8 + num11);
-			Point point21 = new Point(0.0 - num14, num8 + num11 - num16);
-			Point point22 = new Point(xMin - num19 * num18, num8 + num11 - num16);
+			Point point19 = new Point(0.0, flgThk + hubLength);
+			Point point20 = new Point(xMin - xExtension * xSpan, flgThk + hubLength);
+			Point point21 = new Point(-upperFillet, flgThk + hubLength - le);
+			Point point22 = new Point(xMin - xExtension * xSpan, flgThk + hubLength - le);
 			Point point23 = new Point(0.0, 0.0);
-			Point point24 = new Point(xMin - num19 * num18, 0.0);
-			Point point25 = new Point(0.0, 0.0 - num15);
-			Point point26 = new Point(xMin - num19 * num18, 0.0 - num15);
+			Point point24 = new Point(xMin - xExtension * xSpan, 0.0);
+			Point point25 = new Point(0.0, -lowerFillet);
+			Point point26 = new Point(xMin - xExtension * xSpan, -lowerFillet);
 			Point point27 = new Point(0.0, 0.0);
-			Point point28 = new Point(0.0, yMin - num20 * num17);
-			Point point29 = new Point(num9, 0.0);
-			Point point30 = new Point(num9, yMin - num20 * num17);
+			Point point28 = new Point(0.0, yMin - yExtension * ySpan);
+			Point point29 = new Point(g0, 0.0);
+			Point point30 = new Point(g0, yMin - yExtension * ySpan);
 			// For sketch 4c the h1 dimension is replaced by a vertical dimension on the groove
 			// weld, drawn at the end of this method.
 			if (rdSketch4c.Checked)
 			{
-				point = new Point(0.0 - tn, num8 + num11);
-				point2 = new Point(xMin - num19 * num18, num8 + num11);
-				point3 = new Point(0.0, num8 + num11 - num14);
-				point4 = new Point(xMin - num19 * num18, num8 + num11 - num14);
+				point = new Point(-tn, flgThk + hubLength);
+				point2 = new Point(xMin - xExtension * xSpan, flgThk + hubLength);
+				point3 = new Point(0.0, flgThk + hubLength - upperFillet);
+				point4 = new Point(xMin - xExtension * xSpan, flgThk + hubLength - upperFillet);
 			}
 			if (!rdSketch4c.Checked)
 			{
@@ -810,9 +810,9 @@ namespace SubWindows
 			LimitsUpdate(point29);
 			LimitsUpdate(point30);
 			Point point31 = new Point(0.0, 0.0);
-			Point point32 = new Point(0.0, yMin - num20 * num17);
-			Point point33 = new Point(num10, num11);
-			Point point34 = new Point(num10, yMin - num20 * num17);
+			Point point32 = new Point(0.0, yMin - yExtension * ySpan);
+			Point point33 = new Point(g1, hubLength);
+			Point point34 = new Point(g1, yMin - yExtension * ySpan);
 			LimitsUpdate(point31);
 			LimitsUpdate(point32);
 			LimitsUpdate(point33);
@@ -879,32 +879,32 @@ namespace SubWindows
 			// means changing these ranges too.
 			for (int j = 0; j < 4; j++)
 			{
-				polygon.Points.Add(Normalize(list[j]));
+				polygon.Points.Add(Normalize(points[j]));
 			}
 			for (int k = 4; k < 8; k++)
 			{
-				polygon2.Points.Add(Normalize(list[k]));
+				polygon2.Points.Add(Normalize(points[k]));
 			}
 			if (rdSketch4.Checked)
 			{
 				for (int l = 8; l < 18; l++)
 				{
-					polygon3.Points.Add(Normalize(list[l]));
+					polygon3.Points.Add(Normalize(points[l]));
 				}
 				for (int m = 18; m < 22; m++)
 				{
-					polygon4.Points.Add(Normalize(list[m]));
+					polygon4.Points.Add(Normalize(points[m]));
 				}
 			}
 			else
 			{
 				for (int n = 8; n < 16; n++)
 				{
-					polygon3.Points.Add(Normalize(list[n]));
+					polygon3.Points.Add(Normalize(points[n]));
 				}
-				for (int num21 = 16; num21 < 20; num21++)
+				for (int i = 16; i < 20; i++)
 				{
-					polygon4.Points.Add(Normalize(list[num21]));
+					polygon4.Points.Add(Normalize(points[i]));
 				}
 			}
 			userControl2D1.plotCanvas.Children.Add(polygon);
@@ -912,13 +912,13 @@ namespace SubWindows
 			userControl2D1.plotCanvas.Children.Add(polygon3);
 			userControl2D1.plotCanvas.Children.Add(polygon4);
 			Point point35 = new Point(0.0, 0.0);
-			Point pt = new Point(num15, 0.0);
-			Point point36 = new Point(0.0, 0.0 - num15);
+			Point pt = new Point(lowerFillet, 0.0);
+			Point point36 = new Point(0.0, -lowerFillet);
 			WeldShapes.WeldShape2D(Normalize(point35), Normalize(pt), Normalize(point36), userControl2D1, weldStroke);
-			Point point37 = new Point((num3 - num2) / 2.0 - num12 / 2.0, num11 + num8);
-			Point point38 = new Point((num3 - num2) / 2.0 - num12 / 2.0, num11 + num8 + num13);
-			Point point39 = new Point((num3 - num2) / 2.0 + num12 / 2.0, num11 + num8 + num13);
-			Point point40 = new Point((num3 - num2) / 2.0 + num12 / 2.0, num11 + num8);
+			Point point37 = new Point((boltCircle - attachedID) / 2.0 - bolt / 2.0, hubLength + flgThk);
+			Point point38 = new Point((boltCircle - attachedID) / 2.0 - bolt / 2.0, hubLength + flgThk + gsktThk);
+			Point point39 = new Point((boltCircle - attachedID) / 2.0 + bolt / 2.0, hubLength + flgThk + gsktThk);
+			Point point40 = new Point((boltCircle - attachedID) / 2.0 + bolt / 2.0, hubLength + flgThk);
 			System.Windows.Shapes.Polygon polygon5 = new System.Windows.Shapes.Polygon();
 			polygon5.Stroke = solidColorBrush;
 			polygon5.StrokeThickness = 2.0;
@@ -930,25 +930,25 @@ namespace SubWindows
 			userControl2D1.plotCanvas.Children.Add(polygon5);
 			if (rdSketch4.Checked)
 			{
-				Point point41 = new Point(0.0, num8 + num11 - num16);
-				Point point42 = new Point(0.0 - tn, num8 + num11 - num16);
-				Point point43 = new Point(0.0 - tn, num8 + num11 - num16 - tn);
-				Point point44 = new Point(0.0 - tn, num8 + num11 - num16 + tn);
+				Point point41 = new Point(0.0, flgThk + hubLength - le);
+				Point point42 = new Point(-tn, flgThk + hubLength - le);
+				Point point43 = new Point(-tn, flgThk + hubLength - le - tn);
+				Point point44 = new Point(-tn, flgThk + hubLength - le + tn);
 				WeldShapes.WeldShape2D(Normalize(point41), Normalize(point43), Normalize(point42), userControl2D1, weldStroke);
 				WeldShapes.WeldShape2D(Normalize(point41), Normalize(point42), Normalize(point44), userControl2D1, weldStroke);
 			}
 			if (rdSketch4c.Checked)
 			{
-				Point point45 = new Point(0.0, num8 + num11);
-				Point point46 = new Point(num14, num8 + num11);
-				Point point47 = new Point(0.0, num8 + num11 - num14);
+				Point point45 = new Point(0.0, flgThk + hubLength);
+				Point point46 = new Point(upperFillet, flgThk + hubLength);
+				Point point47 = new Point(0.0, flgThk + hubLength - upperFillet);
 				WeldShapes.WeldShape2D(Normalize(point45), Normalize(point46), Normalize(point47), userControl2D1, weldStroke);
 			}
 			if (rdSketch3.Checked)
 			{
-				Point point48 = new Point(0.0, num8 + num11 - num16);
-				Point point49 = new Point(0.0 - num14, num8 + num11 - num16);
-				Point pt2 = new Point(0.0, num8 + num11 - num16 + num14);
+				Point point48 = new Point(0.0, flgThk + hubLength - le);
+				Point point49 = new Point(-upperFillet, flgThk + hubLength - le);
+				Point pt2 = new Point(0.0, flgThk + hubLength - le + upperFillet);
 				WeldShapes.WeldShape2D(Normalize(point48), Normalize(point49), Normalize(pt2), userControl2D1, weldStroke);
 			}
 			if (rdSketch3.Checked)
