@@ -980,22 +980,22 @@ namespace SubWindows
 		/// </summary>
 		private Point Normalize(Point pt)
 		{
-			double num = 0.0;
-			Point result = default(Point);
+			double centeredSpan = 0.0;
+			Point result = new Point();
 			// A zero span in either axis would divide by zero. The limits reset to ±1e6 must be
 			// widened by at least two distinct points first.
 			if (userControl2D1.plotCanvas.Width / (xMax - xMin) < userControl2D1.plotCanvas.Height / (yMax - yMin))
 			{
 				largerRatio = userControl2D1.plotCanvas.Width / (xMax - xMin);
-				num = yMax - yMin;
+				centeredSpan = yMax - yMin;
 				result.X = (pt.X - xMin) * largerRatio;
-				result.Y = userControl2D1.plotCanvas.Height - (pt.Y - yMin) * largerRatio - 0.5 * (userControl2D1.plotCanvas.Height - num * largerRatio);
+				result.Y = userControl2D1.plotCanvas.Height - (pt.Y - yMin) * largerRatio - 0.5 * (userControl2D1.plotCanvas.Height - centeredSpan * largerRatio);
 			}
 			else
 			{
 				largerRatio = userControl2D1.plotCanvas.Height / (yMax - yMin);
-				num = xMax - xMin;
-				result.X = (pt.X - xMin) * largerRatio + 0.5 * (userControl2D1.plotCanvas.Width - num * largerRatio);
+				centeredSpan = xMax - xMin;
+				result.X = (pt.X - xMin) * largerRatio + 0.5 * (userControl2D1.plotCanvas.Width - centeredSpan * largerRatio);
 				result.Y = userControl2D1.plotCanvas.Height - (pt.Y - yMin) * largerRatio;
 			}
 			return result;
