@@ -734,7 +734,7 @@ namespace SubWindows
 		}
 
 		/// <summary>
-		/// Draws the cross-section to scale. The outline points are added to points in a fixed order
+		/// Draws the cross-section to scale. The outline points are added to `points` in a fixed order
 		/// whose index ranges decide the polygons: 0-3 shell, 4-7 gasket, then 10 flange points for
 		/// sketch 4 or 8 for the others, then 4 bolt points.
 		/// </summary>
