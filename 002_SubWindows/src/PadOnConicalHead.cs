@@ -33,9 +33,9 @@ namespace SubWindows
             meshBuilder = new MeshBuilder();
             pts = new Point3D[4, n + 1];
             phi = 2 * Math.PI / n;
-            // Mutates the public field ril, so every call pushes the surface out by another ts /
-            // cos(alpha); calling Mesh3D twice gives a different pad.
-            ril = ril + ts / Math.Cos(alpha);
+            // The pad sits on the shell's outer surface, ts / cos(alpha) out from ril; kept in a
+            // local so the field ril is left as given and every read gives the same pad.
+            double ril = this.ril + ts / Math.Cos(alpha);
 
             for (int i = 0; i <= n; i++)
             {
