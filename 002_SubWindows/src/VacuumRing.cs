@@ -158,9 +158,9 @@ namespace SubWindows
                 if (RingType == "rdFlatBar")
                 {
                     ringProfile.Add(new Point(-RingThk / 2, VesselOD / 2));
-                    ringProfile.Add(new Point(-RingThk / 2, VesselOD / 2 - RingDepth));
-                    ringProfile.Add(new Point(RingThk / 2, VesselOD / 2 - RingDepth));
                     ringProfile.Add(new Point(RingThk / 2, VesselOD / 2));
+                    ringProfile.Add(new Point(RingThk / 2, VesselOD / 2 - RingDepth));
+                    ringProfile.Add(new Point(-RingThk / 2, VesselOD / 2 - RingDepth));
                     ringProfile.Add(new Point(-RingThk / 2, VesselOD / 2));
                 }
                 // In the inner-ring angle branches below, the profile extends toward +X, which is
