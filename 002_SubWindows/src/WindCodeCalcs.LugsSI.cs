@@ -329,8 +329,8 @@ namespace SubWindows
                             // DeflectionEnd writes its results into the deflectionEnd and slopeEnd
                             // fields through ref. The three corroded cases share the corroded
                             // inertia and the operating modulus.
-                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((ASMECylinder)solidModelChild).bottomWindMoment * 12,
-                                ((ASMECylinder)solidModelChild).bottomWindShear, sectionLength, elasticityOp, Icor, ref deflectionEnd, ref slopeEnd);
+                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((ASMECylinder)solidModelChild).bottomWindMoment,
+                                ((ASMECylinder)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityOp), UnitsConverter.mm4Tom4(Icor), ref deflectionEnd, ref slopeEnd);
                             objWindCodeData.CorOperDeflectionTop    =   deflectionEnd.ToString("F4");
                             objWindCodeData.CorEmptyDeflectionTop   =   deflectionEnd.ToString("F4");
                             objWindCodeData.CorVcmDeflectionTop     =   deflectionEnd.ToString("F4");
@@ -338,8 +338,8 @@ namespace SubWindows
                             // The hydro-field deflection repeats the calculation with the new
                             // inertia and the test-temperature modulus. It reuses the same bottom
                             // shear and moment.
-                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((ASMECylinder)solidModelChild).bottomWindMoment * 12,
-                                ((ASMECylinder)solidModelChild).bottomWindShear, sectionLength, elasticityField, Inew, ref deflectionEndField, ref slopeEndField);
+                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((ASMECylinder)solidModelChild).bottomWindMoment,
+                                ((ASMECylinder)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityField), UnitsConverter.mm4Tom4(Inew), ref deflectionEndField, ref slopeEndField);
                             objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                             
                             // WindPressureSI runs after every row field is set and before the row
@@ -439,15 +439,15 @@ namespace SubWindows
                         // The cone deflection uses the full OverAllLength and the bottom loads,
                         // with the same split as the cylinder: corroded inertia with the operating
                         // modulus, and new inertia with the test modulus.
-                        DeflectionEnd deflectionEndObj = new DeflectionEnd(((TransitionASME)solidModelChild).bottomWindMoment * 12,
-                            ((TransitionASME)solidModelChild).bottomWindShear, sectionLength, elasticityOp, Icor,
+                        DeflectionEnd deflectionEndObj = new DeflectionEnd(((TransitionASME)solidModelChild).bottomWindMoment,
+                            ((TransitionASME)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityOp), UnitsConverter.mm4Tom4(Icor),
                             ref deflectionEnd, ref slopeEnd);
                         objWindCodeData.CorOperDeflectionTop    = deflectionEnd.ToString("F4");
                         objWindCodeData.CorEmptyDeflectionTop   = deflectionEnd.ToString("F4");
                         objWindCodeData.CorVcmDeflectionTop     = deflectionEnd.ToString("F4");
 
-                        DeflectionEnd deflectionEndObjField = new DeflectionEnd(((TransitionASME)solidModelChild).bottomWindMoment * 12,
-                            ((TransitionASME)solidModelChild).bottomWindShear, sectionLength, elasticityField, Inew,
+                        DeflectionEnd deflectionEndObjField = new DeflectionEnd(((TransitionASME)solidModelChild).bottomWindMoment,
+                            ((TransitionASME)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityField), UnitsConverter.mm4Tom4(Inew),
                             ref deflectionEndField, ref slopeEndField);
                         objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         objWindCodeData.Elevation                 = uc1.ud.frmWindCodeWinData.txtUSElevation_L;
@@ -553,14 +553,14 @@ namespace SubWindows
                             // operating and the field deflection.
                             I                   = Math.PI / 64 * (Math.Pow(((Ellipsoid)solidModelChild).YLength * 2 + 2 * ((Ellipsoid)solidModelChild).Headthickness, 4)
                                                 - Math.Pow(((Ellipsoid)solidModelChild).YLength * 2, 4));
-                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment * 12,
-                                ((Ellipsoid)solidModelChild).bottomWindShear, sectionLength, elasticityOp, I, ref deflectionEnd, ref slopeEnd);
+                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment,
+                                ((Ellipsoid)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityOp), UnitsConverter.mm4Tom4(I), ref deflectionEnd, ref slopeEnd);
                             objWindCodeData.CorOperDeflectionTop    = deflectionEnd.ToString("F4");
                             objWindCodeData.CorEmptyDeflectionTop   = deflectionEnd.ToString("F4");
                             objWindCodeData.CorVcmDeflectionTop     = deflectionEnd.ToString("F4");
 
-                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment * 12,
-                                ((Ellipsoid)solidModelChild).bottomWindShear, sectionLength, elasticityField, I, ref deflectionEndField, ref slopeEndField);
+                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment,
+                                ((Ellipsoid)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityField), UnitsConverter.mm4Tom4(I), ref deflectionEndField, ref slopeEndField);
                             objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         }
                         // The second head extends upward, so bottomElevation is raised by the
@@ -600,14 +600,14 @@ namespace SubWindows
                                 objWindCodeData.CorVcmPltWindShear = "--";
                                 objWindCodeData.FieldHydroNewPltWindShear = "--";
                             }
-                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment * 12,
-                                ((Ellipsoid)solidModelChild).bottomWindShear, sectionLength, elasticityOp, I, ref deflectionEnd, ref slopeEnd);
+                            DeflectionEnd deflectionEndObj = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment,
+                                ((Ellipsoid)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityOp), UnitsConverter.mm4Tom4(I), ref deflectionEnd, ref slopeEnd);
                             objWindCodeData.CorOperDeflectionTop    = deflectionEnd.ToString("F4");
                             objWindCodeData.CorEmptyDeflectionTop   = deflectionEnd.ToString("F4");
                             objWindCodeData.CorVcmDeflectionTop     = deflectionEnd.ToString("F4");
 
-                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment * 12,
-                                ((Ellipsoid)solidModelChild).bottomWindShear, sectionLength, elasticityField, I, ref deflectionEndField, ref slopeEndField);
+                            DeflectionEnd deflectionEndObjField = new DeflectionEnd(((Ellipsoid)solidModelChild).bottomWindMoment,
+                                ((Ellipsoid)solidModelChild).bottomWindShear, UnitsConverter.mmTom(sectionLength), UnitsConverter.MPaToNm2(elasticityField), UnitsConverter.mm4Tom4(I), ref deflectionEndField, ref slopeEndField);
                             objWindCodeData.FieldHydroNewDeflectionTop = deflectionEndField.ToString("F4");
                         }
                         // WindPressureSI and the Add run for every matched head, including heads
