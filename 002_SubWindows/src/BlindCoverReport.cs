@@ -172,8 +172,9 @@ namespace SubWindows
             // reaches PsOPR.
             HsOPR = 0;
             // Static head from half the inside diameter, e.g. ID 48 in with THSG 1.0 gives 24 *
-            // 1.0 * 0.036111 = 0.8667.
-            PsTH = ID / 2 * THSG * 0.036111;
+            // 1.0 * 0.036111 = 0.8667 psi; in SI the water density is taken in N/mm³, so ID in mm
+            // gives MPa.
+            PsTH = ID / 2 * THSG * (uc1.ud.units == "SI" ? UnitsConverter.lbfin3ToNmm3(0.036111) : 0.036111);
             PsTV = 0;
             HsTV = 0;
 
