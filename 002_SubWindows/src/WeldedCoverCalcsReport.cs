@@ -339,6 +339,8 @@ namespace SubWindows
             else if (frmWeldedCoverDetailsWin.rdSketchC.Checked == true)
             {
                 C = 0.3;
+                // The flange length needed for 0.13 is the Y of sketch (a).
+                Y = (1.1 - 0.8 * Math.Pow(ts / th, 2)) * Math.Sqrt(tHeadDiameter * th);
                 double tFlgLength = Convert.ToDouble(frmWeldedCoverDetailsWin.txtFlgLength_L.Text);
                 if (tFlgLength > Y && Convert.ToDouble(frmWeldedCoverDetailsWin.txtRadius_L.Text) > 3 * td)
                 {
