@@ -187,7 +187,9 @@ namespace SubWindows
             double dOriginalBMinA = 0.0, dOriginalBMaxA = 0.0, dOriginalBMinTemperatureRange = 0.0, dOriginalBMaxTemperatureRange = 0.0
                  , dOriginalBSameAMinTemperature = 0.0, dOriginalBSameAMaxTemperature = 0.0, dOriginalBSameAMaxDiffMinTemperature = 0.0, dOriginalBSameAMaxDiffMaxTemperature = 0.0;
             // This loop does not break, so if several rows match, the last matching bracket wins.
-            // An A outside a temperature curve's range leaves that curve's values at 0.
+            // An A above a temperature curve's last A leaves that curve's values at 0. At or below
+            // a curve's first A the curve is its elastic line B = A E / 2, which passes through
+            // that first point, so B is the first point's B scaled by A over its A.
             for (int i = 0; i < dtA.Rows.Count - 1; i++)
             {
                 if (dMinTemperature == Convert.ToDouble(dtA.Rows[i]["Temperature"]) && A > Convert.ToDouble(dtA.Rows[i]["A"]) && A <= Convert.ToDouble(dtA.Rows[i + 1]["A"]))
@@ -203,6 +205,16 @@ namespace SubWindows
                     dOriginalBSameAMaxTemperature = Convert.ToDouble(dtA.Rows[i + 1]["A"]);
                     dOriginalBSameAMaxDiffMinTemperature = Convert.ToDouble(dtA.Rows[i]["B"]);
                     dOriginalBSameAMaxDiffMaxTemperature = Convert.ToDouble(dtA.Rows[i + 1]["B"]);
+                }
+                if (dMinTemperature == Convert.ToDouble(dtA.Rows[i]["Temperature"]) && A <= Convert.ToDouble(dtA.Rows[i]["A"]) && (i == 0 || dMinTemperature != Convert.ToDouble(dtA.Rows[i - 1]["Temperature"])))
+                {
+                    dOriginalBMinA = dOriginalBMaxA = Convert.ToDouble(dtA.Rows[i]["A"]);
+                    dOriginalBMinTemperatureRange = dOriginalBMaxTemperatureRange = Convert.ToDouble(dtA.Rows[i]["B"]) * A / dOriginalBMinA;
+                }
+                if (dMaxTemperature == Convert.ToDouble(dtA.Rows[i]["Temperature"]) && A <= Convert.ToDouble(dtA.Rows[i]["A"]) && (i == 0 || dMaxTemperature != Convert.ToDouble(dtA.Rows[i - 1]["Temperature"])))
+                {
+                    dOriginalBSameAMinTemperature = dOriginalBSameAMaxTemperature = Convert.ToDouble(dtA.Rows[i]["A"]);
+                    dOriginalBSameAMaxDiffMinTemperature = dOriginalBSameAMaxDiffMaxTemperature = Convert.ToDouble(dtA.Rows[i]["B"]) * A / dOriginalBSameAMinTemperature;
                 }
             }
 
