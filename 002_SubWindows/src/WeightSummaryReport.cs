@@ -21,11 +21,12 @@ namespace SubWindows
         /// </summary>
         public void WeightSummary(object item)
         {
-            // `wtDensity2W` is a field and is rewritten in place, so in SI mode it is converted
-            // again on every call. Every liquid weight below is multiplied by this value.
+            // `wtDensity2W` is a field the liquid helpers read too. In SI mode it is set from the
+            // water density 0.03613 lb/in³, so a further call does not convert it again. Every
+            // liquid weight below is multiplied by this value.
             if (uc1.ud.units == "SI")
             {
-                wtDensity2W = UnitsConverter.lbfin3ToKgmm3(wtDensity2W);
+                wtDensity2W = UnitsConverter.lbfin3ToKgmm3(0.03613);
 
             }
             if (item is ASMECylinder)
