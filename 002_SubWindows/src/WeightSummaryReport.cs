@@ -16,8 +16,7 @@ namespace SubWindows
         /// Adds one vessel component to the running weight summary; `item` is tested against each
         /// known component type in turn. Every total and every "_sum" field is a class field that
         /// this method only adds to, so a full summary needs one call per component on the same
-        /// instance, with the totals zeroed beforehand. Types that match no branch change nothing
-        /// except the capacity conversion at the end.
+        /// instance, with the totals zeroed beforehand. Types that match no branch change nothing.
         /// </summary>
         public void WeightSummary(object item)
         {
@@ -29,6 +28,9 @@ namespace SubWindows
                 wtDensity2W = UnitsConverter.lbfin3ToKgmm3(0.03613);
 
             }
+            // The capacities before this component, already in volume units; only what this call
+            // adds is converted at the end.
+            double newCapacityBefore = newCapacity, corCapacityBefore = corCapacity;
             if (item is ASMECylinder)
             {
                 VesselComponent = ((ASMECylinder)item).frmCylinder.txtIdentifier.Text;
@@ -1743,18 +1745,19 @@ namespace SubWindows
                 testWeightCorBase = testWeightCor;
             }
 
-            // Runs on every call, whatever `item` is. It converts the running `newCapacity` and
-            // `corCapacity` from cubic length to volume units: SI goes from mm³ to litres, and US
-            // units go from in³ to US gallons. Example: 942.48 in³ / 231 ≈ 4.08 gal.
+            // Runs on every call, whatever `item` is. It converts the volume this call added to
+            // `newCapacity` and `corCapacity` from cubic length to volume units: SI goes from mm³
+            // to litres, and US units go from in³ to US gallons. Example: 942.48 in³ / 231 ≈ 4.08
+            // gal.
             if (uc1.ud.units == "SI")
             {
-                newCapacity = UnitsConverter.mm3ToLiters(newCapacity);
-                corCapacity = UnitsConverter.mm3ToLiters(corCapacity);
+                newCapacity = newCapacityBefore + UnitsConverter.mm3ToLiters(newCapacity - newCapacityBefore);
+                corCapacity = corCapacityBefore + UnitsConverter.mm3ToLiters(corCapacity - corCapacityBefore);
             }
             else
             {
-                newCapacity = UnitsConverter.in3ToUSGal(newCapacity);
-                corCapacity = UnitsConverter.in3ToUSGal(corCapacity);
+                newCapacity = newCapacityBefore + UnitsConverter.in3ToUSGal(newCapacity - newCapacityBefore);
+                corCapacity = corCapacityBefore + UnitsConverter.in3ToUSGal(corCapacity - corCapacityBefore);
             }
         }
     }
