@@ -555,11 +555,11 @@ namespace SubWindows
             emptyWeightCor = MetalCorroded_totl + Insulation_totl + InsulationSupport_totl + Lining_totl 
                             + BodyFlangeCor_totl + NozzleFlangeCor_totl + PackedBed_totl + LadderPlatform_totl + Tray_totl + TraySupport_totl + RingClip_totl;
 
-            // Test weight adds test liquid to the metal, insulation, lining, flange and ring-clip
-            // terms. The corroded sum also includes LadderPlatform_totl and VerticalLoad_totl,
-            // which the new sum does not.
+            // Test weight adds test liquid to the metal, insulation, lining, flange, ladder and
+            // platform, ring-clip and vertical-load terms. The new and corroded versions differ
+            // only in the metal, flange and test-liquid terms.
             testWeightNew = MetalNew_totl + Insulation_totl + InsulationSupport_totl + Lining_totl
-                            + BodyFlangeNew_totl + NozzleFlangeNew_totl + RingClip_totl + TestLiquidNew_totl;
+                            + BodyFlangeNew_totl + NozzleFlangeNew_totl + LadderPlatform_totl + RingClip_totl + VerticalLoad_totl + TestLiquidNew_totl;
 
             testWeightCor = MetalCorroded_totl + Insulation_totl + InsulationSupport_totl + Lining_totl
                 + BodyFlangeCor_totl + NozzleFlangeCor_totl + LadderPlatform_totl + RingClip_totl + VerticalLoad_totl + TestLiquidCor_totl;
