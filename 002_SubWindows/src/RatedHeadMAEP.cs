@@ -20,8 +20,8 @@ namespace SubWindows
         public string vChart;
         public double Domin, Pa, Ro;
         /// <summary>
-        /// Working values for MAEPOnly; they keep whatever the last call left when neither
-        /// dimensions window is present.
+        /// Working values for MAEPOnly, set from the ellipsoidal or hemi-head dimensions window; a
+        /// pipe cap has neither and returns its own window's rating instead.
         /// </summary>
         private double Do, t, ID;
         /// <summary>
@@ -254,6 +254,8 @@ namespace SubWindows
                 if (itemHead.frmHemiHeadDimWin.rdOuterDiameter.Checked) ID -= 2 * System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadThk_L.Text);
                 Do = ID + 2 * System.Convert.ToDouble(itemHead.frmHemiHeadDimWin.txtHeadThk_L.Text);
             }
+            else
+                return itemHead.frmPipeCapDimWin.chamberMAEP;
             var vChart = new VacuumBHeadCalculation(Do, t, itemHead, uc);
             double Ko = vChart.k;
             double MAEP = (vChart.B * t) / (Ko * Do);
