@@ -82,13 +82,13 @@ namespace SubWindows
                 // ft³. Example: OD = 48, t = 2, L = 120 gives π/4 × 400 × 120 / 1728 ≈ 21.8 ft³.
                 double volumeOfInsul = Math.PI / 4 * (idOfInsul * idOfInsul - outDia * outDia) * length / 1728;
 
-                // The density property on the item is overwritten with its converted value, so
-                // each further call in SI mode converts the stored value again.
+                // The density is converted into a local, so the item keeps the value entered.
+                double insulDensity = ((ASMECylinder)item).insulationDensity;
                 if (uc1.ud.units == "SI")
-                    ((ASMECylinder)item).insulationDensity = UnitsConverter.lbft3ToKgmm3(((ASMECylinder)item).insulationDensity);
+                    insulDensity = UnitsConverter.lbft3ToKgmm3(insulDensity);
 
 
-                Insulation = volumeOfInsul * ((ASMECylinder)item).insulationDensity;
+                Insulation = volumeOfInsul * insulDensity;
 
                 // This guard skips the division when spacing is zero, leaving
                 // `InsulationSupport` at zero for this component.
@@ -137,11 +137,12 @@ namespace SubWindows
                 double volumeOfLining = Math.PI / 4 * (dia * dia - idOfLining * idOfLining) * length / 1728;
 
 
+                double liningDensity = ((ASMECylinder)item).liningDensity;
                 if (uc1.ud.units == "SI")
-                    ((ASMECylinder)item).liningDensity = UnitsConverter.lbft3ToKgmm3(((ASMECylinder)item).liningDensity);
+                    liningDensity = UnitsConverter.lbft3ToKgmm3(liningDensity);
 
 
-                Lining = volumeOfLining * ((ASMECylinder)item).liningDensity;
+                Lining = volumeOfLining * liningDensity;
 
 
                 Lining_sum = Lining_sum + Lining;
@@ -294,11 +295,12 @@ namespace SubWindows
                         (lrgOutLenRadOfCyl * lrgOutLenRadOfCyl + smlOutLenRadOfCyl * smlOutLenRadOfCyl + lrgOutLenRadOfCyl * smlOutLenRadOfCyl) / 3) - outArea) / 1728;
 
 
+                double insulDensity = ((TransitionASME)item).insulationDensity;
                 if (uc1.ud.units == "SI")
-                    ((TransitionASME)item).insulationDensity = UnitsConverter.lbft3ToKgmm3(((TransitionASME)item).insulationDensity);
+                    insulDensity = UnitsConverter.lbft3ToKgmm3(insulDensity);
 
 
-                Insulation = volumeOfInsul * ((TransitionASME)item).insulationDensity;
+                Insulation = volumeOfInsul * insulDensity;
 
                 InsulationSupport = 0;
                 if (((TransitionASME)item).insulationSupSpacing != 0)
@@ -349,10 +351,11 @@ namespace SubWindows
                 plateArea = (intArea - outArea) / 1728;
 
 
+                double liningDensity = ((TransitionASME)item).liningDensity;
                 if (uc1.ud.units == "SI")
-                    ((TransitionASME)item).liningDensity = UnitsConverter.lbft3ToKgmm3(((TransitionASME)item).liningDensity);
+                    liningDensity = UnitsConverter.lbft3ToKgmm3(liningDensity);
 
-                Lining = plateArea * ((TransitionASME)item).liningDensity;
+                Lining = plateArea * liningDensity;
 
                 Lining_sum = Lining_sum + Lining;
                 ((TransitionASME)item).liningWeight = Lining;
@@ -1000,13 +1003,14 @@ namespace SubWindows
                 // straight flange.
                 double ellipsoid_vol = 2 * Math.PI / 3 * (outerDia1 * outerZlength1 * outerzLength2 - outerDia * outerZlength * reductionHt) / 1728;
 
+                double insulDensity = ((FlangeDishedHeadASME)item).insulationDensity;
                 if (uc1.ud.units == "SI")
-                    ((FlangeDishedHeadASME)item).insulationDensity = UnitsConverter.lbft3ToKgmm3(((FlangeDishedHeadASME)item).insulationDensity);
+                    insulDensity = UnitsConverter.lbft3ToKgmm3(insulDensity);
 
-                Insulation = ellipsoid_vol * ((FlangeDishedHeadASME)item).insulationDensity;
+                Insulation = ellipsoid_vol * insulDensity;
 
                 double val = (Math.PI * (outerDia1 * outerDia1 - outerDia * outerDia) * headStraightFlgLen / 1728);
-                Insulation = Insulation + (val * ((FlangeDishedHeadASME)item).insulationDensity);
+                Insulation = Insulation + (val * insulDensity);
 
 
                 InsulationSupport = 0;
@@ -1032,25 +1036,25 @@ namespace SubWindows
 
                     if (((FlangeDishedHeadASME)item).headName == "secondSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol * ((FlangeDishedHeadASME)item).insulationDensity * (((FlangeDishedHeadASME)item).existingElevation + refRadH);
+                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol * insulDensity * (((FlangeDishedHeadASME)item).existingElevation + refRadH);
 
-                        totalMomentToDatum = totalMomentToDatum + val * ((FlangeDishedHeadASME)item).insulationDensity * (((FlangeDishedHeadASME)item).existingElevation - headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum + val * insulDensity * (((FlangeDishedHeadASME)item).existingElevation - headStraightFlgLen / 2);
 
                         totalMomentToDatum = totalMomentToDatum + InsulationSupport * (((FlangeDishedHeadASME)item).existingElevation + refRadH);
                     }
                     else if (((FlangeDishedHeadASME)item).headName == "firstSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum - ellipsoid_vol * ((FlangeDishedHeadASME)item).insulationDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) + refRadH);
+                        totalMomentToDatum = totalMomentToDatum - ellipsoid_vol * insulDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) + refRadH);
 
-                        totalMomentToDatum = totalMomentToDatum - val * ((FlangeDishedHeadASME)item).insulationDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) - headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum - val * insulDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) - headStraightFlgLen / 2);
 
                         totalMomentToDatum = totalMomentToDatum - InsulationSupport * (Math.Abs(((FlangeDishedHeadASME)item).existingElevation) + refRadH);
                     }
                     else if (((FlangeDishedHeadASME)item).headName == "internalHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol * ((FlangeDishedHeadASME)item).insulationDensity * (((FlangeDishedHeadASME)item).existingElevation - refRadH);
+                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol * insulDensity * (((FlangeDishedHeadASME)item).existingElevation - refRadH);
 
-                        totalMomentToDatum = totalMomentToDatum + val * ((FlangeDishedHeadASME)item).insulationDensity * (((FlangeDishedHeadASME)item).existingElevation + headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum + val * insulDensity * (((FlangeDishedHeadASME)item).existingElevation + headStraightFlgLen / 2);
 
                         totalMomentToDatum = totalMomentToDatum + InsulationSupport * (((FlangeDishedHeadASME)item).existingElevation - refRadH);
                     }
@@ -1070,15 +1074,16 @@ namespace SubWindows
                 // axis.
                 double ellipsoid_vol_L = 2 * Math.PI / 3 * (outerDia * outerZlength * outerzLength2 - outerDia_L * outerZlength_L * outerzLength2_L) / 1728;
 
+                double liningDensity = ((FlangeDishedHeadASME)item).liningDensity;
                 if (uc1.ud.units == "SI")
-                    ((FlangeDishedHeadASME)item).liningDensity = UnitsConverter.lbft3ToKgmm3(((FlangeDishedHeadASME)item).liningDensity);
+                    liningDensity = UnitsConverter.lbft3ToKgmm3(liningDensity);
 
 
 
-                Lining = ellipsoid_vol_L * ((FlangeDishedHeadASME)item).liningDensity;
+                Lining = ellipsoid_vol_L * liningDensity;
 
                 double val_L = (Math.PI * (outerZlength * outerZlength - outerZlength_L * outerZlength_L) * headStraightFlgLen / 1728);
-                Lining = Lining + (val_L * ((FlangeDishedHeadASME)item).liningDensity);
+                Lining = Lining + (val_L * liningDensity);
                 ((FlangeDishedHeadASME)item).liningWeight = Lining;
                 Lining_sum = Lining_sum + Lining;
                 if (uc1.ud.frmLiningRefractoryData != null && uc1.ud.frmLiningRefractoryData.chPresentEmpty)
@@ -1097,18 +1102,18 @@ namespace SubWindows
 
                     if (((FlangeDishedHeadASME)item).headName == "secondSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol_L * ((FlangeDishedHeadASME)item).liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation + refRadH);
-                        totalMomentToDatum = totalMomentToDatum + val_L * ((FlangeDishedHeadASME)item).liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation - headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol_L * liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation + refRadH);
+                        totalMomentToDatum = totalMomentToDatum + val_L * liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation - headStraightFlgLen / 2);
                     }
                     else if (((FlangeDishedHeadASME)item).headName == "firstSealHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum - ellipsoid_vol_L * ((FlangeDishedHeadASME)item).liningDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingEllipsoidalElevation) + refRadH);
-                        totalMomentToDatum = totalMomentToDatum - val_L * ((FlangeDishedHeadASME)item).liningDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingEllipsoidalElevation) - headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum - ellipsoid_vol_L * liningDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingEllipsoidalElevation) + refRadH);
+                        totalMomentToDatum = totalMomentToDatum - val_L * liningDensity * (Math.Abs(((FlangeDishedHeadASME)item).existingEllipsoidalElevation) - headStraightFlgLen / 2);
                     }
                     else if (((FlangeDishedHeadASME)item).headName == "internalHead")
                     {
-                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol_L * ((FlangeDishedHeadASME)item).liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation - refRadH);
-                        totalMomentToDatum = totalMomentToDatum + val_L * ((FlangeDishedHeadASME)item).liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation + headStraightFlgLen / 2);
+                        totalMomentToDatum = totalMomentToDatum + ellipsoid_vol_L * liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation - refRadH);
+                        totalMomentToDatum = totalMomentToDatum + val_L * liningDensity * (((FlangeDishedHeadASME)item).existingEllipsoidalElevation + headStraightFlgLen / 2);
                     }
                 }
                 oprWeightNew = oprWeightNew + Lining;
