@@ -7,11 +7,11 @@ namespace SubWindows
     {
         public void WeightCalcsSkirt()
         {
-            // The density field is converted in place when the units are SI, so every later use in
-            // this method sees the converted value.
+            // The density field is set in SI from the water density 0.03613 lb/in³, so every later
+            // use in this method sees the converted value and a further call does not convert it again.
             if (uc1.ud.units == "SI")
             {
-                wtDensity2W = Common.UnitsConverter.lbfin3ToKgmm3(wtDensity2W);
+                wtDensity2W = Common.UnitsConverter.lbfin3ToKgmm3(0.03613);
             }
             // Weights, capacities and the datum moment are accumulated into fields that this
             // method adds to and never resets. Callers must zero them beforehand. Objects of any

@@ -15,11 +15,11 @@ namespace SubWindows
         /// </summary>
         public void WeightCalcs()
         {
-            // wtDensity2W is converted in place, so each call with SI units converts it again from
-            // whatever value it holds at that moment.
+            // wtDensity2W is set in SI from the water density 0.03613 lb/in³, so a further call
+            // does not convert it again.
             if (uc1.ud.units == "SI")
             {
-                wtDensity2W = Common.UnitsConverter.lbfin3ToKgmm3(wtDensity2W);
+                wtDensity2W = Common.UnitsConverter.lbfin3ToKgmm3(0.03613);
             }
 
             // z1List gives the outer loop order. A part is picked up only when its elevation field
