@@ -207,6 +207,7 @@ namespace SubWindows
             else if (rdSketchC.Checked)
             {
                 double r = Convert.ToDouble(txtRadius_L.Text);
+                Y = (1.1 - 0.8 * Math.Pow(ts / th, 2)) * Math.Sqrt(d * th);
                 C = r > 3 * td ? (Convert.ToDouble(txtFlgLength_L.Text) > Y ? 0.13 : 0.2) : 0.3;
             }
             else if (rdSketchD.Checked)
