@@ -932,12 +932,14 @@ namespace SubWindows
                     }
                 }
 
-                // CompMark must have been set by one of the two head branches above for this parse
-                // to succeed.
-                string TempRT_Level = CompMark.ToString().Substring(2); //2 = the length of "RT" in "RT1"
-                if (RT_Level < Convert.ToInt16(TempRT_Level))
+                // CompMark stays null when the head name matches neither seal head branch above.
+                if (CompMark != null)
                 {
-                    RT_Level = Convert.ToInt16(TempRT_Level);
+                    string TempRT_Level = CompMark.ToString().Substring(2); //2 = the length of "RT" in "RT1"
+                    if (RT_Level < Convert.ToInt16(TempRT_Level))
+                    {
+                        RT_Level = Convert.ToInt16(TempRT_Level);
+                    }
                 }
             }
 
