@@ -406,11 +406,11 @@ namespace SubWindows
                     addedRow["CompLnSeamCat"] = "A";
                 }
 
-                // A first seal head has no bottom seam. Its mark uses the long seam and the
-                // carried top seam only, and its own circumferential combo is ignored.
+                // A first seal head or an internal head has no bottom seam. Its mark uses the long
+                // seam and the carried top seam only, and its own circumferential combo is ignored.
                 // CompBtnJntType and TopCirIndex are not changed here, so the next item still
                 // receives the seam from before this head.
-                if (((Ellipsoid)item).headName == "firstSealHead")
+                if (((Ellipsoid)item).headName == "firstSealHead" || ((Ellipsoid)item).headName == "internalHead")
                 {
                     if (CompBtnJntType != "")
                     {
@@ -479,12 +479,15 @@ namespace SubWindows
 
                 }
 
-                // Reads CompMark back from the row, so one of the head branches above must have
-                // written an RT value for the parse to succeed.
-                string TempRT_Level = addedRow["CompMark"].ToString().Substring(2); //2 = the length of "RT" in "RT1"
-                if (RT_Level < Convert.ToInt16(TempRT_Level))
+                // Reads CompMark back from the row. A head of any other name writes no mark, so
+                // the row value is empty and RT_Level is left unchanged.
+                if (addedRow["CompMark"].ToString() != "")
                 {
-                    RT_Level = Convert.ToInt16(TempRT_Level);
+                    string TempRT_Level = addedRow["CompMark"].ToString().Substring(2); //2 = the length of "RT" in "RT1"
+                    if (RT_Level < Convert.ToInt16(TempRT_Level))
+                    {
+                        RT_Level = Convert.ToInt16(TempRT_Level);
+                    }
                 }
             }
 
