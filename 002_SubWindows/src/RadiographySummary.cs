@@ -216,8 +216,12 @@ namespace SubWindows
                 addedRow["NozzleTopSeamJntType"] = "N/A/" + ((NozzleASME)item).frmNozzleTypesWin.nozzleTypeSelected.Substring(11);
                 addedRow["NozzleBtnSeamCat"] = "C";
                 // The column key is spelled with three z's and must match the table column and
-                // property exactly as written.
-                addedRow["NozzzleBtnJntType"] = ((NozzleASME)item).frmASME16XFlangeWin.cmbcircSeamRT.Text;
+                // property exactly as written. Nozzle type 16 has no 16x flange window, so the
+                // column is then left unset.
+                if (((NozzleASME)item).frmASME16XFlangeWin != null)
+                {
+                    addedRow["NozzzleBtnJntType"] = ((NozzleASME)item).frmASME16XFlangeWin.cmbcircSeamRT.Text;
+                }
                 addedRow["NozzleMark"] = "N/A";
                 addedRow["Flange"] = ((NozzleASME)item).frmNozzleTypesWin.txtNozzleMark.Text;
                 addedRow["FlangeLnSeamCat"] = "N/A";
@@ -505,7 +509,10 @@ namespace SubWindows
                 // anything shorter.
                 addedRow["NozzleTopSeamJntType"] = "N/A/"+ ((NozzleASME)item).frmNozzleTypesWin.nozzleTypeSelected.Substring(11);
                 addedRow["NozzleBtnSeamCat"] = "C";
-                addedRow["NozzzleBtnJntType"] = ((NozzleASME)item).frmASME16XFlangeWin.cmbcircSeamRT.Text;
+                if (((NozzleASME)item).frmASME16XFlangeWin != null)
+                {
+                    addedRow["NozzzleBtnJntType"] = ((NozzleASME)item).frmASME16XFlangeWin.cmbcircSeamRT.Text;
+                }
                 addedRow["NozzleMark"] = "N/A";
                 addedRow["Flange"] = ((NozzleASME)item).frmNozzleTypesWin.txtNozzleMark.Text;
                 addedRow["FlangeLnSeamCat"] = "N/A";
