@@ -91,8 +91,8 @@ namespace SubWindows
             // Name-based path from the Body or Constructed Element tab. There is no break, so
             // every matching child runs its Properties method. When more than one matches, the
             // last one in SolidModels order sets the shared fields. Ellipsoidal and flanged-dished
-            // heads match on headName. A bolted cover matches on its include checkbox and a welded
-            // cover matches by type alone, so neither depends on headName.
+            // heads and welded covers match on headName. A bolted cover matches on its include
+            // checkbox, so it does not depend on headName.
             foreach (System.Windows.Media.Media3D.Visual3D c in uc.SolidModels.Children)
             {
                 if (c is Ellipsoid && ((Ellipsoid)c).headName == headName)
@@ -107,7 +107,7 @@ namespace SubWindows
                 {
                     Appendix2BlindProperties((Appendix2FlangeASME)c, uc);
                 }
-                else if (c is WeldedCoverASME)
+                else if (c is WeldedCoverASME && ((WeldedCoverASME)c).headName == headName)
                 {
                     WeldedCoverProperties((WeldedCoverASME)c, uc);
                 }
