@@ -144,15 +144,16 @@ namespace SubWindows
                 }
                 else if (c is Ellipsoid)
                 {
-                    // A dished head is picked either at or above uc.ud.z1, or below the datum
-                    // (negative distance). A distance from 0 up to just under z1 does not select a
-                    // head here. It can only match a cylinder or cone.
-                    if (distanceToDatum >= uc.ud.z1)
+                    // A dished head is picked either at or above uc.ud.z1, where the second seal
+                    // head sits, or below the datum (negative distance), where the first seal head
+                    // sits. A distance from 0 up to just under z1 does not select a head here. It
+                    // can only match a cylinder or cone.
+                    if (distanceToDatum >= uc.ud.z1 && ((Ellipsoid)c).headName == "secondSealHead")
                     {
                         EllipsoidalHemisphericalProperties((Ellipsoid)c, uc);
                         break;
                     }
-                    else if (distanceToDatum < 0)
+                    else if (distanceToDatum < 0 && ((Ellipsoid)c).headName == "firstSealHead")
                     {
                         EllipsoidalHemisphericalProperties((Ellipsoid)c, uc);
                         break;
@@ -160,12 +161,12 @@ namespace SubWindows
                 }
                 else if (c is FlangeDishedHeadASME)
                 {
-                    if (distanceToDatum >= uc.ud.z1)
+                    if (distanceToDatum >= uc.ud.z1 && ((FlangeDishedHeadASME)c).headName == "secondSealHead")
                     {
                         FlangeDishedProperties((FlangeDishedHeadASME)c, uc);
                         break;
                     }
-                    else if (distanceToDatum < 0)
+                    else if (distanceToDatum < 0 && ((FlangeDishedHeadASME)c).headName == "firstSealHead")
                     {
                         FlangeDishedProperties((FlangeDishedHeadASME)c, uc);
                         break;
