@@ -135,6 +135,8 @@ namespace SubWindows {
 				uc.testedEarLiftingLug.frmEarTypeLiftLugs.txtIdentifier.Text = txtIdn.Text;
 			}
 			else if (hitPartType == "Nozzle face to center") {
+				Double oldFaceToCenter = uc.testedNozzle.FlangeFaceToCenter, oldPipeLength = uc.testedNozzle.PipeLength;
+				String oldOffsetL = uc.testedNozzle.frmNozzleTypesWin.txtOffsetL_L.Text, oldDistance = uc.testedNozzle.frmNozzleTypesWin.txtNozzleDistance_L.Text;
 				uc.testedNozzle.FlangeFaceToCenter = Convert.ToDouble(txtLocation.Text);
 				Double length1, length2;
 				if (uc.testedNozzle.frmNozzleTypesWin.rdNozzleOffset.Checked) {
@@ -277,7 +279,8 @@ namespace SubWindows {
 				if (uc.testedNozzle.frmNozzleTypesWin.rdBtnNozzleType9.Checked || uc.testedNozzle.frmNozzleTypesWin.rdBtnNozzleType10.Checked) {
 					// The barrel length available is length2 minus the nut relief length, the
 					// relief taper ((BarrelOD − NutReliefDia)/2) and the shell thickness. A
-					// negative result stops the update and leaves the dialog open.
+					// negative result puts back the values changed above, stops the update and
+					// leaves the dialog open.
 					Double BarrLen = length2 - uc.testedNozzle.NutReliefLength
 						- (uc.testedNozzle.BarrelOD - uc.testedNozzle.NutReliefDia) / 2 - uc.testedNozzle.CurrentShellThickness;
 					if (BarrLen < 0) {
@@ -287,6 +290,10 @@ namespace SubWindows {
 						else {
 							MessageBox.Show("The available barrel length for nozzle is negative. Please check the input values.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
+						uc.testedNozzle.FlangeFaceToCenter = oldFaceToCenter;
+						uc.testedNozzle.PipeLength = oldPipeLength;
+						uc.testedNozzle.frmNozzleTypesWin.txtOffsetL_L.Text = oldOffsetL;
+						uc.testedNozzle.frmNozzleTypesWin.txtNozzleDistance_L.Text = oldDistance;
 						return;
 					}
 
