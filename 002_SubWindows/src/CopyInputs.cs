@@ -70,9 +70,29 @@ namespace SubWindows
             // those assignments, or the copier could overwrite them.
             new CopyNozzleTypesWin(tgNozzleASME.frmNozzleTypesWin, srNozzleASME.frmNozzleTypesWin, uc);
 
-            // After this line both nozzles refer to the same details window. Line 149 and the
-            // reinforcement lines further down then write into that shared window.
-            tgNozzleASME.frmNozzleDetailsWin = srNozzleASME.frmNozzleDetailsWin;
+            // The target gets its own details window, filled from the source's by the copier for
+            // the nozzle type, so editing one nozzle's details leaves the other's alone. The
+            // blind-flange and reinforcement lines further down then write into this new window.
+            NozzleDetailsWin details = new NozzleDetailsWin();
+            details.uc2 = uc;
+            details.RefToNozzleTypesWin = tgNozzleASME.frmNozzleTypesWin;
+            details.frmASME16XFlangeWin = srNozzleASME.frmNozzleDetailsWin.frmASME16XFlangeWin;
+            details.frmSavedPipeLookUpWin = srNozzleASME.frmNozzleDetailsWin.frmSavedPipeLookUpWin;
+            details.originalIsHidenStatus = srNozzleASME.frmNozzleDetailsWin.originalIsHidenStatus;
+            NozzleTypesWin sr = srNozzleASME.frmNozzleTypesWin;
+            if (sr.rdBtnNozzleType1.Checked) CopyNozzleDetailsWin.CopyNozzleType1(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType2.Checked) CopyNozzleDetailsWin.CopyNozzleType2(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType3.Checked) CopyNozzleDetailsWin.CopyNozzleType3(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType4.Checked) CopyNozzleDetailsWin.CopyNozzleType4(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType5.Checked) CopyNozzleDetailsWin.CopyNozzleType5(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType6.Checked) CopyNozzleDetailsWin.CopyNozzleType6(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType7.Checked) CopyNozzleDetailsWin.CopyNozzleType7(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType8.Checked) CopyNozzleDetailsWin.CopyNozzleType8(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType9.Checked) CopyNozzleDetailsWin.CopyNozzleType9(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType10.Checked) CopyNozzleDetailsWin.CopyNozzleType10(details, srNozzleASME.frmNozzleDetailsWin);
+            else if (sr.rdBtnNozzleType11.Checked) CopyNozzleDetailsWin.CopyNozzleType11(details, srNozzleASME.frmNozzleDetailsWin, uc);
+            else if (sr.rdBtnNozzleType12.Checked) CopyNozzleDetailsWin.CopyNozzleType12(details, srNozzleASME.frmNozzleDetailsWin, uc);
+            tgNozzleASME.frmNozzleDetailsWin = details;
             tgNozzleASME.frmSavedPipeLookUpWin = srNozzleASME.frmSavedPipeLookUpWin;
             tgNozzleASME.existingTransitionElevation = srNozzleASME.existingTransitionElevation;
             tgNozzleASME.frmNozzleCalculationOptions = srNozzleASME.frmNozzleCalculationOptions;
@@ -172,8 +192,7 @@ namespace SubWindows
             tgNozzleASME.frmNozzleTypesWin.Sp = srNozzleASME.frmNozzleTypesWin.Sp;
             tgNozzleASME.frmNozzleTypesWin.Spambt = srNozzleASME.frmNozzleTypesWin.Spambt;
             tgNozzleASME.frmNozzleTypesWin.currentNozzleWithBlind = srNozzleASME.frmNozzleTypesWin.currentNozzleWithBlind;
-            // This writes into frmNozzleDetailsWin, which was taken from the source at the top of
-            // the method, not into a separate target window.
+            // This writes into the target's own details window made at the top of the method.
             tgNozzleASME.frmNozzleDetailsWin.blindFlgExten = srNozzleASME.frmNozzleDetailsWin.blindFlgExten;
             tgNozzleASME.frmNozzleTypesWin.txtNozzleIdentifer.Text = srNozzleASME.frmNozzleTypesWin.txtNozzleIdentifer.Text;
             tgNozzleASME.frmNozzleTypesWin.txtOffsetL_L.Text = srNozzleASME.frmNozzleTypesWin.txtOffsetL_L.Text;
