@@ -15,8 +15,9 @@ namespace Common
     public class PDFCombination
     {
         /// <summary>
-        /// Renders a report definition to PDF and copies its pages into a document created inside
-        /// this constructor. A null parameter array or data source is skipped.
+        /// Renders a report definition to PDF and saves its pages to the report's file name with a
+        /// .pdf extension in the temp folder, replacing any earlier one. A null parameter array or
+        /// data source is skipped.
         /// </summary>
         public PDFCombination(ReportDataSource reportDS, ReportParameter[] reportParms, string reportPath)
         {
@@ -42,7 +43,7 @@ namespace Common
             Warning[] warnings;
 
             // Import mode is required so the pages can be added to another PdfSharp document. The
-            // rendered bytes are read from memory, so no file is written.
+            // rendered bytes are read from memory; only the merged document is written below.
             PdfSharp.Pdf.PdfDocument inputDocument = PdfReader.Open(new MemoryStream(_report.Render(format, deviceInfo, out mimeType, out encoding, out filenameExtension, out streams, out warnings)), PdfDocumentOpenMode.Import);
 
             for (int i = 0; i < inputDocument.PageCount; i++)
@@ -50,6 +51,7 @@ namespace Common
                 PdfSharp.Pdf.PdfPage page = inputDocument.Pages[i];
                 outputPDFDocument.AddPage(page);
             }
+            outputPDFDocument.Save(Path.Combine(System.IO.Path.GetTempPath(), Path.GetFileNameWithoutExtension(reportPath) + ".pdf"));
         }
 
         /// <summary>

@@ -29,6 +29,15 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void ReportPagesAreSavedUnderTheReportName()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "PDFCombinationReport.pdf");
+            File.Delete(path);
+            new PDFCombination(null, null, "PDFCombinationReport.rdlc");
+            Assert.Equal(1, PdfReader.Open(path, PdfDocumentOpenMode.Import).PageCount);
+        }
+
+        [Fact]
         public void InputsBecomeSpansWithTheirValue()
         {
             string html = new PDFCombination("<p>cover</p>").ReplaceInputsWithSpans("<p><input value=\"a&lt;b\" style=\"width:10px\"></p>");
