@@ -36,8 +36,8 @@ namespace Common
         //Methods
         public void WindPressure()
         {
-            // WindPressure overwrites these fields on the instance and never resets them. A later
-            // call with any exposure other than C or D therefore keeps the last C or D values.
+            // WindPressure overwrites these fields on the instance, so any exposure other than C
+            // or D sets the exposure B values again rather than keeping the last C or D values.
             if (cmbExposureSelectedItem == "C")
             {
                 alpha = 9.5;
@@ -57,6 +57,16 @@ namespace Common
                 l = 650;
                 e1 = 0.125;
                 Zmin = 7;
+            }
+            else
+            {
+                alpha = 7.0;
+                zg = 1200;
+                b1 = 0.45;
+                c1 = 0.30;
+                l = 320;
+                e1 = 1.0 / 3.0;
+                Zmin = 30;
             }
 
             double z_Height;

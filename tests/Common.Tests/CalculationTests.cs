@@ -263,6 +263,16 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void ExposureBAfterExposureCUsesTheExposureBParameters()
+        {
+            var wind = new WindCode { h = 440, Kzt = 1, Kd = 1, V = 100, Cf = 1, Z = 1200, cmbExposureSelectedItem = "C" };
+            wind.WindPressure();
+            wind.cmbExposureSelectedItem = "B";
+            wind.WindPressure();
+            Assert.Equal(25.680866, wind.Wp, 5);
+        }
+
+        [Fact]
         public void EndSlopeAccumulatesMomentAndShear()
         {
             double deflection = 0, slope = 0;
