@@ -146,7 +146,7 @@ namespace Common
             tc_seismic = Math.Abs(tm + twc - tp);
 
             MAWP = 2 * St * Ks * Ec * (t - tm + tw) / (R - 0.4 * (t - tm + tw));
-            MAEP = 2 * St * Ks * (t - tm - tw) / (R - 0.4 * (t - tm - tw));
+            MAEP = 2 * Sc * Ks * (t - tm - tw) / (R - 0.4 * (t - tm - tw));
 
             if (tp + tm - tw >= 0)
             {

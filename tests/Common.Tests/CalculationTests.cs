@@ -101,6 +101,14 @@ namespace Common.Tests
             Assert.True(seismic.tt_seismic > 0);
             Assert.Equal(0, seismic.tt_wind);
         }
+
+        [Fact]
+        public void TransitionSeismicMaepUsesTheCompressiveAllowable()
+        {
+            var seismic = new VerticalTransitionThickness(10000, 1, 500, 138, 100, 1, 1, 1e8, 505, 10, 0.5, 0, false);
+            double net = 10 - seismic.tm - seismic.tw;
+            Assert.Equal(2 * 100 * net / (500 - 0.4 * net), seismic.MAEP, 9);
+        }
     }
 
     public class MdmtTests
