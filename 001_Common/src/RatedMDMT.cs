@@ -9,12 +9,6 @@ namespace Common
     public class RatedMDMT
     {
         /// <summary>
-        /// Fixed at 2.0, so the "thickness &lt;= 2.0" tests in curveType always pass whatever the
-        /// part's real thickness is.
-        /// </summary>
-        private double thickness = 2.0;
-
-        /// <summary>
         /// Curve A and Curve B
         /// </summary>
         public double MDMTCredits(double sRatio)
@@ -210,9 +204,10 @@ namespace Common
         /// <summary>
         /// Later blocks override earlier ones, so the precedence is D over C over B over A.
         /// Unmatched materials default to A. The productFormIndex values are compared as exact
-        /// doubles.
+        /// doubles. thickness is the part's thickness in inches, which the SA-216 WCB and WCC rules
+        /// limit to 2.0; a caller that leaves it out gets 2.0, so those rules always apply.
         /// </summary>
-        public string curveType(string materialSpec, double productFormIndex, string materialGrade, bool normalized, bool tempered, bool grainFined, string materialClass)
+        public string curveType(string materialSpec, double productFormIndex, string materialGrade, bool normalized, bool tempered, bool grainFined, string materialClass, double thickness = 2.0)
         {
             string curve = "A";
             #region Curve A

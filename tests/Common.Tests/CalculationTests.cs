@@ -132,6 +132,14 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void CastWcbThickerThanTwoInchesIsNotPutOnCurveB()
+        {
+            var mdmt = new RatedMDMT();
+            Assert.Equal("B", mdmt.curveType("SA-216", 512, "WCB", false, true, true, "", 1.5));
+            Assert.Equal("A", mdmt.curveType("SA-216", 512, "WCB", false, true, true, "", 3.0));
+        }
+
+        [Fact]
         public void BaseMdmtInterpolatesTheUcs66Table()
         {
             var table = new DataTable("UCS66");
