@@ -135,14 +135,14 @@ namespace Common
         private void ThicknessRequiredSeismic()
         {
             //Seismic
-            tp = P * R / (2 * St * Ks * Ec + 0.4 * Math.Abs(P));
-            tm = M / (Math.PI * Rm * Rm * St * Ks * Ec);
+            tp = P * R / (2 * St * Ks * Ec + 0.4 * Math.Abs(P)) / Math.Cos(alpha);
+            tm = M / (Math.PI * Rm * Rm * St * Ks * Ec) / Math.Cos(alpha);
             // Seismic weight uses a factor of 0.6 - 0.14*SDS for tension and 1 + 0.14*SDS for
             // compression; with SDS 1, those give 0.46 and 1.14.
-            tw = (0.6 - 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec);
+            tw = (0.6 - 0.14 * SDS) * W / (2 * Math.PI * Rm * St * Ks * Ec) / Math.Cos(alpha);
             tt_seismic = Math.Abs(tp + tm - tw);
 
-            twc = (1 + 0.14 * SDS) * W / (2 * Math.PI * Rm * Sc * Ks * Ec);
+            twc = (1 + 0.14 * SDS) * W / (2 * Math.PI * Rm * Sc * Ks * Ec) / Math.Cos(alpha);
             tc_seismic = Math.Abs(tm + twc - tp);
 
             MAWP = 2 * St * Ks * Ec * (t - tm + tw) / (R - 0.4 * (t - tm + tw));

@@ -103,6 +103,17 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void TransitionSeismicThicknessTakesTheConeFactor()
+        {
+            var wind = new VerticalTransitionThickness(10000, 1, 500, 138, 100, 1, 1, 1e8, 505, 10, 0, 0.5236, true);
+            var seismic = new VerticalTransitionThickness(10000, 1, 500, 138, 100, 1, 1, 1e8, 505, 10, 0, 0.5236, false);
+            Assert.Equal(wind.tp, seismic.tp, 9);
+            Assert.Equal(wind.tm, seismic.tm, 9);
+            Assert.Equal(0.6 * wind.tw, seismic.tw, 9);
+            Assert.Equal(wind.twc, seismic.twc, 9);
+        }
+
+        [Fact]
         public void TransitionSeismicMaepUsesTheCompressiveAllowable()
         {
             var seismic = new VerticalTransitionThickness(10000, 1, 500, 138, 100, 1, 1, 1e8, 505, 10, 0.5, 0, false);
