@@ -109,9 +109,10 @@ namespace Common
             tc_wind = Math.Abs(tm + twc - tp);
 
             // Weight adds to the usable thickness for internal pressure and is subtracted for
-            // external pressure; if R equals 0.4 times that thickness, the result is infinite.
-            MAWP = 2 * St * Ks * Ec * (t - tm + tw) / (R - 0.4 * (t - tm + tw)) / Math.Cos(alpha);
-            MAEP = 2 * Sc * Ks * (t - tm - tw) / (R - 0.4 * (t - tm - tw)) / Math.Cos(alpha);
+            // external pressure; that thickness times cos(alpha) undoes the cone factor of tp, and
+            // if R equals 0.4 times it, the result is infinite.
+            MAWP = 2 * St * Ks * Ec * (t - tm + tw) * Math.Cos(alpha) / (R - 0.4 * (t - tm + tw) * Math.Cos(alpha));
+            MAEP = 2 * Sc * Ks * (t - tm - tw) * Math.Cos(alpha) / (R - 0.4 * (t - tm - tw) * Math.Cos(alpha));
 
             // A zero net value counts as tensile here, and as compressive for the second test.
             if (tp + tm - tw >= 0)
@@ -145,8 +146,8 @@ namespace Common
             twc = (1 + 0.14 * SDS) * W / (2 * Math.PI * Rm * Sc * Ks * Ec) / Math.Cos(alpha);
             tc_seismic = Math.Abs(tm + twc - tp);
 
-            MAWP = 2 * St * Ks * Ec * (t - tm + tw) / (R - 0.4 * (t - tm + tw));
-            MAEP = 2 * Sc * Ks * (t - tm - tw) / (R - 0.4 * (t - tm - tw));
+            MAWP = 2 * St * Ks * Ec * (t - tm + tw) * Math.Cos(alpha) / (R - 0.4 * (t - tm + tw) * Math.Cos(alpha));
+            MAEP = 2 * Sc * Ks * (t - tm - tw) * Math.Cos(alpha) / (R - 0.4 * (t - tm - tw) * Math.Cos(alpha));
 
             if (tp + tm - tw >= 0)
             {

@@ -114,6 +114,17 @@ namespace Common.Tests
         }
 
         [Fact]
+        public void TransitionMawpAndMaepGiveBackTheConeThickness()
+        {
+            foreach (bool isWind in new[] { true, false })
+            {
+                var cone = new VerticalTransitionThickness(0, 0, 500, 138, 100, 1, 1, 0, 505, 10, 0, 0.5236, isWind);
+                Assert.Equal(10, new VerticalTransitionThickness(0, cone.MAWP, 500, 138, 100, 1, 1, 0, 505, 10, 0, 0.5236, isWind).tp, 9);
+                Assert.Equal(10, new VerticalTransitionThickness(0, cone.MAEP, 500, 100, 100, 1, 1, 0, 505, 10, 0, 0.5236, isWind).tp, 9);
+            }
+        }
+
+        [Fact]
         public void TransitionSeismicMaepUsesTheCompressiveAllowable()
         {
             var seismic = new VerticalTransitionThickness(10000, 1, 500, 138, 100, 1, 1, 1e8, 505, 10, 0.5, 0, false);
