@@ -71,7 +71,7 @@ namespace SubWindows
             MAWP_for_ratio = Math.Min(MAWP_flg, vesselMAWP);
             stressRatio =  MAWP_for_ratio / MAP_flg;
             var ratedMDMT2 = new Common.RatedMDMT();
-            UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
+            UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls, tg);
             if (svdAppendix2FlangeWin.chImpactTested.Checked)
             {
                 ImpactTestTemp = Convert.ToDouble(svdAppendix2FlangeWin.btnImpact.Text);
@@ -183,7 +183,7 @@ namespace SubWindows
                 }
                 else
                 {
-                    UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
+                    UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls, tg_hub);
                     HubReductionMDMT = ratedMDMT2.MDMTCredits(stressRatio_neck);
                     HubCurveT = ratedMDMT2.MDMTbase(tg_hub, UCS66Curve);
                     UCS66Curve = UCS66Curve;
@@ -370,7 +370,7 @@ namespace SubWindows
             double tgInchFlg = uc1.ud.units == "SI" ? Common.UnitsConverter.mmToInch(tg) : tg;
 
             var ratedMDMT2 = new Common.RatedMDMT();
-            UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
+            UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls, tgInchFlg);
             if (svdAppendix2FlangeWin.chImpactTested.Checked)
             {
                 ImpactTestTemp = Convert.ToDouble(svdAppendix2FlangeWin.btnImpact.Text);
@@ -518,7 +518,7 @@ namespace SubWindows
                 }
                 else
                 {
-                    UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls);
+                    UCS66Curve = ratedMDMT2.curveType(MaterialStr, ProductFormIndex, UNSNo, Normalized, NormalizedRolled, ProducedImpacts, cls, uc1.ud.units == "SI" ? Common.UnitsConverter.mmToInch(tg_hub) : tg_hub);
                     HubReductionMDMT = uc1.ud.units == "SI" ? ratedMDMT2.MDMTCreditsC(stressRatio_neck) : ratedMDMT2.MDMTCredits(stressRatio_neck);
                     if (uc1.ud.units == "SI")
                     {

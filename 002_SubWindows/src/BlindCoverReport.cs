@@ -352,7 +352,7 @@ namespace SubWindows
             }
             else
             {
-                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
+                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment, tn_len / 4);
 
                 ReductionMDMT = clsMDMT.MDMTCredits(stressRatio);
                 // Governing thickness is taken as a quarter of the nominal thickness, e.g. tn_len
@@ -482,7 +482,7 @@ namespace SubWindows
             }
             else
             {
-                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment);
+                UCS66Curve = clsMDMT.curveType(materialSpec, productFormIndex, materialGrade, isNorm, isNormalized, isFineGrain, Mat_Heat_Treatment, UnitsConverter.mmToInch(tn_len / 4));
 
                 ReductionMDMT = clsMDMT.MDMTCreditsC(stressRatio);
                 tg = tn_len / 4;

@@ -1637,7 +1637,7 @@ namespace SubWindows
             }
             else
             {
-                UCS66Curve = ratedMDMT.curveType(shellMaterialSpec, productForm, shellMaterialGrade, isNormalized, isNormRolled, isFineGrain, classConditionTemper);
+                UCS66Curve = ratedMDMT.curveType(shellMaterialSpec, productForm, shellMaterialGrade, isNormalized, isNormRolled, isFineGrain, classConditionTemper, uc1.ud.units == "SI" ? UnitsConverter.mmToInch(thk) : thk);
 
                 if (uc1.ud.units == "SI")
                 {

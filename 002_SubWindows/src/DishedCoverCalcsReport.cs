@@ -239,7 +239,7 @@ namespace SubWindows
                 }
             }
             double tIn = si ? UnitsConverter.mmToInch(tg) : tg;
-            double baseF = r.MDMTbase(tIn, r.curveType(spec, form, grade, normalized, normalized, fine, cls));
+            double baseF = r.MDMTbase(tIn, r.curveType(spec, form, grade, normalized, normalized, fine, cls, tIn));
             if (pNo == "1" && tIn < 1.25 && pwht) baseF -= 30.0;
             double baseT = si ? UnitsConverter.FToC(baseF) : baseF;
             double reduction = si ? r.MDMTCreditsC(ratio) : r.MDMTCredits(ratio);

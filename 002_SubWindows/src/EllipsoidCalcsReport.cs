@@ -320,7 +320,8 @@ namespace SubWindows
                 item.frmEllipsoidal.chMaterialNorm.Checked,
                 item.frmEllipsoidal.chMaterialNorm.Checked,
                 item.frmEllipsoidal.chProduceFine.Checked,
-                materialClass);
+                materialClass,
+                uc1.ud.units == "SI" ? UnitsConverter.mmToInch(tn_len) : tn_len);
             // The vessel MAWP passed in is raised by this head's static pressure before the stress
             // ratio is taken. The adjusted value is also what is stored on the instance.
             vesselMAWP += PsOPR;

@@ -264,7 +264,7 @@ namespace SubWindows
             Common.RatedMDMT r = new Common.RatedMDMT();
             bool si = uc1.ud.units == "SI";
             reduction = si ? r.MDMTCreditsC(ratio) : r.MDMTCredits(ratio);
-            curve = r.curveType(spec, productForm, grade, normalized, normalized, fineGrain, materialClass);
+            curve = r.curveType(spec, productForm, grade, normalized, normalized, fineGrain, materialClass, si ? UnitsConverter.mmToInch(tg) : tg);
             double tIn = si ? UnitsConverter.mmToInch(tg) : tg;
             if (impacted)
             {

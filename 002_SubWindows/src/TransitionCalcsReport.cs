@@ -702,7 +702,7 @@ namespace SubWindows
             // or below 0.35 force the lowest rated MDMT further down.
             stressRatio = tr * E / (tn_len - innerCor - outerCor);                                  //0.266199201
             RatedMDMT rmt = new RatedMDMT();
-            UCS66Curve = rmt.curveType(materialSpec, productFormIndex, materialGrade, normalized, tempered, grainFined, materialClass);
+            UCS66Curve = rmt.curveType(materialSpec, productFormIndex, materialGrade, normalized, tempered, grainFined, materialClass, uc1.ud.units == "SI" ? UnitsConverter.mmToInch(tn_len) : tn_len);
             if (uc1.ud.units == "SI")
             {
                 ReductionMDMT = rmt.MDMTCredits(stressRatio);                                     //4.76067325

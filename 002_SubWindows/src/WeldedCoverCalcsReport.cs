@@ -547,7 +547,7 @@ namespace SubWindows
             Common.RatedMDMT o = new Common.RatedMDMT();
 
             // Get UCS66 Curve
-            UCS66Curve = o.curveType(materialSpec, productFormIndex, materialGrade, materialNormalized, materialTemper, materialGrainFined, materialClass);
+            UCS66Curve = o.curveType(materialSpec, productFormIndex, materialGrade, materialNormalized, materialTemper, materialGrainFined, materialClass, uc2.ud.units == "SI" ? UnitsConverter.mmToInch(tg) : tg);
 
             if (uc2.ud.units == "SI")
             {
