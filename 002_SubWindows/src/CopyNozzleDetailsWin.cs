@@ -7,6 +7,26 @@ namespace SubWindows
     public class CopyNozzleDetailsWin
     {
         /// <summary>
+        /// Copies the source window (sr) into the target window (tg) with the copier for the nozzle
+        /// type checked in the source's types window. No type checked copies nothing.
+        /// </summary>
+        public static void CopyNozzleType(NozzleDetailsWin tgNozzleDetailsWin, NozzleDetailsWin srNozzleDetailsWin, NozzleTypesWin srNozzleTypesWin, UserControl1 uc)
+        {
+            if (srNozzleTypesWin.rdBtnNozzleType1.Checked) CopyNozzleType1(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType2.Checked) CopyNozzleType2(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType3.Checked) CopyNozzleType3(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType4.Checked) CopyNozzleType4(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType5.Checked) CopyNozzleType5(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType6.Checked) CopyNozzleType6(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType7.Checked) CopyNozzleType7(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType8.Checked) CopyNozzleType8(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType9.Checked) CopyNozzleType9(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType10.Checked) CopyNozzleType10(tgNozzleDetailsWin, srNozzleDetailsWin);
+            else if (srNozzleTypesWin.rdBtnNozzleType11.Checked) CopyNozzleType11(tgNozzleDetailsWin, srNozzleDetailsWin, uc);
+            else if (srNozzleTypesWin.rdBtnNozzleType12.Checked) CopyNozzleType12(tgNozzleDetailsWin, srNozzleDetailsWin, uc);
+        }
+
+        /// <summary>
         /// Copies the type 1 nozzle inputs from the source window (sr) into the target window (tg).
         /// Only type 1 controls are touched. Text is copied raw, so empty or non-numeric entries
         /// pass over unchanged.

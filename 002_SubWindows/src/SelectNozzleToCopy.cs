@@ -116,19 +116,7 @@ namespace SubWindows
                 details.frmASME16XFlangeWin = target.frmSavedASME16XFlangeWin;
                 details.frmSavedPipeLookUpWin = target.frmSavedPipeLookUpWin;
                 details.originalIsHidenStatus = target.originalIsHidenStatus;
-                NozzleTypesWin sr = source.frmNozzleTypesWin;
-                if (sr.rdBtnNozzleType1.Checked) CopyNozzleDetailsWin.CopyNozzleType1(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType2.Checked) CopyNozzleDetailsWin.CopyNozzleType2(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType3.Checked) CopyNozzleDetailsWin.CopyNozzleType3(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType4.Checked) CopyNozzleDetailsWin.CopyNozzleType4(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType5.Checked) CopyNozzleDetailsWin.CopyNozzleType5(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType6.Checked) CopyNozzleDetailsWin.CopyNozzleType6(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType7.Checked) CopyNozzleDetailsWin.CopyNozzleType7(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType8.Checked) CopyNozzleDetailsWin.CopyNozzleType8(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType9.Checked) CopyNozzleDetailsWin.CopyNozzleType9(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType10.Checked) CopyNozzleDetailsWin.CopyNozzleType10(details, source.frmNozzleDetailsWin);
-                else if (sr.rdBtnNozzleType11.Checked) CopyNozzleDetailsWin.CopyNozzleType11(details, source.frmNozzleDetailsWin, uc);
-                else if (sr.rdBtnNozzleType12.Checked) CopyNozzleDetailsWin.CopyNozzleType12(details, source.frmNozzleDetailsWin, uc);
+                CopyNozzleDetailsWin.CopyNozzleType(details, source.frmNozzleDetailsWin, source.frmNozzleTypesWin, uc);
                 target.RefToNozzleDetailsWin = details;
             }
             target.dontRunHandler = false;
