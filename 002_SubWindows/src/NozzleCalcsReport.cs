@@ -264,8 +264,8 @@ namespace SubWindows
             Common.RatedMDMT r = new Common.RatedMDMT();
             bool si = uc1.ud.units == "SI";
             reduction = si ? r.MDMTCreditsC(ratio) : r.MDMTCredits(ratio);
-            curve = r.curveType(spec, productForm, grade, normalized, normalized, fineGrain, materialClass, si ? UnitsConverter.mmToInch(tg) : tg);
             double tIn = si ? UnitsConverter.mmToInch(tg) : tg;
+            curve = r.curveType(spec, productForm, grade, normalized, normalized, fineGrain, materialClass, tIn);
             if (impacted)
             {
                 curveT = DesignMDMT;
