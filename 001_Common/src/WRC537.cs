@@ -503,8 +503,8 @@ namespace Common
                 {
                     Y_N_P = tmpNpN1 - (tmpNpN - tmpNpN1) / (lou1 - lou2) * (lou2 - Lou);
                     Y_M_P = tmpNpM1 - (tmpNpM - tmpNpM1) / (lou1 - lou2) * (lou2 - Lou);
-                    Y_N_M = tmpNmN1 + (tmpNmN - tmpNmN1) / (lou1 - lou2) * (lou2 - Lou);
-                    Y_M_M = tmpNmM1 + (tmpNmM - tmpNmM1) / (lou1 - lou2) * (lou2 - Lou);
+                    Y_N_M = tmpNmN1 - (tmpNmN - tmpNmN1) / (lou1 - lou2) * (lou2 - Lou);
+                    Y_M_M = tmpNmM1 - (tmpNmM - tmpNmM1) / (lou1 - lou2) * (lou2 - Lou);
                 }
             }
             else if (isSolidAttch)

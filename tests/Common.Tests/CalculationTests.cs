@@ -270,6 +270,36 @@ namespace Common.Tests
             Assert.Equal(-0.1 * 1000 / 100 - 0.2 * 6000 / 100 + 100, wrc.Sx_Au, 9);
             Assert.Equal(Math.Max(Math.Abs(wrc.Sx_Au), Math.Abs(wrc.Sy_Au)), wrc.S_Au, 9);
         }
+
+        [Fact]
+        public void SphericalShellAboveTheLastLouExtrapolatesMomentAndRadialCoefficientsAlike()
+        {
+            // Tao = 300 / 10 = 30 lies between 15 and 50; Lou = 200 / 10 = 20 lies above 10. Every
+            // coefficient is 1 at Lou = 4 and 2 at Lou = 10, so each extends to 2 + 10 / 6.
+            var ds = new DataSet();
+            foreach (var name in new[] { "7", "9" })
+            {
+                ds.Tables.Add(Coefficients("SP" + name, 1, 1, 1, 1));
+                ds.Tables.Add(Coefficients("SM" + name, 1, 1, 1, 1));
+            }
+            foreach (var name in new[] { "8", "10" })
+            {
+                ds.Tables.Add(Coefficients("SP" + name, 2, 2, 2, 2));
+                ds.Tables.Add(Coefficients("SM" + name, 2, 2, 2, 2));
+            }
+            var wrc = new WRC537
+            {
+                dsWRC = ds, isRoundAttch = true,
+                ro = 300, rm = 300, t = 10, Rms = 1000, Ts = 200,
+                Pr = 1000, M1 = 1000, M2 = 1000, MT = 0, V1 = 0, V2 = 0,
+                I = 1, P = 0, Ri = 1000, T = 200
+            };
+            wrc.WRC537SphericalShell();
+            double y = 2 + 10.0 / 6;
+            Assert.Equal(y * 1000 / (200.0 * 200), wrc.S_N_P, 9);
+            Assert.Equal(y * 1000 / (200.0 * 200 * Math.Sqrt(1000 * 200)), wrc.S_N_M1, 9);
+            Assert.Equal(6 * y * 1000 / (200.0 * 200 * Math.Sqrt(1000 * 200)), wrc.S_M_M2, 9);
+        }
     }
 
     public class WindAndDeflectionTests
