@@ -625,16 +625,16 @@ namespace SubWindows
             double weightLoadPerLeg = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(item.SDS) * axialWeight / item.NumberOfLegs;
             double momentLoadPerLeg = 0.0;
             // When Theta0 is a whole multiple of the spacing, a leg sits on the load axis and
-            // takes 48·M/(N·D). Otherwise the expression reduces to cos(π/N)·48·M/(N·D). For 4
-            // legs that is 0.707 of the on-axis value.
+            // takes 48·M/(N·D), or 4·M/(N·D) in SI as for P1 below. Otherwise the expression
+            // reduces to cos(π/N) times that. For 4 legs that is 0.707 of the on-axis value.
             if (item.Theta0 % legSpacing == 0.0)
             {
-                momentLoadPerLeg = 48.0 * worstMoment / item.NumberOfLegs / D;
+                momentLoadPerLeg = (uc1.ud.units == "SI" ? 4.0 : 48.0) * worstMoment / item.NumberOfLegs / D;
             }
             else
             {
                 double halfSpacing = Math.PI * 2.0 / (2.0 * item.NumberOfLegs);
-                momentLoadPerLeg = 2.0 * D / 2.0 * Math.Cos(halfSpacing) * 48.0 * worstMoment / item.NumberOfLegs / Math.Pow(D, 2.0);
+                momentLoadPerLeg = 2.0 * D / 2.0 * Math.Cos(halfSpacing) * (uc1.ud.units == "SI" ? 4.0 : 48.0) * worstMoment / item.NumberOfLegs / Math.Pow(D, 2.0);
             }
             // Radii of gyration sqrt(I/A), used for the slenderness ratios.
             rx = Math.Sqrt(item.inertiaX / item.area);
@@ -887,10 +887,10 @@ namespace SubWindows
             }
             // Vn is the largest horizontal leg load found in either direction.
             Vn = maxHorizontalLoad;
-            // P1 is the single design leg load used by every check below. The moment term uses 48
-            // in SI units and 4 otherwise, and the brace term is added only when braced. For
-            // example, with no seismic code, no brace and non-SI units, Wt 40000, Mt 1e6, N 4 and
-            // D 100 give 10000 + 10000 = 20000.
+            // P1 is the single design leg load used by every check below. The moment term uses 4
+            // in SI units and 48 otherwise, as the anchor bolt uplift R does, and the brace term
+            // is added only when braced. For example, with no seismic code, no brace and SI units,
+            // Wt 40000, Mt 1e6, N 4 and D 100 give 10000 + 10000 = 20000.
             if (uc1.ud.units == "SI")
             {
                 if (HasBrace == "Yes")
@@ -899,20 +899,20 @@ namespace SubWindows
                     Theta = theta * 180.0 / Math.PI;
                     if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
                     {
-                        P1 = Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                        P1 = Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                     }
                     else
                     {
-                        P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                        P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                     }
                 }
                 else if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
                 {
-                    P1 = Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
+                    P1 = Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
                 }
                 else
                 {
-                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
+                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
                 }
             }
             else if (HasBrace == "Yes")
@@ -921,20 +921,20 @@ namespace SubWindows
                 Theta = theta * 180.0 / Math.PI;
                 if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
                 {
-                    P1 = Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                    P1 = Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                 }
                 else
                 {
-                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
+                    P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D + Vn * Math.Tan(theta) / 2.0;
                 }
             }
             else if (uc1.ud.frmSeismicCodeWinData.cmbSeismicCodeSelectedItem == "None")
             {
-                P1 = Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
+                P1 = Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
             }
             else
             {
-                P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 4.0 * Mt / NumberOfLegs / D;
+                P1 = uc1.ud.frmSeismicCodeWinData.CompressiveFactor(SDS) * Wt / NumberOfLegs + 48.0 * Mt / NumberOfLegs / D;
             }
             // Cc = sqrt(2π²E/Fy). For example, E 200000 and Fy 250 give sqrt(15791) = 125.7.
             Cc = Math.Sqrt(2.0 * Math.Pow(Math.PI, 2.0) * LegElasticModulus / LegYieldStress);
