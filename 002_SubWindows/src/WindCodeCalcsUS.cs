@@ -139,8 +139,9 @@ namespace SubWindows
                         objWindCodeData.BasicWindSpeed = uc1.ud.frmWindCodeWinData.txtUSWindSpeed_S;
                         objWindCodeData.WindDirFactor = uc1.ud.frmWindCodeWinData.txtUSWindDirFactor;
                         objWindCodeData.TopographicFactor = uc1.ud.frmWindCodeWinData.txtUSTopographicFactor;
-                        // This minimum diameter always divides by 12, whatever the unit system.
-                        objWindCodeData.MinDiameterCorOperating = (((((SkirtASME)item).LargeEndID + 2.0 * ((SkirtASME)item).ConeThickness) - 2 * corrOuter) / 12).ToString("F2");
+                        // This minimum diameter divides by 1000 in SI and by 12 otherwise, as the
+                        // effective OD above does.
+                        objWindCodeData.MinDiameterCorOperating = (((((SkirtASME)item).LargeEndID + 2.0 * ((SkirtASME)item).ConeThickness) - 2 * corrOuter) / (uc1.ud.units == "SI" ? 1000 : 12)).ToString("F2");
                         objWindCodeData.MinDiameterCorEmpty = objWindCodeData.MinDiameterCorOperating;
                         objWindCodeData.MinDiameterHydroNewField = objWindCodeData.MinDiameterCorOperating;
                         // The enforce flag is stored as "Yes"/"No" text for the report.
