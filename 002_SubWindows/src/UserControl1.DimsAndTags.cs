@@ -970,11 +970,9 @@ namespace SubWindows
                             // both tags are drawn.
                             if (nozzle.frmNozzleTypesWin.rdNozzleOffset.Checked) //this is for offset nozzles.
                             {
+                                // The sideways offset takes no datum offset, and neither does
+                                // the longitudinal position, which already comes from the seam.
                                 double offsetDistance = Convert.ToDouble(nozzle.frmNozzleTypesWin.txtOffset_L.Text); ;
-                                    // The datum offset is added to the sideways offset here, not
-                                    // to the longitudinal position, which already comes from the
-                                    // seam.
-                                    offsetDistance += MovementZ;
                                 double rotateAngle = Convert.ToDouble(nozzle.frmNozzleTypesWin.txtAngle.Text) * Math.PI / 180;
                                 // The offset is turned by the nozzle angle. Radial distance r and
                                 // sideways offset d give x = r cos a + d sin a and y = r sin a - d
