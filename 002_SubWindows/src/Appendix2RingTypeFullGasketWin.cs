@@ -359,8 +359,8 @@ namespace SubWindows
             else { MessageBox.Show(noCylinderFound); return; }
          
             // There are three start-up cases: a new flange gets table defaults; an existing flange
-            // with no saved form gets defaults plus its stored bolt size; an existing flange with
-            // a saved form copies that form's values.
+            // with no saved form gets defaults plus its stored bolt size and that bolt's area; an
+            // existing flange with a saved form copies that form's values.
             if (!uc3.hitTested && initiateDimension)
             {
                 InitiateDimensions();
@@ -371,6 +371,12 @@ namespace SubWindows
                 InitiateDimensions();
 
                 btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
+                // The stored bolt replaces the table's, so its area is looked up again, in inches
+                // as InitiateDimensions does.
+                boltSize = uc3.testedAppendix2Flg.BoltDiameter;
+                var fb = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
+                Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(fb.Ab_each) : fb.Ab_each;
+                Ab = noBolts * Ab_each;
                 RefreshDesign();
                 initiateDimension = false;
             }
