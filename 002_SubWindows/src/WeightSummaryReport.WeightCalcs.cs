@@ -392,8 +392,7 @@ namespace SubWindows
                         newVolume = (2 * Math.PI / 3 * ((xOutElliptical) * (yOutElliptical) * (zOutElliptical) - xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut));
                         newVolume += StraightFlangevol;
                         // The corroded capacity is the flange cylinder plus the inner
-                        // half-ellipsoid at corroded size. It adds to corCapacity, which the
-                        // dished head test liquid reads later.
+                        // half-ellipsoid at corroded size. It adds to corCapacity.
                         double capacityOfHead = Math.PI / 4 * (overAllHeadDia * overAllHeadDia) * straightflangelength;
                         double capacityOfEllipsoidalHead = 2 * Math.PI / 3 * xEllipsoidalTol * yEllipsoidalCorrosion * zEllipsoidalShut;
                         double CapacityOfCorrodedHead = (capacityOfHead + capacityOfEllipsoidalHead);
@@ -1021,11 +1020,10 @@ namespace SubWindows
                             (currentPart as FlangeDishedHeadASME).ellipLiquidWeightCor = 0;
                         }
 
-                        // The test liquid uses the accumulated newCapacity and corCapacity, not
-                        // this head alone. Each dished head therefore adds the capacity gathered
-                        // up to this point.
-                        var newCal1 = newCapacity * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
-                        var corCal1 = corCapacity * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
+                        // The test liquid fills this head alone: its own new and corroded
+                        // capacity from TorisVolumnWeight, dish plus straight flange.
+                        var newCal1 = torInd.capacityNew * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
+                        var corCal1 = torInd.capacityCor * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtTestLiquidSpecGravity) * wtDensity2W;
 
                         TestLiquidNew = newCal1;
                         TestLiquidNew_sum += TestLiquidNew;
