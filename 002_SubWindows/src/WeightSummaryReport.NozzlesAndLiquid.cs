@@ -522,9 +522,9 @@ namespace SubWindows
             }
             else if (liquidLevel >= item.Z1 && liquidLevel <= item.Z2)
             {
-                // Only the small radius is scaled by the filled fraction while the big radius is
-                // kept as it is.
-                innerSmall = innerSmall * ((liquidLevel - item.Z1) / (item.Z2 - item.Z1));
+                // The large end is at Z1. innerSmall becomes the radius at the level, found
+                // linearly between the large and small radii, so the frustum runs from Z1 to it.
+                innerSmall = innerBig + (innerSmall - innerBig) * ((liquidLevel - item.Z1) / (item.Z2 - item.Z1));
                 double PartLiqVol = Math.PI * (liquidLevel - item.Z1) * (Math.Pow(innerSmall, 2) + Math.Pow(innerBig, 2) + innerSmall * innerBig) / 3;
                 innerSmall += cor;
                 innerBig += cor;
