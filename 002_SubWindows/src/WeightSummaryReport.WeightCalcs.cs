@@ -968,7 +968,7 @@ namespace SubWindows
                             oprWeightNew += liquidWeightNew;
                             oprWeightCor += liquidWeightCor;
                         }
-                        else if (liqElevation > (currentPart as FlangeDishedHeadASME).existingElevation + flgLength)
+                        else if ((currentPart as FlangeDishedHeadASME).headName != "secondSealHead" && liqElevation > (currentPart as FlangeDishedHeadASME).existingElevation + flgLength)
                         {
                             //vessel filled with liquid
                             var heMetalCorHead1 = 2 * Math.PI / 3 * (outHD / 2) * (outHD / 2) * ho;
@@ -1004,6 +1004,23 @@ namespace SubWindows
                             (currentPart as FlangeDishedHeadASME).ellipLiquidWeightNew = bottom1ItemMetalWeight;
                             (currentPart as FlangeDishedHeadASME).ellipLiquidWeightCor = bottom1ItemMetalWeight1;
 
+                            oprWeightNew += bottom1ItemMetalWeight;
+                            oprWeightCor += bottom1ItemMetalWeight1;
+                        }
+                        else if (liqElevation < (currentPart as FlangeDishedHeadASME).existingElevation + ho && liqElevation > (currentPart as FlangeDishedHeadASME).existingElevation)
+                        {
+                            // Partly filled head: the dome of radius HeadID/2 and depth ho filled
+                            // to h above its elevation, pi*R^2*(h - h^3/(3*ho^2)), as for the
+                            // ellipsoidal head.
+                            double heightOfVessel = liqElevation - (currentPart as FlangeDishedHeadASME).existingElevation;
+                            var bottom1ItemMetalWeight = Math.PI * (outHD / 2) * (outHD / 2) * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow(ho, 2))) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                            var bottom1ItemMetalWeight1 = Math.PI * (outHD / 2 + headDepth) * (outHD / 2 + headDepth) * (heightOfVessel - Math.Pow(heightOfVessel, 3) / (3 * Math.Pow(ho + headDepth, 2))) * Convert.ToDouble(uc1.ud.frmLiquidLevelWinData.txtLiquidSpecificGravity) * wtDensity2W;
+                            OperatingLiquidNew = bottom1ItemMetalWeight;
+                            OperatingLiquidNew_sum += OperatingLiquidNew;
+                            OperatingLiquidCor = bottom1ItemMetalWeight1;
+                            OperatingLiquidCor_sum += OperatingLiquidCor;
+                            (currentPart as FlangeDishedHeadASME).ellipLiquidWeightNew = bottom1ItemMetalWeight;
+                            (currentPart as FlangeDishedHeadASME).ellipLiquidWeightCor = bottom1ItemMetalWeight1;
                             oprWeightNew += bottom1ItemMetalWeight;
                             oprWeightCor += bottom1ItemMetalWeight1;
                         }
