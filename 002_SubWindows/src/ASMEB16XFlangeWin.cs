@@ -372,7 +372,7 @@ namespace SubWindows
             }
         }
 
-        private ASMEB16XFlangeWin KeptCopy()
+        internal ASMEB16XFlangeWin KeptCopy()
         {
             ASMEB16XFlangeWin kept = new ASMEB16XFlangeWin
             {

@@ -51,24 +51,35 @@ namespace SubWindows
 
     /// <summary>
     /// Copies a nozzle's values and form state from srNozzleASME to tgNozzleASME. Some windows end
-    /// up shared between the two and others are copied separately, as marked below.
+    /// up shared between the two and others, the flange, flat head and details windows among
+    /// them, are copied separately, as marked below.
     /// </summary>
     class CopyNozzleASME
     {
         public CopyNozzleASME(NozzleASME tgNozzleASME, NozzleASME srNozzleASME, UserControl1 uc)
         {
-            // These windows are assigned directly, not rebuilt like frmNozzleTypesWin. If the
-            // window types are classes, source and target hold the same window object afterwards,
-            // and edits made through one nozzle show up in the other.
-            tgNozzleASME.frmASME16XFlangeWin = srNozzleASME.frmASME16XFlangeWin;
+            // The target gets its own flange and flat-head windows, filled from the source's the
+            // way the flange dialog keeps its choice (KeptCopy) and the bolted cover window
+            // reopens a kept flat head (CopyFlatHeadWin), so editing one nozzle's flange or UG-34
+            // cover leaves the other's alone. A window the source lacks stays null. The bolted
+            // cover window is still handed over as it is: no nozzle path ever creates one, so it
+            // is null here.
+            tgNozzleASME.frmASME16XFlangeWin = srNozzleASME.frmASME16XFlangeWin?.KeptCopy();
+            if (tgNozzleASME.frmASME16XFlangeWin != null) tgNozzleASME.frmASME16XFlangeWin.RefToNozzleTypesWin = tgNozzleASME.frmNozzleTypesWin;
             tgNozzleASME.frmBoltedCoverWin = srNozzleASME.frmBoltedCoverWin;
-            tgNozzleASME.frmFlatHeadWin = srNozzleASME.frmFlatHeadWin;
+            FlatHeadWin srCover = srNozzleASME.frmFlatHeadWin;
+            tgNozzleASME.frmFlatHeadWin = srCover == null ? null : new FlatHeadWin { uc5 = uc,
+                flgType = srCover.flgType, flgClass = srCover.flgClass, flgSizeIndex = srCover.flgSizeIndex };
+            if (srCover != null) new CopyFlatHeadWin(tgNozzleASME.frmFlatHeadWin, srCover);
 
             // The nozzle-type window is copied through its own copier rather than by reference.
             // The later assignments to tgNozzleASME.frmNozzleTypesWin fields therefore land on the
             // target's window and leave the source's window untouched. This call must stay before
             // those assignments, or the copier could overwrite them.
             new CopyNozzleTypesWin(tgNozzleASME.frmNozzleTypesWin, srNozzleASME.frmNozzleTypesWin, uc);
+            // The copier hands over the source's saved flange window; the target's types window
+            // keeps its own, as an imported nozzle's does.
+            tgNozzleASME.frmNozzleTypesWin.frmSavedASME16XFlangeWin = tgNozzleASME.frmASME16XFlangeWin;
 
             // The target gets its own details window, filled from the source's by the copier for
             // the nozzle type, so editing one nozzle's details leaves the other's alone. The
@@ -76,7 +87,7 @@ namespace SubWindows
             NozzleDetailsWin details = new NozzleDetailsWin();
             details.uc2 = uc;
             details.RefToNozzleTypesWin = tgNozzleASME.frmNozzleTypesWin;
-            details.frmASME16XFlangeWin = srNozzleASME.frmNozzleDetailsWin.frmASME16XFlangeWin;
+            details.frmASME16XFlangeWin = tgNozzleASME.frmASME16XFlangeWin;
             details.frmSavedPipeLookUpWin = srNozzleASME.frmNozzleDetailsWin.frmSavedPipeLookUpWin;
             details.originalIsHidenStatus = srNozzleASME.frmNozzleDetailsWin.originalIsHidenStatus;
             CopyNozzleDetailsWin.CopyNozzleType(details, srNozzleASME.frmNozzleDetailsWin, srNozzleASME.frmNozzleTypesWin, uc);
