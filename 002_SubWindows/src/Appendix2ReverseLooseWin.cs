@@ -456,10 +456,16 @@ namespace SubWindows
                 initiateDimension = false;
             }
             // A picked flange that has no saved dialog takes table values but keeps its own bolt
-            // diameter.
+            // diameter and that bolt's area.
             if (uc3.hitTested && initiateDimension == true && uc3.testedAppendix2Flg.frmAppendix2ReverseLooseWin == null) {
                 InitiateDimensions();
                 btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
+                // The stored bolt replaces the table's, so its area is looked up again, in inches
+                // as InitiateDimensions does.
+                boltSize = uc3.testedAppendix2Flg.BoltDiameter;
+                GetBoltArea objGetBoltArea = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
+                Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(objGetBoltArea.Ab_each) : objGetBoltArea.Ab_each;
+                Ab = noBolts * Ab_each;
                 RefreshDesign();
                 initiateDimension = false;
             }

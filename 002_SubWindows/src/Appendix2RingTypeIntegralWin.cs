@@ -402,12 +402,18 @@ namespace SubWindows
             }
 
             // An existing flange with no saved window of this type is seeded from the table but
-            // keeps its own bolt diameter. If it has a saved window, that window's field values
-            // are copied over instead.
+            // keeps its own bolt diameter and that bolt's area. If it has a saved window, that
+            // window's field values are copied over instead.
             if (uc3.hitTested == true && initiateDimension && uc3.testedAppendix2Flg.frmAppendix2RingTypeIntegralWin == null)
             {
                 InitiateDimensions();
                 btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
+                // The stored bolt replaces the table's, so its area is looked up again, in inches
+                // as InitiateDimensions does.
+                boltSize = uc3.testedAppendix2Flg.BoltDiameter;
+                GetBoltArea objBoltArea = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
+                Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(objBoltArea.Ab_each) : objBoltArea.Ab_each;
+                Ab = noBolts * Ab_each;
                 RefreshDesign();
                 initiateDimension = false;
             }

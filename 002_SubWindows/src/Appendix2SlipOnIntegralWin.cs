@@ -506,8 +506,8 @@ namespace SubWindows
             }
 
             // First open of a new flange: fill from the standard table. Editing a flange created
-            // without this form: fill from the table, then restore its bolt size. Editing one that
-            // has a form: copy all controls from that form.
+            // without this form: fill from the table, then restore its bolt size and that bolt's
+            // area. Editing one that has a form: copy all controls from that form.
             if (!uc3.hitTested)
             {
                 if (initiateDimension)
@@ -522,6 +522,12 @@ namespace SubWindows
                 {
                     this.InitiateDimensions();
                     btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
+                    // The stored bolt replaces the table's, so its area is looked up again, in
+                    // inches as InitiateDimensions does.
+                    boltSize = uc3.testedAppendix2Flg.BoltDiameter;
+                    GetBoltArea getBolt = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
+                    Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(getBolt.Ab_each) : getBolt.Ab_each;
+                    Ab = noBolts * Ab_each;
                     RefreshDesign();
                     initiateDimension = false;
                 }

@@ -335,11 +335,17 @@ namespace SubWindows
             if (this.uc3.hitTested && initiateDimension)
             {
                 // A picked flange with no saved form gets default sizes but keeps its bolt
-                // diameter; otherwise its saved form values are copied.
+                // diameter and that bolt's area; otherwise its saved form values are copied.
                 if (this.uc3.testedAppendix2Flg.frmAppendix2WeldNeckIntegralWin==null)
                 {
                     InitiateDimensions();
                     btnBoltLookUp.Text = this.uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
+                    // The stored bolt replaces the table's, so its area is looked up again, in
+                    // inches as InitiateDimensions does.
+                    boltSize = this.uc3.testedAppendix2Flg.BoltDiameter;
+                    GetBoltArea objGetBoltArea = new GetBoltArea(this.uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
+                    Ab_each = this.uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(objGetBoltArea.Ab_each) : objGetBoltArea.Ab_each;
+                    Ab = noBolts * Ab_each;
                     this.RefreshDesign();
                     initiateDimension = false;
                 }
