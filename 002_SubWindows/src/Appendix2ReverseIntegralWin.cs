@@ -321,11 +321,9 @@ namespace SubWindows
                 {
                     InitiateDimensions();
                     btnBoltLookUp.Text = this.uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
-                    // The stored bolt replaces the table's, so its area is looked up again, in
-                    // inches as InitiateDimensions does.
+                    // The stored bolt replaces the table's, so its area is looked up again.
                     boltSize = this.uc3.testedAppendix2Flg.BoltDiameter;
-                    GetBoltArea objGetBoltArea = new GetBoltArea(this.uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
-                    Ab_each = this.uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(objGetBoltArea.Ab_each) : objGetBoltArea.Ab_each;
+                    Ab_each = GetBoltArea.EachInModelUnits(boltSize, boltTypeSelected, uc3);
                     Ab = noBolts * Ab_each;
                     this.RefreshDesign();
                     initiateDimension = false;

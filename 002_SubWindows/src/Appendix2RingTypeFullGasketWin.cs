@@ -371,11 +371,9 @@ namespace SubWindows
                 InitiateDimensions();
 
                 btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
-                // The stored bolt replaces the table's, so its area is looked up again, in inches
-                // as InitiateDimensions does.
+                // The stored bolt replaces the table's, so its area is looked up again.
                 boltSize = uc3.testedAppendix2Flg.BoltDiameter;
-                var fb = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
-                Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(fb.Ab_each) : fb.Ab_each;
+                Ab_each = GetBoltArea.EachInModelUnits(boltSize, boltTypeSelected, uc3);
                 Ab = noBolts * Ab_each;
                 RefreshDesign();
                 initiateDimension = false;

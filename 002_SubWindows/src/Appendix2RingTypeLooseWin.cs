@@ -402,11 +402,9 @@ namespace SubWindows
             {
                 InitiateDimensions();
                 btnBoltLookUp.Text = uc3.testedAppendix2Flg.BoltDiameter.ToString(txtDataFmt);
-                // The stored bolt replaces the table's, so its area is looked up again, in inches
-                // as InitiateDimensions does.
+                // The stored bolt replaces the table's, so its area is looked up again.
                 boltSize = uc3.testedAppendix2Flg.BoltDiameter;
-                GetBoltArea objBoltArea = new GetBoltArea(uc3.ud.units == "SI" ? boltSize / 25.4 : boltSize, boltTypeSelected, uc3);
-                Ab_each = uc3.ud.units == "SI" ? UnitsConverter.Inch2Tomm2(objBoltArea.Ab_each) : objBoltArea.Ab_each;
+                Ab_each = GetBoltArea.EachInModelUnits(boltSize, boltTypeSelected, uc3);
                 Ab = noBolts * Ab_each;
                 RefreshDesign();
                 initiateDimension = false;

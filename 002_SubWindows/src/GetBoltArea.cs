@@ -38,5 +38,16 @@ namespace SubWindows
                 }
             }
         }
+
+        /// <summary>
+        /// Root area of one bolt in the model's units, for a bolt diameter in the model's units:
+        /// mm and mm² in SI, inches and in² otherwise.
+        /// </summary>
+        public static double EachInModelUnits(double boltDiameter, string boltTypeSelected, UserControl1 uc)
+        {
+            if (uc.ud.units != "SI")
+                return new GetBoltArea(boltDiameter, boltTypeSelected, uc).Ab_each;
+            return Common.UnitsConverter.Inch2Tomm2(new GetBoltArea(boltDiameter / 25.4, boltTypeSelected, uc).Ab_each);
+        }
     }
 }
